@@ -1,0 +1,25 @@
+using AutoMapper;
+using NorteVia.Core.Models;
+using NorteVia.ViewModels.Convenience.SiteSelectionViewModel;
+using NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
+
+namespace NorteVia.AutoMapper.Profiles
+{
+    public class CoreToUiModelProfile : Profile
+    {
+        public CoreToUiModelProfile()
+        {
+            // Service types for display are not copied from the site; they stay as the screen
+            // model sets them.
+            CreateMap<Core.Models.Site, SiteSelectionViewModel.SiteUiModel>()
+                .ForMember(dest => dest.DisplaySiteServiceTypes, opt => opt.Ignore());
+
+            // Selection state belongs to the screen, so mapping never overwrites it.
+            CreateMap<StationOffering, StationOfferingItem>()
+                .ForMember(dest => dest.IsSelected, opt => opt.Ignore());
+
+            CreateMap<LoyaltyCard, Core.Models.Loyalty.LoyaltyCardUIModel>()
+                .ReverseMap();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using NorteVia.Core.Models.Accounts.DataProtection;
+using System.Threading.Tasks;
+
+namespace NorteVia.Core.Services.Contracts.AccountDeletion
+{
+    /// <summary>
+    /// Deletes the account for the given email.
+    /// </summary>
+    public interface IAccountDeletionService
+    {
+        Task DeleteAccountAsync(string userEmail);
+    }
+}

@@ -1,0 +1,37 @@
+using Xamarin.Forms;
+using Xamarin.Essentials;
+
+namespace NorteVia.Views.Convenience
+{
+    public partial class BrowseAisles : ContentPage
+    {
+        public double ScreenHeight
+        {
+            get => DeviceDisplay.MainDisplayInfo.Height;
+        }
+
+        public BrowseAisles()
+        {
+            InitializeComponent();
+            NavigationPage.SetBackButtonTitle(this,string.Empty);
+            
+            {
+                ((SelectableItemsView)CategoriesList).SelectionChanged += (object sender, SelectionChangedEventArgs args) =>
+                {
+                    // Clearing the selection lets the same aisle be tapped again; the XAML
+                    // SelectionChangedCommand has already run with the chosen Category by then.
+                    var o = sender as CollectionView;
+                    if (o != null)
+                        o.SelectedItem = null;
+                };
+                    }
+        }
+
+        public double GridItemWidth
+        {
+            // Quarter of the display width, capped at 150; a 1080-pixel-wide display gives 270, so
+            // 150.
+            get => DeviceDisplay.MainDisplayInfo.Width * 0.25 > 150 ? 150 : DeviceDisplay.MainDisplayInfo.Width * 0.25;
+        }
+    }
+}

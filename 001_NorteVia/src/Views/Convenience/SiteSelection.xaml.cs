@@ -1,0 +1,37 @@
+using NorteVia.Controls.Controls;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NorteVia.Views.Convenience
+{
+    public partial class SiteSelection : ContentPage
+    {
+        public SiteSelection()
+        {
+            InitializeComponent();
+            NavigationPage.SetBackButtonTitle(this, string.Empty);
+        }
+
+        /// <summary>
+        /// Clearing the selection inside the handler fires ItemSelected again with a null item, so
+        /// this handler must stay a no-op beyond resetting.
+        /// </summary>
+        private void SiteList_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            ((ListView)sender).SelectedItem = null;
+        }
+
+        private void SiteList_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            ((ListView)sender).SelectedItem = null;
+        }
+
+        private async void AnimateClick(object sender, System.EventArgs e)
+        {
+            // Two 50 ms linear steps: shrink to 90% then back to full size, about 100 ms in all.
+            await (sender as Button).ScaleTo(0.9, 50, Easing.Linear);
+            await (sender as Button).ScaleTo(1, 50, Easing.Linear);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Android.Content;
+using NorteVia.Core.Services.Contracts;
+using Plugin.CurrentActivity;
+
+namespace NorteVia.Droid.Services
+{
+    public class Application : IApplication
+    {
+        void IApplication.CloseApp()
+        {
+            CrossCurrentActivity.Current.Activity.FinishAffinity();
+        }
+    }
+}

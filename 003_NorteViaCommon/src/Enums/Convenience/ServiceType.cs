@@ -1,0 +1,9 @@
+namespace NorteVia.Common.Enums.Convenience
+{
+    public enum ServiceType
+    {
+        Collection,
+        Delivery,
+        CollectionDelivery
+    };
+}

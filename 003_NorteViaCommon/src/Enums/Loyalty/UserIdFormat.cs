@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace NorteVia.Common.Enums.Loyalty
+{
+    public enum UserIdFormat
+    {
+        [Description("E.164")]
+        E164
+    }
+}

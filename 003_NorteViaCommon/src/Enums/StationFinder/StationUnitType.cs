@@ -1,0 +1,8 @@
+namespace NorteVia.Common.Enums.StationFinder
+{
+    public enum StationUnitType
+    {
+        Facility,
+        RentalUnit
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace NorteVia.Common.Enums.TransactionItem
+{
+    public enum TransactionResultCode
+    {
+        [Description("0000")]
+        Successful
+    }
+}

@@ -1,0 +1,17 @@
+namespace NorteVia.Common.Enums
+{
+    public enum TransactionType
+    {
+        /// <summary>
+        /// Values are implicit from 0, so inserting a member shifts every later value.
+        /// </summary>
+        ScanAndPay,
+        ClickAndCollect,
+        ClickAndDeliver,
+        TopUpECard,
+        TopUpECardFriend,
+        FuelOnlyCard,
+        TopUpFuelCardFriend,
+        TipAnAttendant
+    }
+}

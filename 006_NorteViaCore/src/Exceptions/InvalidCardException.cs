@@ -1,0 +1,11 @@
+using System;
+
+namespace NorteVia.Core.Exceptions
+{
+    public class InvalidCardException : Exception
+    {
+        public InvalidCardException()
+        {
+        }
+    }
+}

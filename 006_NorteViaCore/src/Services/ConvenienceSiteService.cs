@@ -1,0 +1,9 @@
+namespace NorteVia.Core.Services
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class ConvenienceSiteService
+    {
+    }
+}
