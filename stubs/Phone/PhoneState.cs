@@ -1,0 +1,68 @@
+// Stand-in for the phone itself: the device state that the device stand-ins (connectivity, permissions,
+// fingerprint, camera, location, dialogs, launcher requests, the payment SDK) read, and that the host and
+// the tests set. Nothing here talks to real hardware.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Phone
+{
+    public static class PhoneState
+    {
+        static bool _isConnected = true;
+
+        /// <summary>The folder where preferences, secure storage and app data are kept.</summary>
+        public static string DataFolder { get; set; } = Path.Combine(Path.GetTempPath(), "NorteVia.Phone");
+
+        /// <summary>Network up or down; setting it raises <see cref="ConnectivityChanged"/>.</summary>
+        public static bool IsConnected
+        {
+            get => _isConnected;
+            set
+            {
+                if (_isConnected == value) return;
+                _isConnected = value;
+                ConnectivityChanged?.Invoke(value);
+            }
+        }
+
+        public static event Action<bool> ConnectivityChanged;
+
+        /// <summary>Permission names (as the plugins name them, e.g. "Location", "Camera") the user denies.</summary>
+        public static HashSet<string> DeniedPermissions { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Whether a biometric sensor exists, and whether the finger the user offers is accepted.</summary>
+        public static bool BiometricsAvailable { get; set; } = true;
+        public static bool BiometricAccepted { get; set; } = true;
+
+        /// <summary>The picture the camera takes (a PNG/JPEG file's bytes); null when the user cancels.</summary>
+        public static byte[] CameraPicture { get; set; }
+
+        public static double Latitude { get; set; } = -26.1076;
+        public static double Longitude { get; set; } = 28.0567;
+
+        /// <summary>Answers to alerts and action sheets, in order (button text); an empty queue answers cancel.</summary>
+        public static Queue<string> DialogAnswers { get; } = new Queue<string>();
+
+        /// <summary>Every alert or action sheet shown: title and message.</summary>
+        public static List<string> DialogsShown { get; } = new List<string>();
+
+        /// <summary>Requests handed to the phone's other apps: "browser: url", "email: to", "dial: number", "share: text", "map: ...".</summary>
+        public static List<string> Requests { get; } = new List<string>();
+
+        /// <summary>When true the payment SDK declines the card.</summary>
+        public static bool CardDeclined { get; set; }
+
+        /// <summary>Screen size in pixels and density.</summary>
+        public static double ScreenWidth { get; set; } = 1080;
+        public static double ScreenHeight { get; set; } = 2340;
+        public static double ScreenDensity { get; set; } = 2.75;
+
+        /// <summary>Takes the next queued dialog answer, or null (cancel).</summary>
+        public static string NextDialogAnswer(string title, string message)
+        {
+            DialogsShown.Add($"{title}: {message}");
+            return DialogAnswers.Count > 0 ? DialogAnswers.Dequeue() : null;
+        }
+    }
+}
