@@ -27,8 +27,8 @@ namespace NotificationServiceSDK.Models
 			string audienceID = "default",
 			System.Guid? sharedSecret = default(System.Guid?),
 			int? manifestVersion = default(int?),
-			Priority priority = NotificationServiceSDK.Models.Priority.Low, IList<string> tags = default, object placeholderValues = default,
-			IList<AttachmentInfo> attachments = default, string subject = default, string blindCarbonCopy = default, string carbonCopy = default)
+			Priority priority = NotificationServiceSDK.Models.Priority.Low, IList<string> tagsExpression = default, object templateData = default,
+			IList<AttachmentInfo> attachments = default, string title = default, string blindCarbonCopy = default, string carbonCopy = default)
 		{
 			// A Guid secret is turned into its default "D" format string (hyphenated, lowercase);
 			// null falls back to the static Secret.
@@ -44,12 +44,12 @@ namespace NotificationServiceSDK.Models
 			// null and fails Validate.
 			Channels = channels?.Select(x => (int?)x).ToList();
 			// Null tags become an empty list so the field is sent as [] rather than omitted.
-			Tags = tags ?? new List<string>();
+			Tags = tagsExpression ?? new List<string>();
 			// Placeholders are sent as a JSON string inside the JSON body, not as a nested object;
 			// a null argument becomes the string "null".
-			PlaceholderValues = JsonConvert.SerializeObject(placeholderValues);
+			PlaceholderValues = JsonConvert.SerializeObject(templateData);
 			Attachments = attachments;
-			Subject = subject;
+			Subject = title;
 			BlindCarbonCopy = blindCarbonCopy;
 			CarbonCopy = carbonCopy;
 		}
