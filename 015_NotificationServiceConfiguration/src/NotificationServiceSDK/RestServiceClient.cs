@@ -85,7 +85,7 @@ namespace NotificationServiceSDK
             }
 
             var result = new HttpOperationResponse<TBody> { Request = request, Response = response };
-            if (response.IsSuccessStatusCode && !string.IsNullOrWhiteSpace(responseContent))
+            if (!string.IsNullOrWhiteSpace(responseContent))
             {
                 try
                 {
