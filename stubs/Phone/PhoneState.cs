@@ -28,6 +28,9 @@ namespace Phone
 
         public static event Action<bool> ConnectivityChanged;
 
+        /// <summary>The kind of network while connected, as the connectivity plugin names it ("WiFi", "Cellular" ...).</summary>
+        public static string ConnectionType { get; set; } = "WiFi";
+
         /// <summary>Permission names (as the plugins name them, e.g. "Location", "Camera") the user denies.</summary>
         public static HashSet<string> DeniedPermissions { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
@@ -47,7 +50,7 @@ namespace Phone
         /// <summary>Every alert or action sheet shown: title and message.</summary>
         public static List<string> DialogsShown { get; } = new List<string>();
 
-        /// <summary>Requests handed to the phone's other apps: "browser: url", "email: to", "dial: number", "share: text", "map: ...".</summary>
+        /// <summary>Requests handed to the phone's other apps: "browser: url", "open: uri", "email: to", "dial: number", "share: text", "map: lat,lon".</summary>
         public static List<string> Requests { get; } = new List<string>();
 
         /// <summary>When true the payment SDK declines the card.</summary>
@@ -57,6 +60,25 @@ namespace Phone
         public static double ScreenWidth { get; set; } = 1080;
         public static double ScreenHeight { get; set; } = 2340;
         public static double ScreenDensity { get; set; } = 2.75;
+
+        /// <summary>"Portrait" or "Landscape"; setting it raises <see cref="DisplayChanged"/>.</summary>
+        public static string Orientation
+        {
+            get => _orientation;
+            set
+            {
+                if (_orientation == value) return;
+                _orientation = value;
+                DisplayChanged?.Invoke();
+            }
+        }
+
+        static string _orientation = "Portrait";
+
+        public static event Action DisplayChanged;
+
+        /// <summary>The Android version the phone reports.</summary>
+        public static string OsVersion { get; set; } = "13";
 
         /// <summary>Takes the next queued dialog answer, or null (cancel).</summary>
         public static string NextDialogAnswer(string title, string message)
