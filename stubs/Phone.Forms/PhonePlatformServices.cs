@@ -67,7 +67,7 @@ namespace Phone
         /// <summary>The phone hands the URI to whichever app opens it; the request is recorded.</summary>
         public void OpenUriAction(Uri uri) => PhoneState.Requests.Add($"open: {uri}");
 
-        public void QuitApplication() => PhoneState.Requests.Add("quit");
+        public void QuitApplication() => PhoneState.CloseApp();
 
         /// <summary>Calls back on the main thread after each interval until the callback returns false.</summary>
         public void StartTimer(TimeSpan interval, Func<bool> callback)

@@ -80,6 +80,16 @@ namespace Phone
         /// <summary>The Android version the phone reports.</summary>
         public static string OsVersion { get; set; } = "13";
 
+        /// <summary>Raised when the app closes itself; the host ends then.</summary>
+        public static event Action AppClosed;
+
+        /// <summary>The app closes itself, as finishing its activity does on the phone.</summary>
+        public static void CloseApp()
+        {
+            Requests.Add("close");
+            AppClosed?.Invoke();
+        }
+
         /// <summary>Takes the next queued dialog answer, or null (cancel).</summary>
         public static string NextDialogAnswer(string title, string message)
         {
