@@ -91,26 +91,25 @@ namespace Prism.DryIoc
         private static bool IsConstructible(Type type) =>
             type.IsClass && !type.IsAbstract && !type.IsPrimitive && type != typeof(string) && !type.IsGenericTypeDefinition;
 
-        /// <summary>Builds type through the public constructor with the most parameters that can all be supplied.</summary>
+        /// <summary>
+        /// Builds type through the public constructor with the most parameters that can all be supplied:
+        /// first from registrations, given instances and defaults only (so NavigationPage() wins over
+        /// NavigationPage(Page)), then also building unregistered concrete classes.
+        /// </summary>
         private object Construct(Type type, (Type Type, object Instance)[] parameters)
         {
             var constructors = type.GetConstructors(BindingFlags.Public | BindingFlags.Instance)
-                .OrderByDescending(c => c.GetParameters().Length);
-            foreach (var constructor in constructors)
-            {
-                var constructorParameters = constructor.GetParameters();
-                if (!constructorParameters.All(p => CanSupply(p, parameters)))
-                    continue;
-                var arguments = constructorParameters.Select(p => Supply(p, parameters)).ToArray();
-                return constructor.Invoke(arguments);
-            }
-            throw new InvalidOperationException($"Unable to resolve {type.FullName}: no public constructor has arguments that can all be resolved.");
+                .OrderByDescending(c => c.GetParameters().Length).ToList();
+            var constructor = constructors.FirstOrDefault(c => c.GetParameters().All(p => CanSupply(p, parameters, false)))
+                ?? constructors.FirstOrDefault(c => c.GetParameters().All(p => CanSupply(p, parameters, true)))
+                ?? throw new InvalidOperationException($"Unable to resolve {type.FullName}: no public constructor has arguments that can all be resolved.");
+            return constructor.Invoke(constructor.GetParameters().Select(p => Supply(p, parameters)).ToArray());
         }
 
-        private bool CanSupply(ParameterInfo parameter, (Type Type, object Instance)[] parameters) =>
+        private bool CanSupply(ParameterInfo parameter, (Type Type, object Instance)[] parameters, bool buildConcrete) =>
             parameters.Any(p => parameter.ParameterType.IsAssignableFrom(p.Type))
             || IsRegistered(parameter.ParameterType)
-            || IsConstructible(parameter.ParameterType)
+            || (buildConcrete && IsConstructible(parameter.ParameterType))
             || parameter.HasDefaultValue;
 
         private object Supply(ParameterInfo parameter, (Type Type, object Instance)[] parameters)

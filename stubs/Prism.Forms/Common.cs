@@ -38,7 +38,9 @@ namespace Prism.Common
         {
             if (view is T viewAction)
                 action(viewAction);
-            if (view is BindableObject bindable && bindable.BindingContext is T viewModelAction && !ReferenceEquals(bindable.BindingContext, view))
+            // A view model inherited from the parent (a NavigationPage inside a FlyoutPage) is the parent's, not this view's.
+            if (view is BindableObject bindable && bindable.BindingContext is T viewModelAction && !ReferenceEquals(bindable.BindingContext, view)
+                && !(view is Element element && ReferenceEquals(element.Parent?.BindingContext, bindable.BindingContext)))
                 action(viewModelAction);
         }
     }

@@ -189,7 +189,8 @@ namespace Prism.Navigation
                 var app = Application.Current;
                 var leaving = GetTopPage();
                 var absolute = name.StartsWith("/");
-                var parent = absolute ? null : GetCallerPage();
+                var rootParent = absolute ? null : GetCallerPage();
+                var parent = rootParent;
                 if (parent == null)
                 {
                     // A new root drops whatever was shown modally over the old one.
@@ -199,6 +200,7 @@ namespace Prism.Navigation
 
                 var created = new List<(Page Page, INavigationParameters Parameters)>();
                 var flyouts = new List<FlyoutPage>();
+                var rootShown = false;
                 foreach (var segment in name.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     var query = segment.IndexOf('?');
@@ -211,13 +213,20 @@ namespace Prism.Navigation
                     }
 
                     var page = await CreatePageAsync(query >= 0 ? segment.Substring(0, query) : segment, segmentParameters);
-                    if (parent == null)
-                        app.MainPage = page;
-                    else
-                        await AddPageAsync(parent, page, created.Count == 0 ? useModalNavigation : null, animated, flyouts);
+                    if (created.Count > 0)
+                        await AddPageAsync(parent, page, null, false, flyouts);
                     created.Add((page, segmentParameters));
                     parent = page;
+
+                    // A FlyoutPage can't be shown before it has a Detail, so it waits for the next segment.
+                    if (!rootShown && !(created[0].Page is FlyoutPage rootFlyout && rootFlyout.Detail == null))
+                    {
+                        await ShowRootAsync(rootParent, created[0].Page, useModalNavigation, animated, flyouts);
+                        rootShown = true;
+                    }
                 }
+                if (!rootShown && created.Count > 0)
+                    await ShowRootAsync(rootParent, created[0].Page, useModalNavigation, animated, flyouts);
 
                 foreach (var flyout in flyouts)
                 {
@@ -247,7 +256,7 @@ namespace Prism.Navigation
                 var app = Application.Current;
                 var page = GetCallerPage() ?? throw new InvalidOperationException("There is no page to go back from.");
                 var navigationPage = page as NavigationPage ?? FindNavigationPage(page);
-                var modal = useModalNavigation ?? (navigationPage == null || navigationPage.Navigation.NavigationStack.Count <= 1);
+                var modal = useModalNavigation ?? (navigationPage == null || ((INavigationPageController)navigationPage).StackDepth <= 1);
 
                 Page popped;
                 if (modal)
@@ -297,12 +306,19 @@ namespace Prism.Navigation
             return page;
         }
 
+        private static async Task ShowRootAsync(Page rootParent, Page root, bool? useModalNavigation, bool animated, List<FlyoutPage> flyouts)
+        {
+            if (rootParent == null)
+                Application.Current.MainPage = root;
+            else
+                await AddPageAsync(rootParent, root, useModalNavigation, animated, flyouts);
+        }
+
         private static async Task AddPageAsync(Page parent, Page page, bool? useModalNavigation, bool animated, List<FlyoutPage> flyouts)
         {
-            var modal = Application.Current.MainPage.Navigation;
             if (useModalNavigation == true)
             {
-                await modal.PushModalAsync(page, animated);
+                await Application.Current.MainPage.Navigation.PushModalAsync(page, animated);
                 return;
             }
 
@@ -318,7 +334,7 @@ namespace Prism.Navigation
             if (navigationPage != null)
                 await navigationPage.PushAsync(page, animated);
             else
-                await modal.PushModalAsync(page, animated);
+                await Application.Current.MainPage.Navigation.PushModalAsync(page, animated);
         }
 
         private static NavigationPage FindNavigationPage(Page page)
