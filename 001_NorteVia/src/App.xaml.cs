@@ -30,6 +30,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Web;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Essentials;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.PlatformConfiguration;
@@ -37,7 +38,6 @@ using Xamarin.Forms.Xaml;
 
 namespace NorteVia
 {
-    [XamlFilePath("App.xaml")]
     public partial class App
     {
         private IConfigurationManager _configManager;
@@ -231,6 +231,220 @@ namespace NorteVia
             // resolve from one instance.
             ContainerLocator.SetContainerExtension(() => container);
             return ContainerLocator.Current;
+        }
+
+        /// <summary>
+        /// Registers the app's services, repositories and clients, the mapper and the database,
+        /// and every page and region view by the name navigation uses. The device services
+        /// (IApplication, IAnalyticsService, IARService, IDisplay, IFontManager,
+        /// IMasterPassService) come from the platform's initializer, which runs first.
+        /// </summary>
+        protected override void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            // Outside instances: the mapper over every profile, the fingerprint reader, the
+            // sign-in browser and the HttpClient factory the Places client asks for.
+            containerRegistry.RegisterInstance<global::AutoMapper.IMapper>(AutoMapper.MapperBuilder.Mapper);
+            containerRegistry.RegisterInstance<Plugin.Fingerprint.Abstractions.IFingerprint>(Plugin.Fingerprint.CrossFingerprint.Current);
+            containerRegistry.Register<IdentityModel.OidcClient.Browser.IBrowser, Authentication.Browser>();
+            containerRegistry.RegisterInstance<System.Net.Http.IHttpClientFactory>(new Microsoft.Extensions.DependencyInjection.ServiceCollection()
+                .AddHttpClient().BuildServiceProvider().GetRequiredService<System.Net.Http.IHttpClientFactory>());
+            // One database connection for the whole app.
+            containerRegistry.RegisterSingleton<DataAccess.Database.ConsumerAppDatabase>();
+
+            // Configuration, storage, flags, sign-in.
+            containerRegistry.RegisterSingleton<IConfigurationManager, Configuration.ConfigurationManager>();
+            containerRegistry.RegisterSingleton<ISecretManager, SecretManager>();
+            containerRegistry.RegisterSingleton<IPreferences, PreferencesService>();
+            containerRegistry.RegisterSingleton<IUserManager, UserManager>();
+            containerRegistry.RegisterSingleton<IFeatureService, FeatureService>();
+            containerRegistry.RegisterSingleton<IPerformanceService, Core.Services.Performance.PerformanceService>();
+            containerRegistry.RegisterSingleton<IAuthenticationService, Authentication.AuthenticationService>();
+            containerRegistry.RegisterSingleton<Authentication.Contracts.IOidcService, Authentication.OidcService>();
+            containerRegistry.RegisterSingleton<Authentication.Contracts.IBiometricsService, Authentication.BiometricsService>();
+            containerRegistry.RegisterSingleton<IUserServiceMobile, UserServiceMobile>();
+            containerRegistry.Register<Core.Services.Contracts.AccountDeletion.IAccountDeletionService, Core.Services.AccountDeletion.AccountDeletionService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Phone.IPhoneNumberService, Core.Services.Phone.PhoneNumberService>();
+
+            // Device and UI.
+            containerRegistry.RegisterSingleton<IConnectivityService, ConnectivityService>();
+            containerRegistry.RegisterSingleton<IStyleManager, StyleManager>();
+            containerRegistry.RegisterSingleton<IBrowserService, BrowserService>();
+            containerRegistry.RegisterSingleton<ICameraService, CameraService>();
+            containerRegistry.RegisterSingleton<IMailService, MailService>();
+            containerRegistry.RegisterSingleton<IPhoneDialerService, PhoneDialerService>();
+            containerRegistry.RegisterSingleton<IShareService, ShareService>();
+            containerRegistry.RegisterSingleton<IDeviceOrientationService, DeviceOrientationService>();
+            containerRegistry.RegisterSingleton<ILocationService, LocationService>();
+            containerRegistry.RegisterSingleton<IOCRService, OCRService>();
+
+            // API clients.
+            containerRegistry.RegisterSingleton<IConsumerAppAPIService, ConsumerAppAPIService>();
+            containerRegistry.RegisterSingleton<Core.Clients.Contracts.IFigmentClient, Core.Clients.FigmentClient>();
+            containerRegistry.RegisterSingleton<Core.Clients.Contracts.IStationServiceClient, Core.Clients.StationServiceClient>();
+            containerRegistry.RegisterSingleton<Core.Clients.Contracts.IGoogleClient, Core.Clients.GoogleClient>();
+
+            // Wallet and payment.
+            containerRegistry.RegisterSingleton<IECardService, ECardService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Wallet.Beneficiaries.IBeneficiaryService, Core.Services.Wallet.Beneficiaries.BeneficiaryService>();
+            containerRegistry.RegisterSingleton<IBeneficiarySyncService, BeneficiarySyncService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Loyalty.ILoyaltyCardService, Core.Services.Loyalty.LoyaltyCardService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Loyalty.ILoyaltyService, Core.Services.Loyalty.LoyaltyService>();
+            containerRegistry.RegisterSingleton<ITransactionPersistenceService, TransactionPersistenceService>();
+            containerRegistry.RegisterSingleton<ITransactionReversalService, TransactionReversalService>();
+            containerRegistry.RegisterSingleton<ITransactionReversalSynchronizationService, TransactionReversalSynchronizationService>();
+            containerRegistry.RegisterSingleton<ITransactionSynchronizationService, TransactionSynchronizationService>();
+            containerRegistry.RegisterSingleton<ITransactionSyncService, TransactionSyncService>();
+            containerRegistry.RegisterSingleton<ITransactionHistoryService, TransactionHistoryService>();
+            // Two voucher services under two contracts: the wallet pages use the app's, payment
+            // processing the core one.
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Wallet.Vouchers.IVoucherService, Core.Services.Wallet.Vouchers.VoucherService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.IVoucherService, Core.Services.VoucherService>();
+
+            // Logbook.
+            containerRegistry.RegisterSingleton<IDriverService, DriverService>();
+            containerRegistry.RegisterSingleton<IDriverSyncService, DriverSyncService>();
+            containerRegistry.RegisterSingleton<IDriverSynchronizationService, DriverSynchronizationService>();
+            containerRegistry.RegisterSingleton<IVehicleSyncService, VehicleSyncService>();
+            containerRegistry.RegisterSingleton<IVehicleSynchronizationService, VehicleSynchronizationService>();
+            containerRegistry.RegisterSingleton<IVehicleService, VehicleService>();
+            containerRegistry.RegisterSingleton<ILogbookAnalyticsService, LogbookAnalyticsService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Logbook.ILogbookEntryService, Core.Services.Logbook.LogbookEntryService>();
+
+            // Stations.
+            containerRegistry.RegisterSingleton<IStationService, Core.Services.StationService>();
+            containerRegistry.RegisterSingleton<IStationUnitService, StationUnitService>();
+            containerRegistry.RegisterSingleton<IStationFacilityService, StationFacilityService>();
+            containerRegistry.RegisterSingleton<IStationRentalUnitService, StationRentalUnitService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Lubes.ILubesService, Core.Services.Lubes.LubesService>();
+
+            // Shop.
+            containerRegistry.RegisterSingleton<IConvenienceService, Core.Services.Convenience.ConvenienceService>();
+            containerRegistry.RegisterSingleton<IConvenienceStateService, ConvenienceStateService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Convenience.IOrderService, Core.Services.Convenience.OrderService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Convenience.IOrderSlotService, Core.Services.Convenience.OrderSlotService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Convenience.IOrderStateService, Core.Services.Convenience.OrderStateService>();
+            containerRegistry.RegisterSingleton<IMobileConvenienceCategoryService, MobileConvenienceCategoryService>();
+
+            // Engagement. The banner and game services navigate, so each page gets its own.
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Competition.IMobileCompetitionService, Core.Services.Competition.MobileCompetitionService>();
+            containerRegistry.RegisterSingleton<Core.Helpers.Contracts.ICompetitionHelper, Core.Helpers.CompetitionHelper>();
+            containerRegistry.Register<Core.Services.Contracts.Gamification.IGameService, Core.Services.Gamification.GameService>();
+            containerRegistry.Register<Core.Services.Contracts.Banners.IBannerService, Core.Services.Banners.BannerService>();
+            containerRegistry.RegisterSingleton<IPromotionsService, PromotionsService>();
+            containerRegistry.RegisterSingleton<Core.Services.Contracts.Background.IBackgroundSyncService, Core.Services.Background.BackgroundSyncService>();
+
+            // Repositories over the sqlite database and blob storage.
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IBeneficiaryRepository, DataAccess.Repositories.BeneficiaryRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IBlobRepository, DataAccess.Repositories.BlobRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IConvenienceRepository, DataAccess.Repositories.ConvenienceRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IConvenienceTransactionReversalRepository, DataAccess.Repositories.ConvenienceTransactionReversalRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IDriverEntryRepository, DataAccess.Repositories.DriverEntryRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.ILogbookEntryRepository, DataAccess.Repositories.LogbookEntryRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IPaymentRepository, DataAccess.Repositories.PaymentRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IPromotionsRepository, DataAccess.Repositories.PromotionsRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.IStationRepository, DataAccess.Repositories.StationRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.ITransactionHistoryRepository, DataAccess.Repositories.TransactionHistoryRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.ITransactionItemRepository, DataAccess.Repositories.TransactionItemRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.ITransactionLoyaltyRepository, DataAccess.Repositories.TransactionLoyaltyRepository>();
+            containerRegistry.RegisterSingleton<DataAccess.Repositories.Contracts.ITransactionRepository, DataAccess.Repositories.TransactionRepository>();
+            containerRegistry.RegisterSingleton<ILoyaltyCardRepository, DataAccess.Repositories.LoyaltyCardRepository>();
+            containerRegistry.RegisterSingleton<Core.Repositories.Contracts.Loyalty.ILoyaltyVendorRepository, DataAccess.Repositories.LoyaltyVendorRepository>();
+            containerRegistry.RegisterSingleton<IMobileConvenienceCategoryRepository, DataAccess.Repositories.MobileConvenienceCategoryRepository>();
+            containerRegistry.RegisterSingleton<IUserVehicleRepository, DataAccess.Repositories.UserVehicleRepository>();
+            containerRegistry.RegisterSingleton<IVehicleRepository, DataAccess.Repositories.VehicleRepository>();
+            containerRegistry.RegisterSingleton<IVoucherRepository, DataAccess.Repositories.VoucherRepository>();
+            containerRegistry.RegisterSingleton<ILogbookRepository, DataAccess.Repositories.LogbookRepository>();
+
+            // Pages, by the name of their type; each finds its view model by name
+            // (Views.X -> ViewModels.XViewModel) unless it is given here.
+            containerRegistry.RegisterForNavigation<Views.CustomNavBarNavigationPage>("NavigationPage");
+            containerRegistry.RegisterForNavigation<Views.Wallet.BeneficiarySelection, ViewModels.BeneficiarySelectionViewModel>();
+            containerRegistry.RegisterForNavigation<Views.StationFinder_deprecated, ViewModels.StationFinderViewModel_deprecated>();
+            containerRegistry.RegisterForNavigation<Views.BankCardPayment>();
+            containerRegistry.RegisterForNavigation<Views.Competition.CompetitionEntry>();
+            containerRegistry.RegisterForNavigation<Views.Competition.WinnerInformation>();
+            containerRegistry.RegisterForNavigation<Views.ConnectivityError>();
+            containerRegistry.RegisterForNavigation<Views.ContactUs>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.AddressConfirmAndSave>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.AddressPreferences>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.AddressSelectionMap>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.Basket>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.BrowseAisles>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.CategoryAisles>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.Checkout>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.CheckoutSuccess>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.CollectionOrDeliverySelection>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.Home>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.OrderDetails>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.OrderTracking>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.Orders>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.ProductPage>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.SiteConfirmAndSave>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.SitePreferences>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.SiteSelection>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.SubcategoryAisles>();
+            containerRegistry.RegisterForNavigation<Views.Convenience.TimeSlots>();
+            containerRegistry.RegisterForNavigation<Views.DashboardView>();
+            containerRegistry.RegisterForNavigation<Views.Error>();
+            containerRegistry.RegisterForNavigation<Views.FAQ>();
+            containerRegistry.RegisterForNavigation<Views.FlyoutPageView>();
+            containerRegistry.RegisterForNavigation<Views.Gamification.Quickees>();
+            containerRegistry.RegisterForNavigation<Views.LogbookDashboard>();
+            containerRegistry.RegisterForNavigation<Views.LogbookDriverAdd>();
+            containerRegistry.RegisterForNavigation<Views.LogbookDriverAnalytics>();
+            containerRegistry.RegisterForNavigation<Views.LogbookDriverEdit>();
+            containerRegistry.RegisterForNavigation<Views.LogbookMainpage>();
+            containerRegistry.RegisterForNavigation<Views.LogbookOwnerDriverEdit>();
+            containerRegistry.RegisterForNavigation<Views.LogbookVehicleAdd>();
+            containerRegistry.RegisterForNavigation<Views.LogbookVehicleEdit>();
+            containerRegistry.RegisterForNavigation<Views.LogbookVehicleManualEntry>();
+            containerRegistry.RegisterForNavigation<Views.LoginOrRegister.AuthenticationPage>();
+            containerRegistry.RegisterForNavigation<Views.LoginOrRegister.Welcome>();
+            containerRegistry.RegisterForNavigation<Views.LoginOrRegister.WelcomeBiometric>();
+            containerRegistry.RegisterForNavigation<Views.ManageAccount.AccountDeletionView>();
+            containerRegistry.RegisterForNavigation<Views.ManageAccount.EditProfileView>();
+            containerRegistry.RegisterForNavigation<Views.NoAccess>();
+            containerRegistry.RegisterForNavigation<Views.NotificationsTray>();
+            containerRegistry.RegisterForNavigation<Views.Payment.PaymentFuelCard>();
+            containerRegistry.RegisterForNavigation<Views.Payment.PaymentResult>();
+            containerRegistry.RegisterForNavigation<Views.PaymentECard>();
+            containerRegistry.RegisterForNavigation<Views.PaymentFailed>();
+            containerRegistry.RegisterForNavigation<Views.PaymentLoyaltySelection>();
+            containerRegistry.RegisterForNavigation<Views.PaymentOption>();
+            containerRegistry.RegisterForNavigation<Views.PaymentProcessing>();
+            containerRegistry.RegisterForNavigation<Views.PaymentSuccessful>();
+            containerRegistry.RegisterForNavigation<Views.PaymentVehicleSelection>();
+            containerRegistry.RegisterForNavigation<Views.PaymentVoucherSelection>();
+            containerRegistry.RegisterForNavigation<Views.Promotion.PromotionsDashboard>();
+            containerRegistry.RegisterForNavigation<Views.Promotions>();
+            containerRegistry.RegisterForNavigation<Views.Rating>();
+            containerRegistry.RegisterForNavigation<Views.ReferAFriend>();
+            containerRegistry.RegisterForNavigation<Views.ScanQR>();
+            containerRegistry.RegisterForNavigation<Views.Success>();
+            containerRegistry.RegisterForNavigation<Views.TipAnAttendant.PaymentTipAnAttendant>();
+            containerRegistry.RegisterForNavigation<Views.TransactionHistory>();
+            containerRegistry.RegisterForNavigation<Views.TransactionHistoryDetail>();
+            containerRegistry.RegisterForNavigation<Views.UserProfile>();
+            containerRegistry.RegisterForNavigation<Views.VoucherPayment>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.Beneficiaries.AddBeneficiary>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.Beneficiaries.BeneficiaryEdit>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.ECardTopUpFriend>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.FuelCard.FuelCardTopUp>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.FuelCard.FuelCardTopUpFriend>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.FuelCard.WalletFuelOnly>();
+            containerRegistry.RegisterForNavigation<Views.Wallet.Loyalty.LoyaltyPoints>();
+            containerRegistry.RegisterForNavigation<Views.Wallet1CardTopUp>();
+            containerRegistry.RegisterForNavigation<Views.WalletDashboard>();
+            containerRegistry.RegisterForNavigation<Views.WalletECard>();
+            containerRegistry.RegisterForNavigation<Views.WalletECardTopUp>();
+            containerRegistry.RegisterForNavigation<Views.WalletLoyalty>();
+            containerRegistry.RegisterForNavigation<Views.WalletLoyaltyAdd>();
+            containerRegistry.RegisterForNavigation<Views.WalletLoyaltyEdit>();
+            containerRegistry.RegisterForNavigation<Views.WalletVoucher>();
+            containerRegistry.RegisterForNavigation<Views.WalletVoucherAdd>();
+
+            // Views shown in regions.
+            containerRegistry.RegisterForRegionNavigation<Views.Wallet.Loyalty.LoyaltyBrandsControls.LoyaltyBrandsCard>();
         }
 
         private async Task PromptUserToAddLoyaltyCardAsync()
