@@ -56,6 +56,7 @@ namespace Servers
         {
             app.MapPost(TokenPath + "/connect/token", async (HttpRequest r) =>
             {
+                if (!r.HasFormContentType) return Results.Json(new { error = "invalid_request" }, statusCode: 400);
                 var form = await r.ReadFormAsync();
                 string clientId = form["client_id"], secret = form["client_secret"];
                 if (AuthenticationHeaderValue.TryParse(r.Headers.Authorization, out var basic) && basic.Scheme == "Basic")

@@ -29,9 +29,10 @@ using Notification = NotificationServiceConfigurationSDK.Models.Notification;
 namespace NorteVia.Tests.Libraries
 {
     /// <summary>
-    /// LB24-LB27 through their entry classes against the stand-in servers. One class, so the
-    /// NotificationSDK's process-wide state is used by one test at a time.
+    /// LB24-LB27 through their entry classes against the stand-in servers. Tests that initialize the
+    /// NotificationSDK (process-wide state) join the "NotificationSDK" collection, so one runs at a time.
     /// </summary>
+    [Collection("NotificationSDK")]
     public class LibraryJobTests : IClassFixture<LibraryServersFixture>
     {
         private readonly string _url;
@@ -145,7 +146,7 @@ namespace NorteVia.Tests.Libraries
         }
 
         [Fact]
-        public async Task NotificationClientTurnsARefusedSendIntoHttpOperationException()
+        public async Task NotificationClientsTurnARefusalIntoHttpOperationExceptionButDeleteAcceptsAMissingManifest()
         {
             var api = new NotificationServiceAPI(Api(NotificationServiceEndpoints.SendPath), "some-key");
             var refused = await Assert.ThrowsAsync<HttpOperationException>(() => api.SendMessageAsync(Guid.NewGuid().ToString(),
@@ -155,6 +156,7 @@ namespace NorteVia.Tests.Libraries
 
             var anonymous = new ConfigurationAPI(Api(NotificationServiceEndpoints.ConfigurationPath), (ServiceClientCredentials)null);
             Assert.Equal(HttpStatusCode.Unauthorized, Assert.Throws<HttpOperationException>(() => anonymous.GetAllApplications()).Response.StatusCode);
+            new ConfigurationAPI(Api(NotificationServiceEndpoints.ConfigurationPath), "some-key").DeleteManifest(Guid.NewGuid().ToString());
         }
 
         [Fact]
