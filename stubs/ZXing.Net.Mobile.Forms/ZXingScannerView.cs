@@ -2,6 +2,8 @@
 // on a page that is shown, it takes the phone's camera frame (Phone.PhoneState.CameraPicture, a PNG/JPEG),
 // decodes it with ZXing.Net and, for each barcode found, sets Result, raises OnScanResult and runs
 // ScanResultCommand with the result, then waits Options.DelayBetweenContinuousScans.
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -23,7 +25,9 @@ namespace ZXing.Net.Mobile.Forms
         public static readonly BindableProperty ResultProperty = BindableProperty.Create(nameof(Result), typeof(Result), typeof(ZXingScannerView), default(Result), BindingMode.TwoWay);
         public static readonly BindableProperty ScanResultCommandProperty = BindableProperty.Create(nameof(ScanResultCommand), typeof(ICommand), typeof(ZXingScannerView), default(ICommand));
 
-        bool _scanning;
+        readonly List<Element> _ancestors = new List<Element>();
+        volatile bool _onShownPage;
+        volatile bool _scanning;
 
         public event ScanResultDelegate OnScanResult;
 
@@ -57,20 +61,32 @@ namespace ZXing.Net.Mobile.Forms
         protected override void OnParentSet()
         {
             base.OnParentSet();
+            WatchAncestors();
+        }
+
+        /// <summary>Follows every ancestor's Parent, so the camera starts and stops as the page is shown and left.</summary>
+        void WatchAncestors()
+        {
+            foreach (var ancestor in _ancestors)
+                ancestor.PropertyChanged -= OnAncestorPropertyChanged;
+            _ancestors.Clear();
+            for (var ancestor = Parent; ancestor != null; ancestor = ancestor.Parent)
+            {
+                ancestor.PropertyChanged += OnAncestorPropertyChanged;
+                _ancestors.Add(ancestor);
+            }
+            _onShownPage = _ancestors.LastOrDefault() is Application;
             UpdateScanning();
         }
 
-        /// <summary>The camera runs while scanning is on and the view sits on a page the app shows.</summary>
-        bool CameraShouldRun()
+        void OnAncestorPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (!IsScanning)
-                return false;
-            Element top = this;
-            while (top.Parent != null)
-                top = top.Parent;
-            return top is Application
-                || (top is Page page && Application.Current?.MainPage?.Navigation.ModalStack.Contains(page) == true);
+            if (e.PropertyName == nameof(Parent))
+                WatchAncestors();
         }
+
+        /// <summary>The camera runs while scanning is on and the view sits on a page the app shows.</summary>
+        bool CameraShouldRun() => IsScanning && _onShownPage;
 
         void UpdateScanning()
         {
