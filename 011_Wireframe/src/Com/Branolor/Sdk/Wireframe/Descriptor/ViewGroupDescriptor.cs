@@ -147,10 +147,10 @@ namespace Com.Branolor.Sdk.Wireframe.Descriptor
         private static IntPtr n_DescribeChild_Landroid_view_ViewGroup_Landroid_view_View_Landroid_graphics_Rect_Landroid_graphics_Rect_FFLkotlin_jvm_functions_Function5_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native_childView, IntPtr native_childRect, IntPtr native_viewClipRect, float viewScaleX, float viewScaleY, IntPtr native_viewConsumer)
         {
             global::Com.Branolor.Sdk.Wireframe.Descriptor.ViewGroupDescriptor __this = global::Java.Lang.Object.GetObject<global::Com.Branolor.Sdk.Wireframe.Descriptor.ViewGroupDescriptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var view = global::Java.Lang.Object.GetObject<Android.Views.ViewGroup>(native_view, JniHandleOwnership.DoNotTransfer)!;
-            var childView = global::Java.Lang.Object.GetObject<Android.Views.View>(native_childView, JniHandleOwnership.DoNotTransfer)!;
-            var childRect = global::Java.Lang.Object.GetObject<Android.Graphics.Rect>(native_childRect, JniHandleOwnership.DoNotTransfer)!;
-            var viewClipRect = global::Java.Lang.Object.GetObject<Android.Graphics.Rect>(native_viewClipRect, JniHandleOwnership.DoNotTransfer)!;
+            var view = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup>(native_view, JniHandleOwnership.DoNotTransfer)!;
+            var childView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_childView, JniHandleOwnership.DoNotTransfer)!;
+            var childRect = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect>(native_childRect, JniHandleOwnership.DoNotTransfer)!;
+            var viewClipRect = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect>(native_viewClipRect, JniHandleOwnership.DoNotTransfer)!;
             var viewConsumer = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction5>(native_viewConsumer, JniHandleOwnership.DoNotTransfer)!;
             // The result becomes a new local reference for Java to own. A null result becomes a
             // zero handle.
@@ -207,7 +207,7 @@ namespace Com.Branolor.Sdk.Wireframe.Descriptor
         static bool n_UseScrollOffsetForChildren_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
         {
             global::Com.Branolor.Sdk.Wireframe.Descriptor.ViewGroupDescriptor __this = global::Java.Lang.Object.GetObject<global::Com.Branolor.Sdk.Wireframe.Descriptor.ViewGroupDescriptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var view = global::Java.Lang.Object.GetObject<Android.Views.View>(native_view, JniHandleOwnership.DoNotTransfer)!;
+            var view = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_view, JniHandleOwnership.DoNotTransfer)!;
             bool __ret = __this.UseScrollOffsetForChildren (view);
             return __ret;
         }
