@@ -8,7 +8,6 @@ namespace Com.Google.I18n.Phonenumbers {
 	/// <java-name>
 	/// com/google/i18n/phonenumbers/PhoneNumberUtil
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/google/i18n/phonenumbers/PhoneNumberUtil", DoNotGenerateAcw=true)]
 	public partial class PhoneNumberUtil : global::Java.Lang.Object {
 
 #pragma warning disable 0169

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Google.I18n.Phonenumbers {
 
 	// Metadata.xml XPath class reference: path="/package[@name='com.google.i18n.phonenumbers']/class[@name='PhoneNumberUtil']"
-	[global::Android.Runtime.Register ("com/google/i18n/phonenumbers/PhoneNumberUtil", DoNotGenerateAcw=true)]
 	public partial class PhoneNumberUtil : global::Java.Lang.Object {
 
 

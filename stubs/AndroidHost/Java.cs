@@ -200,4 +200,4 @@ namespace Java.Util.Regex
 	}
 }
 
-namespace Java.Util.Logging { }
+namespace Java.Util.Logging { static class NamespaceMarker { } }
