@@ -489,7 +489,7 @@ namespace Galvorio.Torrelio.Maps.Internal {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override global::Galvorio.Torrelio.Maps.Internal.IGalvorioMapDelegate? Map {
+		public override unsafe global::Galvorio.Torrelio.Maps.Internal.IGalvorioMapDelegate? Map {
 			[Register ("getMap", "()Lcom/galvorio/torrelio/maps/internal/IGalvorioMapDelegate;", "GetGetMapHandler")]
 			get {
 				const string __id = "getMap.()Lcom/galvorio/torrelio/maps/internal/IGalvorioMapDelegate;";
@@ -501,7 +501,7 @@ namespace Galvorio.Torrelio.Maps.Internal {
 			}
 		}
 
-		public override global::Galvorio.Torrelio.Feature.Dynamic.IObjectWrapper? View {
+		public override unsafe global::Galvorio.Torrelio.Feature.Dynamic.IObjectWrapper? View {
 			[Register ("getView", "()Lcom/galvorio/torrelio/feature/dynamic/IObjectWrapper;", "GetGetViewHandler")]
 			get {
 				const string __id = "getView.()Lcom/galvorio/torrelio/feature/dynamic/IObjectWrapper;";

@@ -17,7 +17,7 @@ namespace Galvorio.Torrelio.Maps.Internal
         /// whether one is needed.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public UiSettingsDelegateStub() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UiSettingsDelegateStub() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // This signature selects the Java no-argument constructor.
             const string __id = "()V";
@@ -52,7 +52,7 @@ namespace Galvorio.Torrelio.Maps.Internal
         /// Returns the binder of this object.
         /// </summary>
         [Register("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-        public virtual IBinder AsBinder()
+        public virtual unsafe IBinder AsBinder()
         {
             // The id must match the Java method name and JNI signature exactly. A mismatch shows
             // up only when the call is first made, not at build time.
