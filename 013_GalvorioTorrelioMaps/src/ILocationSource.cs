@@ -43,6 +43,6 @@ namespace Galvorio.Torrelio.Maps
         /// breaks the binding to the invoker.
         /// </summary>
         [Register("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler:Galvorio.Torrelio.Maps.ILocationSourceOnLocationChangedListenerInvoker, Galvorio.Torrelio.Maps")]
-        void OnLocationChanged(Location p0);
+        void OnLocationChanged(global::Android.Locations.Location p0);
     }
 }

@@ -185,3 +185,4 @@ namespace Android.Content.Res
 // Namespaces the parts import but take no type from; a namespace exists only through a type in it.
 namespace Android.Hardware.Display { static class NamespaceMarker { } }
 namespace Android.Widget { static class NamespaceMarker { } }
+namespace Android.App { static class NamespaceMarker { } }

@@ -42,12 +42,12 @@ namespace Galvorio.Location
 		/// the field lookup fails.
 		/// </summary>
 		[global::Android.Runtime.Register("reportBuilder")]
-		protected Galvorio.Location.Utils.Vw.Yn ReportBuilder {
+		protected Galvorio.Location.Utils.LocationReporter.ReportChain ReportBuilder {
 			get {
 				const string __id = "reportBuilder.Lcom/galvorio/location/utils/Vw$yn;";
 
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
-				return global::Java.Lang.Object.GetObject<Galvorio.Location.Utils.Vw.Yn> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<Galvorio.Location.Utils.LocationReporter.ReportChain> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			set {
 				const string __id = "reportBuilder.Lcom/galvorio/location/utils/Vw$yn;";

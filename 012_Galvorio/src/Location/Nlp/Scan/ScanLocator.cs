@@ -328,17 +328,17 @@ namespace Galvorio.Location.Nlp.Scan {
 		/// The IScanCallback members forward to the virtual wrappers, so an override of Refresh,
 		/// Notify or NotifyDelayed also applies to callers that go through the interface.
 		/// </summary>
-		void global::Galvorio.Location.Nlp.Scan.IScanCallback.Begin ()
+		void global::Galvorio.Location.Nlp.Scan.IScanCallback.Refresh ()
 		{
 			Refresh ();
 		}
 
-		void global::Galvorio.Location.Nlp.Scan.IScanCallback.Stop ()
+		void global::Galvorio.Location.Nlp.Scan.IScanCallback.Notify ()
 		{
 			Notify ();
 		}
 
-		void global::Galvorio.Location.Nlp.Scan.IScanCallback.SetInterval (long interval)
+		void global::Galvorio.Location.Nlp.Scan.IScanCallback.NotifyDelayed (long interval)
 		{
 			// The interval is passed on unchanged as the Java long argument. No range check
 			// happens on this side.

@@ -466,7 +466,7 @@ namespace Galvorio.Location.Lite.Common.Chain {
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe TaskTimeOutException (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			// Creates a Java string as a local reference for the constructor argument.

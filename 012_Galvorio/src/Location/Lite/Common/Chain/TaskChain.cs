@@ -1,7 +1,7 @@
 namespace Galvorio.Location.Lite.Common.Chain;
 
 using System;
-using Android.Runtime;
+using global::Android.Runtime;
 using Java.Interop;
 using System.Collections.Generic;
 

@@ -37,7 +37,7 @@ namespace Galvorio.Location.Lite.Common.Exception
 		{
 			// A nonzero handle means the Java object already exists, as when the runtime wraps it
 			// from Java, so a second one must not be created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a JNI local reference, and the finally block frees it even if
@@ -62,7 +62,7 @@ namespace Galvorio.Location.Lite.Common.Exception
 		[Register (".ctor", "(ILjava/lang/String;Ljava/lang/Throwable;)V", "")]
 		public unsafe LocationServiceException (int p0, string p1, global::Java.Lang.Throwable? p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -71,7 +71,7 @@ namespace Galvorio.Location.Lite.Common.Exception
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				// A null cause is passed to Java as null.
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ILjava/lang/String;Ljava/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ILjava/lang/String;Ljava/lang/Throwable;)V", this, __args);

@@ -2,7 +2,7 @@
 
 namespace Galvorio.Location.Lite.Common.Http {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.location.lite.common.http']/class[@name='Vw']"

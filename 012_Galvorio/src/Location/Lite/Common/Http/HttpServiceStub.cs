@@ -246,5 +246,10 @@ namespace Galvorio.Location.Lite.Common.Http
 		[Register ("yn", "(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;Lcom/galvorio/location/lite/common/http/dC;)V", "GetMethodYNdC_Lcom_galvorio_location_lite_common_http_HttpConfigInfo_Lcom_galvorio_location_lite_common_http_request_BaseRequest_Lcom_galvorio_location_lite_common_http_dC_Handler")]
 		public abstract void EnqueueRequest (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1, global::Galvorio.Location.Lite.Common.Http.IRequestCallback p2);
 
+		// The IHttpService members forward to the abstract methods above, which carry the same Java methods.
+		global::Galvorio.Location.Lite.Common.Http.Response.HttpResponse global::Galvorio.Location.Lite.Common.Http.IHttpService.Process (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1) => Execute (p0, p1);
+		global::Galvorio.Location.Lite.Common.Http.Response.HttpResponse global::Galvorio.Location.Lite.Common.Http.IHttpService.MethodYN (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1) => ExecuteRequest (p0, p1);
+		void global::Galvorio.Location.Lite.Common.Http.IHttpService.MethodYNdC (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1, global::Galvorio.Location.Lite.Common.Http.IRequestCallback p2) => EnqueueRequest (p0, p1, p2);
+
 	}
 }

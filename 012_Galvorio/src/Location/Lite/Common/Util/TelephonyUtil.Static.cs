@@ -55,7 +55,7 @@ namespace Galvorio.Location.Lite.Common.Util
 		{
 		}
 
-		private static string InvokeStaticString(string signature)
+		private static unsafe string InvokeStaticString(string signature)
 		{
 			// TransferLocalRef frees the returned local JNI reference once it is copied into a
 			// managed string. A Java null comes back as null.
@@ -98,19 +98,19 @@ namespace Galvorio.Location.Lite.Common.Util
 			get { return InvokeStaticString("getDeviceType.()Ljava/lang/String;"); }
 		}
 
-		public static bool HasNoSimCard
+		public static unsafe bool HasNoSimCard
 		{
 			[Register("hasNoSimCard", "()Z", "")]
 			get { return _members.StaticMethods.InvokeBooleanMethod("hasNoSimCard.()Z", null); }
 		}
 
-		public static bool IsAirplaneModeOn
+		public static unsafe bool IsAirplaneModeOn
 		{
 			[Register("isAirplaneModeOn", "()Z", "")]
 			get { return _members.StaticMethods.InvokeBooleanMethod("isAirplaneModeOn.()Z", null); }
 		}
 
-		public static bool IsSimNetworkRoaming
+		public static unsafe bool IsSimNetworkRoaming
 		{
 			[Register("isSimNetworkRoaming", "()Z", "")]
 			get { return _members.StaticMethods.InvokeBooleanMethod("isSimNetworkRoaming.()Z", null); }
@@ -147,19 +147,19 @@ namespace Galvorio.Location.Lite.Common.Util
 		}
 
 		[Register("checkWLANScan", "(Landroid/content/Context;)Z", "")]
-		public static bool CheckWLANScan(Android.Content.Context p0)
+		public static bool CheckWLANScan(global::Android.Content.Context p0)
 		{
 			return InvokeStaticBooleanWithContext("checkWLANScan.(Landroid/content/Context;)Z", p0);
 		}
 
 		[Register("checkWifiIsEnable", "(Landroid/content/Context;)Z", "")]
-		public static bool CheckWifiIsEnable(Android.Content.Context p0)
+		public static bool CheckWifiIsEnable(global::Android.Content.Context p0)
 		{
 			return InvokeStaticBooleanWithContext("checkWifiIsEnable.(Landroid/content/Context;)Z", p0);
 		}
 
 		[Register("isAirplaneModeOn", "(Landroid/content/Context;)Z", "")]
-		public static bool InvokeIsAirplaneModeOn(Android.Content.Context p0)
+		public static bool InvokeIsAirplaneModeOn(global::Android.Content.Context p0)
 		{
 			return InvokeStaticBooleanWithContext("isAirplaneModeOn.(Landroid/content/Context;)Z", p0);
 		}

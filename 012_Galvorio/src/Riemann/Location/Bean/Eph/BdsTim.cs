@@ -321,7 +321,7 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 		}
 
 		[Register (".ctor", "()V", "")]
-		public BdsTim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BdsTim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the runtime has already attached a Java instance to this
 			// object, so creating a second one here would orphan it.
@@ -469,7 +469,7 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -542,8 +542,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				try {
 					// A single argument slot on the stack is enough. The pointer is valid only
 					// during this call and must not be kept.
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					// The Builder returned here is wrapped anew from a local reference. Chained
 					// calls should use this return value rather than assume it is the same object
 					// as this.
@@ -559,8 +559,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withA1_D == IntPtr.Zero)
 					id_withA1_D = JNIEnv.GetMethodID (class_ref, "withA1", "(D)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withA1_D, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -573,8 +573,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withA2_D == IntPtr.Zero)
 					id_withA2_D = JNIEnv.GetMethodID (class_ref, "withA2", "(D)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withA2_D, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -587,8 +587,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withDeltaT_I == IntPtr.Zero)
 					id_withDeltaT_I = JNIEnv.GetMethodID (class_ref, "withDeltaT", "(I)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withDeltaT_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -601,8 +601,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withGnssToId_I == IntPtr.Zero)
 					id_withGnssToId_I = JNIEnv.GetMethodID (class_ref, "withGnssToId", "(I)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withGnssToId_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -615,8 +615,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withWeekNumber_I == IntPtr.Zero)
 					id_withWeekNumber_I = JNIEnv.GetMethodID (class_ref, "withWeekNumber", "(I)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withWeekNumber_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -629,8 +629,8 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 				if (id_withWeekSecond_I == IntPtr.Zero)
 					id_withWeekSecond_I = JNIEnv.GetMethodID (class_ref, "withWeekSecond", "(I)Lcom/galvorio/riemann/location/bean/eph/BdsTim$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Riemann.Location.Bean.Eph.BdsTim.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withWeekSecond_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}

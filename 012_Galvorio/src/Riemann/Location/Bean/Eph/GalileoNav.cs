@@ -374,7 +374,7 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.riemann.location.bean.eph']/class[@name='GalileoNav']/constructor[@name='GalileoNav' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GalileoNav () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GalileoNav () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when the runtime is activating this wrapper for a Java
 			// object created on the Java side. Creating another Java instance at that point would
@@ -1495,7 +1495,7 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.riemann.location.bean.eph']/class[@name='GalileoNav.Builder']/constructor[@name='GalileoNav.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same rule as the record's constructor: when the runtime is activating a
 				// Java-created builder, no second Java instance is made.

@@ -64,7 +64,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GloRtiItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GloRtiItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GloRtiItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			// A non-zero handle means this peer is already bound to a Java instance, so no second

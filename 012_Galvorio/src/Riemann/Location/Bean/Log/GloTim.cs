@@ -127,7 +127,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GloTim (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GloTim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GloTim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			if (Handle != IntPtr.Zero)

@@ -72,7 +72,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GpsAlm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GpsAlm () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GpsAlm () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			// Non-zero here means the Java object already exists and this peer is being attached

@@ -206,7 +206,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GpsAlmItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GpsAlmItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GpsAlmItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			// When a handle is already present, the peer is bound and the Java constructor call is

@@ -152,7 +152,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GpsIon (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GpsIon () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GpsIon () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			if (Handle != IntPtr.Zero)

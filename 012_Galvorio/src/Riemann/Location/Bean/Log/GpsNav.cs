@@ -71,7 +71,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 		protected GpsNav (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GpsNav () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GpsNav () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 
 			if (Handle != IntPtr.Zero)

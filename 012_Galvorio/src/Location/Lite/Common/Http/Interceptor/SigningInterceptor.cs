@@ -42,7 +42,7 @@ namespace Galvorio.Location.Lite.Common.Http.Interceptor
         protected SigningInterceptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public SigningInterceptor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SigningInterceptor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a Java peer already exists for this instance, so no second
             // Java object is created for it.

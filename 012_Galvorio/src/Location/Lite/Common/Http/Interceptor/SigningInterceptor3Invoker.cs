@@ -21,12 +21,12 @@ namespace Galvorio.Location.Lite.Common.Http.Interceptor
         /// The runtime uses this to wrap an existing Java object; transfer states who owns the
         /// handle.
         /// </summary>
-        public SigningInterceptor3Invoker(nint handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+        public SigningInterceptor3Invoker(nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
 
-        private static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers("com/galvorio/location/lite/common/http/interceptor/Vw", typeof(SigningInterceptor3Invoker));
+        private static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/galvorio/location/lite/common/http/interceptor/Vw", typeof(SigningInterceptor3Invoker));
 
         [global::Android.Runtime.Register("yn", "(Lokhttp3/Request;Lcom/galvorio/location/lite/common/http/sign/yn;)Lokhttp3/Request;", "GetYn_Lokhttp3_Request_Lcom_galvorio_location_lite_common_http_sign_yn_Handler")]
-        public unsafe override Request SignRequest(Request request, SignatureHelper signatureHelper)
+        public unsafe override global::Square.OkHttp3.Request SignRequest(global::Square.OkHttp3.Request request, SignatureHelper signatureHelper)
         {
             // This id must match the name and JNI signature in the Register attribute above, or
             // the method lookup fails.
@@ -42,7 +42,7 @@ namespace Galvorio.Location.Lite.Common.Http.Interceptor
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // TransferLocalRef hands the returned local reference to the wrapper, which then
                 // owns and releases it.
-                return global::Java.Lang.Object.GetObject<Request>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Square.OkHttp3.Request>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -53,8 +53,8 @@ namespace Galvorio.Location.Lite.Common.Http.Interceptor
             }
         }
 
-        [Android.Runtime.Register("intercept", "(Lokhttp3/Interceptor$Chain;)Lokhttp3/Response;", "GetIntercept_Lokhttp3_Interceptor_Chain_Handler")]
-        public override unsafe Response Intercept(IInterceptorChain chain)
+        [global::Android.Runtime.Register("intercept", "(Lokhttp3/Interceptor$Chain;)Lokhttp3/Response;", "GetIntercept_Lokhttp3_Interceptor_Chain_Handler")]
+        public override unsafe global::Square.OkHttp3.Response Intercept(IInterceptorChain chain)
         {
             const string __id = "intercept.(Lokhttp3/Interceptor$Chain;)Lokhttp3/Response;";
             try
@@ -62,7 +62,7 @@ namespace Galvorio.Location.Lite.Common.Http.Interceptor
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
                 __args[0] = new Java.Interop.JniArgumentValue(chain == null ? IntPtr.Zero : ((Java.Lang.Object)chain).Handle);
                 Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Response>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Square.OkHttp3.Response>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {

@@ -84,7 +84,7 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef means the wrapper takes the returned local reference and
 				// releases it after copying the text.
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -110,7 +110,7 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 			const string __id = "LW.()Ljava/lang/String;";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -136,7 +136,7 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 			const string __id = "Vw.()Ljava/lang/String;";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -162,7 +162,7 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 			const string __id = "yn.()Ljava/lang/String;";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -191,13 +191,13 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 			const string __id = "yn.(Ljava/lang/String;)V";
 			// This local reference is released in finally even if the Java call throws, because
 			// JNI allows only a limited number of local references per frame.
-			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -245,9 +245,9 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
-				IntPtr native_p1 = Android.Runtime.JNIEnv.NewString (p1);
-				IntPtr native_p2 = Android.Runtime.JNIEnv.NewString (p2);
+				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+				IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+				IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
 				try {
 
@@ -266,9 +266,9 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 				} finally {
 					// All three argument references are released here whether construction
 					// succeeds or throws.
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
 				}
 			}
 
@@ -324,14 +324,14 @@ namespace Galvorio.Location.Lite.Common.Http.Sign {
 				// The JNI signature shows this overload returns a builder, not a helper. The
 				// no-argument overload is the one that returns a SignatureHelper.
 				const string __id = "yn.(Ljava/lang/String;)Lcom/galvorio/location/lite/common/http/sign/yn$Vw;";
-				IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
+				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.Sign.SignatureHelper.SignatureBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 		}

@@ -225,7 +225,7 @@ namespace Galvorio.Location.Lite.Common.Log.Logwrite {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.location.lite.common.log.logwrite']/class[@name='LogWriteConstants']/constructor[@name='LogWriteConstants' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LogWriteConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LogWriteConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass constructed from Java already has its handle set by the runtime.
 			// Creating a second Java object here would split the peer.

@@ -50,7 +50,7 @@ namespace Galvorio.Location.Lite.Common.Log.Logwrite {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.location.lite.common.log.logwrite']/class[@name='LogWriteParam']/constructor[@name='LogWriteParam' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LogWriteParam ()
+		public unsafe LogWriteParam ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 

@@ -118,7 +118,7 @@ namespace Galvorio.Location.Lite.Common.Http.Sign.Ucs {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned string's local reference is taken over and released after its text
 				// is copied.
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the Context and helper wrappers reachable until the Java call returns, so
 				// their handles cannot be released while Java still reads them.
