@@ -16,7 +16,6 @@ namespace Android.OS
 
 	public class Binder : Java.Lang.Object, IBinder
 	{
-		public Binder () { }
 		protected Binder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -38,13 +37,11 @@ namespace Android.OS
 
 	public sealed class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
 		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public class Handler : Java.Lang.Object
 	{
-		public Handler () { }
 		protected Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -58,19 +55,16 @@ namespace Android.Content
 {
 	public abstract class Context : Java.Lang.Object
 	{
-		protected Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public class Intent : Java.Lang.Object
 	{
-		public Intent () { }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public abstract class BroadcastReceiver : Java.Lang.Object
 	{
-		public BroadcastReceiver () { }
 		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void OnReceive (Context context, Intent intent);
 	}
@@ -85,13 +79,11 @@ namespace Android.Graphics
 
 	public class Point : Java.Lang.Object
 	{
-		public Point () { }
 		protected Point (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public sealed class Rect : Java.Lang.Object
 	{
-		public Rect () { }
 		internal Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -121,7 +113,6 @@ namespace Android.Locations
 {
 	public class Location : Java.Lang.Object
 	{
-		public Location (string provider) { }
 		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -153,7 +144,6 @@ namespace Android.Util
 {
 	public class Pair : Java.Lang.Object
 	{
-		public Pair (Java.Lang.Object first, Java.Lang.Object second) { }
 		protected Pair (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -162,13 +152,11 @@ namespace Android.Views
 {
 	public class View : Java.Lang.Object
 	{
-		public View (Android.Content.Context context) { }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public abstract class ViewGroup : View
 	{
-		protected ViewGroup (Android.Content.Context context) : base (context) { }
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -177,7 +165,6 @@ namespace Android.Content.Res
 {
 	public sealed class Configuration : Java.Lang.Object
 	{
-		public Configuration () { }
 		internal Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Galvorio.Location.Activity
 {
 	[Register ("com/galvorio/location/activity/BaseApiTaskCall", DoNotGenerateAcw = true)]
-	public partial class BaseApiTaskCall : Java.Lang.Object
+	public class BaseApiTaskCall : Java.Lang.Object
 	{
 		protected BaseApiTaskCall (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void OnRequest (string p0) { }
@@ -17,7 +17,7 @@ namespace Galvorio.Location.Activity
 namespace Galvorio.Location.Activity.Callback
 {
 	[Register ("com/galvorio/location/activity/callback/IActivityCallback", DoNotGenerateAcw = true)]
-	public partial interface IActivityCallback : IJavaObject, IJavaPeerable
+	public interface IActivityCallback : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -25,13 +25,13 @@ namespace Galvorio.Location.Activity.Callback
 namespace Galvorio.Location.Base.Activity
 {
 	[Register ("com/galvorio/location/base/activity/ActivityRecognitionMappingInfo", DoNotGenerateAcw = true)]
-	public partial class ActivityRecognitionMappingInfo : Java.Lang.Object
+	public class ActivityRecognitionMappingInfo : Java.Lang.Object
 	{
 		protected ActivityRecognitionMappingInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/base/activity/ISoftARManager", DoNotGenerateAcw = true)]
-	public partial interface ISoftARManager : IJavaObject, IJavaPeerable
+	public interface ISoftARManager : IJavaObject, IJavaPeerable
 	{
 		void RemoveActivityTransitionUpdates (global::Galvorio.Location.Base.Activity.Callback.IATCallback p0);
 		void RemoveActivityUpdates (global::Galvorio.Location.Base.Activity.Callback.IARCallback p0);
@@ -43,12 +43,12 @@ namespace Galvorio.Location.Base.Activity
 namespace Galvorio.Location.Base.Activity.Callback
 {
 	[Register ("com/galvorio/location/base/activity/callback/ARCallback", DoNotGenerateAcw = true)]
-	public partial interface IARCallback : IJavaObject, IJavaPeerable
+	public interface IARCallback : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/location/base/activity/callback/ATCallback", DoNotGenerateAcw = true)]
-	public partial interface IATCallback : IJavaObject, IJavaPeerable
+	public interface IATCallback : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -56,7 +56,7 @@ namespace Galvorio.Location.Base.Activity.Callback
 namespace Galvorio.Location.Base.Activity.Entity
 {
 	[Register ("com/galvorio/location/base/activity/entity/ClientInfo", DoNotGenerateAcw = true)]
-	public partial class ClientInfo : Java.Lang.Object
+	public class ClientInfo : Java.Lang.Object
 	{
 		protected ClientInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -65,18 +65,18 @@ namespace Galvorio.Location.Base.Activity.Entity
 namespace Galvorio.Location.Callback
 {
 	[Register ("com/galvorio/location/callback/ILocationCallback", DoNotGenerateAcw = true)]
-	public partial interface ILocationCallback : IJavaObject, IJavaPeerable
+	public interface ILocationCallback : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/location/callback/LocationCallback", DoNotGenerateAcw = true)]
-	public partial class LocationCallback : Java.Lang.Object
+	public class LocationCallback : Java.Lang.Object
 	{
 		protected LocationCallback (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/callback/TypedCallbackBase", DoNotGenerateAcw = true)]
-	public partial class TypedCallbackBase : Java.Lang.Object
+	public class TypedCallbackBase : Java.Lang.Object
 	{
 		protected TypedCallbackBase (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual string GetDescription () => null;
@@ -86,7 +86,7 @@ namespace Galvorio.Location.Callback
 namespace Galvorio.Location.Crowdsourcing.Common.Entity
 {
 	[Register ("com/galvorio/location/crowdsourcing/common/entity/CellInfoRecord", DoNotGenerateAcw = true)]
-	public partial class CellInfoRecord : Java.Lang.Object
+	public class CellInfoRecord : Java.Lang.Object
 	{
 		protected CellInfoRecord (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -95,7 +95,7 @@ namespace Galvorio.Location.Crowdsourcing.Common.Entity
 namespace Galvorio.Location.Crowdsourcing.Common
 {
 	[Register ("com/galvorio/location/crowdsourcing/common/CompletionListener", DoNotGenerateAcw = true)]
-	public partial interface ICompletionListener : IJavaObject, IJavaPeerable
+	public interface ICompletionListener : IJavaObject, IJavaPeerable
 	{
 		void OnComplete ();
 	}
@@ -104,7 +104,7 @@ namespace Galvorio.Location.Crowdsourcing.Common
 namespace Galvorio.Location.Lite.Common.Android.Receiver
 {
 	[Register ("com/galvorio/location/lite/common/android/receiver/PackageOperateCallback", DoNotGenerateAcw = true)]
-	public partial interface IPackageOperateCallback : IJavaObject, IJavaPeerable
+	public interface IPackageOperateCallback : IJavaObject, IJavaPeerable
 	{
 		void OnAdded (string p0);
 		void OnRemoved (string p0);
@@ -115,23 +115,23 @@ namespace Galvorio.Location.Lite.Common.Android.Receiver
 namespace Galvorio.Location.Lite.Common.Chain
 {
 	[Register ("com/galvorio/location/lite/common/chain/Data", DoNotGenerateAcw = true)]
-	public partial class Data : Java.Lang.Object
+	public class Data : Java.Lang.Object
 	{
 		protected Data (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/lite/common/chain/Task", DoNotGenerateAcw = true)]
-	public partial interface ITask : IJavaObject, IJavaPeerable
+	public interface ITask : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/location/lite/common/chain/ITaskChain", DoNotGenerateAcw = true)]
-	public partial interface ITaskChain : IJavaObject, IJavaPeerable
+	public interface ITaskChain : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/location/lite/common/chain/TaskFinishCallBack", DoNotGenerateAcw = true)]
-	public partial interface ITaskFinishCallBack : IJavaObject, IJavaPeerable
+	public interface ITaskFinishCallBack : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -139,7 +139,7 @@ namespace Galvorio.Location.Lite.Common.Chain
 namespace Galvorio.Location.Lite.Common.Http.Callback
 {
 	[Register ("com/galvorio/location/lite/common/http/callback/IHttpCallback", DoNotGenerateAcw = true)]
-	public partial interface IHttpCallback : IJavaObject, IJavaPeerable
+	public interface IHttpCallback : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -147,7 +147,7 @@ namespace Galvorio.Location.Lite.Common.Http.Callback
 namespace Galvorio.Location.Lite.Common.Http
 {
 	[Register ("com/galvorio/location/lite/common/http/RequestCallback", DoNotGenerateAcw = true)]
-	public partial interface IRequestCallback : IJavaObject, IJavaPeerable
+	public interface IRequestCallback : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -155,7 +155,7 @@ namespace Galvorio.Location.Lite.Common.Http
 namespace Galvorio.Location.Lite.Common.Http.Request
 {
 	[Register ("com/galvorio/location/lite/common/http/request/BaseRequest", DoNotGenerateAcw = true)]
-	public partial class BaseRequest : Java.Lang.Object
+	public class BaseRequest : Java.Lang.Object
 	{
 		protected BaseRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -164,14 +164,14 @@ namespace Galvorio.Location.Lite.Common.Http.Request
 namespace Galvorio.Location.Lite.Common.Http.Response
 {
 	[Register ("com/galvorio/location/lite/common/http/response/BaseResponse", DoNotGenerateAcw = true)]
-	public partial class BaseResponse : Java.Lang.Object
+	public class BaseResponse : Java.Lang.Object
 	{
 		protected BaseResponse (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual string ApiCode => null;
 	}
 
 	[Register ("com/galvorio/location/lite/common/http/response/HttpResponse", DoNotGenerateAcw = true)]
-	public partial class HttpResponse : Java.Lang.Object
+	public class HttpResponse : Java.Lang.Object
 	{
 		protected HttpResponse (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -180,7 +180,7 @@ namespace Galvorio.Location.Lite.Common.Http.Response
 namespace Galvorio.Location.Lite.Common.Log.Logwrite
 {
 	[Register ("com/galvorio/location/lite/common/log/logwrite/AppLog", DoNotGenerateAcw = true)]
-	public partial class AppLog : Java.Lang.Object
+	public class AppLog : Java.Lang.Object
 	{
 		protected AppLog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -189,7 +189,7 @@ namespace Galvorio.Location.Lite.Common.Log.Logwrite
 namespace Galvorio.Location.Lite.Common.Plug
 {
 	[Register ("com/galvorio/location/lite/common/plug/PluginReqMessage", DoNotGenerateAcw = true)]
-	public partial class PluginReqMessage : Java.Lang.Object
+	public class PluginReqMessage : Java.Lang.Object
 	{
 		protected PluginReqMessage (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -198,7 +198,7 @@ namespace Galvorio.Location.Lite.Common.Plug
 namespace Galvorio.Location.Lite.Common.Util.Filedownload
 {
 	[Register ("com/galvorio/location/lite/common/util/filedownload/DownloadFileParam", DoNotGenerateAcw = true)]
-	public partial class DownloadFileParam : Java.Lang.Object
+	public class DownloadFileParam : Java.Lang.Object
 	{
 		protected DownloadFileParam (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -207,7 +207,7 @@ namespace Galvorio.Location.Lite.Common.Util.Filedownload
 namespace Galvorio.Location.Logic
 {
 	[Register ("com/galvorio/location/logic/ActivityDispatcher", DoNotGenerateAcw = true)]
-	public partial interface IActivityDispatcher : IJavaObject, IJavaPeerable
+	public interface IActivityDispatcher : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -215,7 +215,7 @@ namespace Galvorio.Location.Logic
 namespace Galvorio.Location.Nlp.Api
 {
 	[Register ("com/galvorio/location/nlp/api/LocationSink", DoNotGenerateAcw = true)]
-	public partial interface ILocationSink : IJavaObject, IJavaPeerable
+	public interface ILocationSink : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -223,7 +223,7 @@ namespace Galvorio.Location.Nlp.Api
 namespace Galvorio.Location.Nlp.Network.Request
 {
 	[Register ("com/galvorio/location/nlp/network/request/BaseExtraInfo", DoNotGenerateAcw = true)]
-	public partial class BaseExtraInfo : Java.Lang.Object
+	public class BaseExtraInfo : Java.Lang.Object
 	{
 		protected BaseExtraInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -232,25 +232,25 @@ namespace Galvorio.Location.Nlp.Network.Request
 namespace Galvorio.Location.Nlp.Network.Request.Cell
 {
 	[Register ("com/galvorio/location/nlp/network/request/cell/CurrentCell", DoNotGenerateAcw = true)]
-	public partial class CurrentCell : Java.Lang.Object
+	public class CurrentCell : Java.Lang.Object
 	{
 		protected CurrentCell (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/nlp/network/request/cell/HwCellInfo", DoNotGenerateAcw = true)]
-	public partial class HwCellInfo : Java.Lang.Object
+	public class HwCellInfo : Java.Lang.Object
 	{
 		protected HwCellInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/nlp/network/request/cell/HwNeighborCellInfo", DoNotGenerateAcw = true)]
-	public partial class HwNeighborCellInfo : Java.Lang.Object
+	public class HwNeighborCellInfo : Java.Lang.Object
 	{
 		protected HwNeighborCellInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/location/nlp/network/request/cell/NeighborCell", DoNotGenerateAcw = true)]
-	public partial class NeighborCell : Java.Lang.Object
+	public class NeighborCell : Java.Lang.Object
 	{
 		protected NeighborCell (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -259,7 +259,7 @@ namespace Galvorio.Location.Nlp.Network.Request.Cell
 namespace Galvorio.Location.Nlp.Network.Response
 {
 	[Register ("com/galvorio/location/nlp/network/response/Location", DoNotGenerateAcw = true)]
-	public partial class Location : Java.Lang.Object
+	public class Location : Java.Lang.Object
 	{
 		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -268,7 +268,7 @@ namespace Galvorio.Location.Nlp.Network.Response
 namespace Galvorio.Location.Nlp.Scan
 {
 	[Register ("com/galvorio/location/nlp/scan/ScanCallback", DoNotGenerateAcw = true)]
-	public partial interface IScanCallback : IJavaObject, IJavaPeerable
+	public interface IScanCallback : IJavaObject, IJavaPeerable
 	{
 		void Refresh ();
 		void Notify ();
@@ -279,7 +279,7 @@ namespace Galvorio.Location.Nlp.Scan
 namespace Galvorio.Location.Resp
 {
 	[Register ("com/galvorio/location/resp/Vw", DoNotGenerateAcw = true)]
-	public partial class LocationResult2 : Java.Lang.Object
+	public class LocationResult2 : Java.Lang.Object
 	{
 		protected LocationResult2 (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -288,7 +288,7 @@ namespace Galvorio.Location.Resp
 namespace Galvorio.Location.Router
 {
 	[Register ("com/galvorio/location/router/BaseRouterTaskCallImpl", DoNotGenerateAcw = true)]
-	public partial class BaseRouterTaskCallImpl : Java.Lang.Object
+	public class BaseRouterTaskCallImpl : Java.Lang.Object
 	{
 		protected BaseRouterTaskCallImpl (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void OnRequest (string p0) { }
@@ -298,12 +298,12 @@ namespace Galvorio.Location.Router
 namespace Galvorio.Location.Router.Entity
 {
 	[Register ("com/galvorio/location/router/entity/IRouterResponse", DoNotGenerateAcw = true)]
-	public partial interface IRouterResponse : IJavaObject, IJavaPeerable
+	public interface IRouterResponse : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/location/router/entity/StatusInfo", DoNotGenerateAcw = true)]
-	public partial class StatusInfo : Java.Lang.Object
+	public class StatusInfo : Java.Lang.Object
 	{
 		protected StatusInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -312,7 +312,7 @@ namespace Galvorio.Location.Router.Entity
 namespace Galvorio.Riemann.Location.Bean
 {
 	[Register ("com/galvorio/riemann/location/bean/DeviceInfo", DoNotGenerateAcw = true)]
-	public partial class DeviceInfo : Java.Lang.Object
+	public class DeviceInfo : Java.Lang.Object
 	{
 		protected DeviceInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -321,19 +321,19 @@ namespace Galvorio.Riemann.Location.Bean
 namespace Galvorio.Riemann.Location.Bean.Eph
 {
 	[Register ("com/galvorio/riemann/location/bean/eph/IrnssEphemeris", DoNotGenerateAcw = true)]
-	public partial class IrnssEphemeris : Java.Lang.Object
+	public class IrnssEphemeris : Java.Lang.Object
 	{
 		protected IrnssEphemeris (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/riemann/location/bean/eph/QzssEphemeris", DoNotGenerateAcw = true)]
-	public partial class QzssEphemeris : Java.Lang.Object
+	public class QzssEphemeris : Java.Lang.Object
 	{
 		protected QzssEphemeris (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/riemann/location/bean/eph/SbasEphemeris", DoNotGenerateAcw = true)]
-	public partial class SbasEphemeris : Java.Lang.Object
+	public class SbasEphemeris : Java.Lang.Object
 	{
 		protected SbasEphemeris (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -342,19 +342,19 @@ namespace Galvorio.Riemann.Location.Bean.Eph
 namespace Galvorio.Riemann.Location.Bean.Log
 {
 	[Register ("com/galvorio/riemann/location/bean/log/GloAux", DoNotGenerateAcw = true)]
-	public partial class GloAux : Java.Lang.Object
+	public class GloAux : Java.Lang.Object
 	{
 		protected GloAux (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/riemann/location/bean/log/GloNav", DoNotGenerateAcw = true)]
-	public partial class GloNav : Java.Lang.Object
+	public class GloNav : Java.Lang.Object
 	{
 		protected GloNav (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/riemann/location/bean/log/GloRti", DoNotGenerateAcw = true)]
-	public partial class GloRti : Java.Lang.Object
+	public class GloRti : Java.Lang.Object
 	{
 		protected GloRti (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -363,7 +363,7 @@ namespace Galvorio.Riemann.Location.Bean.Log
 namespace Galvorio.Torrelio.Common.Api
 {
 	[Register ("com/galvorio/torrelio/common/api/CommonStatusCodes", DoNotGenerateAcw = true)]
-	public partial class CommonStatusCodes : Java.Lang.Object
+	public class CommonStatusCodes : Java.Lang.Object
 	{
 		protected CommonStatusCodes (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -372,7 +372,7 @@ namespace Galvorio.Torrelio.Common.Api
 namespace Galvorio.Torrelio.Common.Internal.Safeparcel
 {
 	[Register ("com/galvorio/torrelio/common/internal/safeparcel/AbstractSafeParcelable", DoNotGenerateAcw = true)]
-	public partial class AbstractSafeParcelable : Java.Lang.Object
+	public class AbstractSafeParcelable : Java.Lang.Object
 	{
 		protected AbstractSafeParcelable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void WriteToParcel (global::Android.OS.Parcel p0, global::Android.OS.ParcelableWriteFlags p1) { }
@@ -382,7 +382,7 @@ namespace Galvorio.Torrelio.Common.Internal.Safeparcel
 namespace Galvorio.Torrelio.Core.Aidl
 {
 	[Register ("com/galvorio/torrelio/core/aidl/IMessageEntity", DoNotGenerateAcw = true)]
-	public partial interface IMessageEntity : IJavaObject, IJavaPeerable
+	public interface IMessageEntity : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -390,7 +390,7 @@ namespace Galvorio.Torrelio.Core.Aidl
 namespace Galvorio.Torrelio.Location.Api.Request
 {
 	[Register ("com/galvorio/torrelio/location/api/request/BaseLocationReq", DoNotGenerateAcw = true)]
-	public partial class BaseLocationReq : Java.Lang.Object
+	public class BaseLocationReq : Java.Lang.Object
 	{
 		protected BaseLocationReq (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -399,25 +399,25 @@ namespace Galvorio.Torrelio.Location.Api.Request
 namespace Galvorio.Torrelio.Location.Entity.Activity
 {
 	[Register ("com/galvorio/torrelio/location/entity/activity/ActivityRecognitionResult", DoNotGenerateAcw = true)]
-	public partial class ActivityRecognitionResult : Java.Lang.Object
+	public class ActivityRecognitionResult : Java.Lang.Object
 	{
 		protected ActivityRecognitionResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/entity/activity/ActivityTransition", DoNotGenerateAcw = true)]
-	public partial class ActivityTransition : Java.Lang.Object
+	public class ActivityTransition : Java.Lang.Object
 	{
 		protected ActivityTransition (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/entity/activity/ActivityTransitionRequest", DoNotGenerateAcw = true)]
-	public partial class ActivityTransitionRequest : Java.Lang.Object
+	public class ActivityTransitionRequest : Java.Lang.Object
 	{
 		protected ActivityTransitionRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/entity/activity/DetectedActivity", DoNotGenerateAcw = true)]
-	public partial class DetectedActivity : Java.Lang.Object
+	public class DetectedActivity : Java.Lang.Object
 	{
 		protected DetectedActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -426,31 +426,31 @@ namespace Galvorio.Torrelio.Location.Entity.Activity
 namespace Galvorio.Torrelio.Location
 {
 	[Register ("com/galvorio/torrelio/location/HWLocation", DoNotGenerateAcw = true)]
-	public partial class HWLocation : Java.Lang.Object
+	public class HWLocation : Java.Lang.Object
 	{
 		protected HWLocation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/HwLocationResult", DoNotGenerateAcw = true)]
-	public partial class HwLocationResult : Java.Lang.Object
+	public class HwLocationResult : Java.Lang.Object
 	{
 		protected HwLocationResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/LocationProviderCallback", DoNotGenerateAcw = true)]
-	public partial interface ILocationProviderCallback : IJavaObject, IJavaPeerable
+	public interface ILocationProviderCallback : IJavaObject, IJavaPeerable
 	{
 		void OnLocationChanged (global::Galvorio.Torrelio.Location.HwLocationResult p0);
 	}
 
 	[Register ("com/galvorio/torrelio/location/LocationRequest", DoNotGenerateAcw = true)]
-	public partial class LocationRequest : Java.Lang.Object
+	public class LocationRequest : Java.Lang.Object
 	{
 		protected LocationRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/location/LocationResult", DoNotGenerateAcw = true)]
-	public partial class LocationResult : Java.Lang.Object
+	public class LocationResult : Java.Lang.Object
 	{
 		protected LocationResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -459,7 +459,7 @@ namespace Galvorio.Torrelio.Location
 namespace Galvorio.Torrelio.Support.Api.Client
 {
 	[Register ("com/galvorio/torrelio/support/api/client/Result", DoNotGenerateAcw = true)]
-	public partial class Result : Java.Lang.Object
+	public class Result : Java.Lang.Object
 	{
 		protected Result (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -468,13 +468,13 @@ namespace Galvorio.Torrelio.Support.Api.Client
 namespace Galvorio.Torrelio.Support.Api.Entity.Location.Common
 {
 	[Register ("com/galvorio/torrelio/support/api/entity/location/common/LocationBaseRequest", DoNotGenerateAcw = true)]
-	public partial class LocationBaseRequest : Java.Lang.Object
+	public class LocationBaseRequest : Java.Lang.Object
 	{
 		protected LocationBaseRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/support/api/entity/location/common/LocationBaseResponse", DoNotGenerateAcw = true)]
-	public partial class LocationBaseResponse : Java.Lang.Object
+	public class LocationBaseResponse : Java.Lang.Object
 	{
 		protected LocationBaseResponse (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -7,12 +7,12 @@ using Java.Interop;
 namespace Galvorio.Torrelio.Feature.Dynamic
 {
 	[Register ("com/galvorio/torrelio/feature/dynamic/IObjectWrapper", DoNotGenerateAcw = true)]
-	public partial interface IObjectWrapper : IJavaObject, IJavaPeerable
+	public interface IObjectWrapper : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("com/galvorio/torrelio/feature/dynamic/ILifecycleDelegate", DoNotGenerateAcw = true)]
-	public partial interface ILifecycleDelegate : IJavaObject, IJavaPeerable
+	public interface ILifecycleDelegate : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -20,31 +20,31 @@ namespace Galvorio.Torrelio.Feature.Dynamic
 namespace Galvorio.Torrelio.Maps
 {
 	[Register ("com/galvorio/torrelio/maps/CameraUpdate", DoNotGenerateAcw = true)]
-	public partial class CameraUpdate : Java.Lang.Object
+	public class CameraUpdate : Java.Lang.Object
 	{
 		protected CameraUpdate (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/GalvorioMapOptions", DoNotGenerateAcw = true)]
-	public partial class GalvorioMapOptions : Java.Lang.Object
+	public class GalvorioMapOptions : Java.Lang.Object
 	{
 		protected GalvorioMapOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/StreetViewPanoramaOptions", DoNotGenerateAcw = true)]
-	public partial class StreetViewPanoramaOptions : Java.Lang.Object
+	public class StreetViewPanoramaOptions : Java.Lang.Object
 	{
 		protected StreetViewPanoramaOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/StreetViewPanorama", DoNotGenerateAcw = true)]
-	public partial class StreetViewPanorama : Java.Lang.Object
+	public class StreetViewPanorama : Java.Lang.Object
 	{
 		protected StreetViewPanorama (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/maf", DoNotGenerateAcw = true)]
-	public partial interface IMaf : IJavaObject, IJavaPeerable
+	public interface IMaf : IJavaObject, IJavaPeerable
 	{
 	}
 }
@@ -52,7 +52,7 @@ namespace Galvorio.Torrelio.Maps
 namespace Galvorio.Torrelio.Maps.Internal
 {
 	[Register ("com/galvorio/torrelio/maps/internal/IUiSettingsDelegate", DoNotGenerateAcw = true)]
-	public partial interface IUiSettingsDelegate : global::Android.OS.IInterface
+	public interface IUiSettingsDelegate : global::Android.OS.IInterface
 	{
 		bool CompassEnabled { get; set; }
 		bool GestureScaleByMapCenter { get; set; }
@@ -75,22 +75,22 @@ namespace Galvorio.Torrelio.Maps.Internal
 	}
 
 	[Register ("com/galvorio/torrelio/maps/internal/IGalvorioMapDelegate", DoNotGenerateAcw = true)]
-	public partial interface IGalvorioMapDelegate : global::Android.OS.IInterface
+	public interface IGalvorioMapDelegate : global::Android.OS.IInterface
 	{
 	}
 
 	[Register ("com/galvorio/torrelio/maps/internal/IStreetViewPanoramaViewDelegate", DoNotGenerateAcw = true)]
-	public partial interface IStreetViewPanoramaViewDelegate : global::Android.OS.IInterface
+	public interface IStreetViewPanoramaViewDelegate : global::Android.OS.IInterface
 	{
 	}
 
 	[Register ("com/galvorio/torrelio/maps/internal/IDistanceCalculatorDelegate", DoNotGenerateAcw = true)]
-	public partial interface IDistanceCalculatorDelegate : global::Android.OS.IInterface
+	public interface IDistanceCalculatorDelegate : global::Android.OS.IInterface
 	{
 	}
 
 	[Register ("com/galvorio/torrelio/maps/internal/IAnimationListener", DoNotGenerateAcw = true)]
-	public partial interface IAnimationListener : global::Android.OS.IInterface
+	public interface IAnimationListener : global::Android.OS.IInterface
 	{
 	}
 }
@@ -98,7 +98,7 @@ namespace Galvorio.Torrelio.Maps.Internal
 namespace Galvorio.Torrelio.Maps.Model.Internal
 {
 	[Register ("com/galvorio/torrelio/maps/model/internal/IGroundOverlayDelegate", DoNotGenerateAcw = true)]
-	public partial interface IGroundOverlayDelegate : global::Android.OS.IInterface
+	public interface IGroundOverlayDelegate : global::Android.OS.IInterface
 	{
 		float Bearing { get; set; }
 		global::Galvorio.Torrelio.Maps.Model.LatLngBounds Bounds { get; }
@@ -121,7 +121,7 @@ namespace Galvorio.Torrelio.Maps.Model.Internal
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/internal/ICircleDelegate", DoNotGenerateAcw = true)]
-	public partial interface ICircleDelegate : global::Android.OS.IInterface
+	public interface ICircleDelegate : global::Android.OS.IInterface
 	{
 	}
 }
@@ -129,169 +129,169 @@ namespace Galvorio.Torrelio.Maps.Model.Internal
 namespace Galvorio.Torrelio.Maps.Model
 {
 	[Register ("com/galvorio/torrelio/maps/model/LatLng", DoNotGenerateAcw = true)]
-	public partial class LatLng : Java.Lang.Object
+	public class LatLng : Java.Lang.Object
 	{
 		protected LatLng (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/LatLngBounds", DoNotGenerateAcw = true)]
-	public partial class LatLngBounds : Java.Lang.Object
+	public class LatLngBounds : Java.Lang.Object
 	{
 		protected LatLngBounds (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Marker", DoNotGenerateAcw = true)]
-	public partial class Marker : Java.Lang.Object
+	public class Marker : Java.Lang.Object
 	{
 		protected Marker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/MarkerOptions", DoNotGenerateAcw = true)]
-	public partial class MarkerOptions : Java.Lang.Object
+	public class MarkerOptions : Java.Lang.Object
 	{
 		protected MarkerOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Cap", DoNotGenerateAcw = true)]
-	public partial class Cap : Java.Lang.Object
+	public class Cap : Java.Lang.Object
 	{
 		protected Cap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/PatternItem", DoNotGenerateAcw = true)]
-	public partial class PatternItem : Java.Lang.Object
+	public class PatternItem : Java.Lang.Object
 	{
 		protected PatternItem (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/PointOfInterest", DoNotGenerateAcw = true)]
-	public partial class PointOfInterest : Java.Lang.Object
+	public class PointOfInterest : Java.Lang.Object
 	{
 		protected PointOfInterest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Polygon", DoNotGenerateAcw = true)]
-	public partial class Polygon : Java.Lang.Object
+	public class Polygon : Java.Lang.Object
 	{
 		protected Polygon (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/PolygonOptions", DoNotGenerateAcw = true)]
-	public partial class PolygonOptions : Java.Lang.Object
+	public class PolygonOptions : Java.Lang.Object
 	{
 		protected PolygonOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Polyline", DoNotGenerateAcw = true)]
-	public partial class Polyline : Java.Lang.Object
+	public class Polyline : Java.Lang.Object
 	{
 		protected Polyline (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/PolylineOptions", DoNotGenerateAcw = true)]
-	public partial class PolylineOptions : Java.Lang.Object
+	public class PolylineOptions : Java.Lang.Object
 	{
 		protected PolylineOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/StreetViewPanoramaCamera", DoNotGenerateAcw = true)]
-	public partial class StreetViewPanoramaCamera : Java.Lang.Object
+	public class StreetViewPanoramaCamera : Java.Lang.Object
 	{
 		protected StreetViewPanoramaCamera (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/StreetViewPanoramaLocation", DoNotGenerateAcw = true)]
-	public partial class StreetViewPanoramaLocation : Java.Lang.Object
+	public class StreetViewPanoramaLocation : Java.Lang.Object
 	{
 		protected StreetViewPanoramaLocation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/StreetViewPanoramaOrientation", DoNotGenerateAcw = true)]
-	public partial class StreetViewPanoramaOrientation : Java.Lang.Object
+	public class StreetViewPanoramaOrientation : Java.Lang.Object
 	{
 		protected StreetViewPanoramaOrientation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/StreetViewSource", DoNotGenerateAcw = true)]
-	public partial class StreetViewSource : Java.Lang.Object
+	public class StreetViewSource : Java.Lang.Object
 	{
 		protected StreetViewSource (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/VisibleRegion", DoNotGenerateAcw = true)]
-	public partial class VisibleRegion : Java.Lang.Object
+	public class VisibleRegion : Java.Lang.Object
 	{
 		protected VisibleRegion (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/BitmapDescriptor", DoNotGenerateAcw = true)]
-	public partial class BitmapDescriptor : Java.Lang.Object
+	public class BitmapDescriptor : Java.Lang.Object
 	{
 		protected BitmapDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/CameraPosition", DoNotGenerateAcw = true)]
-	public partial class CameraPosition : Java.Lang.Object
+	public class CameraPosition : Java.Lang.Object
 	{
 		protected CameraPosition (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Circle", DoNotGenerateAcw = true)]
-	public partial class Circle : Java.Lang.Object
+	public class Circle : Java.Lang.Object
 	{
 		protected Circle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/GroundOverlay", DoNotGenerateAcw = true)]
-	public partial class GroundOverlay : Java.Lang.Object
+	public class GroundOverlay : Java.Lang.Object
 	{
 		protected GroundOverlay (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/GroundOverlayOptions", DoNotGenerateAcw = true)]
-	public partial class GroundOverlayOptions : Java.Lang.Object
+	public class GroundOverlayOptions : Java.Lang.Object
 	{
 		protected GroundOverlayOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/HeatMap", DoNotGenerateAcw = true)]
-	public partial class HeatMap : Java.Lang.Object
+	public class HeatMap : Java.Lang.Object
 	{
 		protected HeatMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/IndoorBuilding", DoNotGenerateAcw = true)]
-	public partial class IndoorBuilding : Java.Lang.Object
+	public class IndoorBuilding : Java.Lang.Object
 	{
 		protected IndoorBuilding (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/maa", DoNotGenerateAcw = true)]
-	public partial class Maa : Java.Lang.Object
+	public class Maa : Java.Lang.Object
 	{
 		protected Maa (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/MapStyleOptions", DoNotGenerateAcw = true)]
-	public partial class MapStyleOptions : Java.Lang.Object
+	public class MapStyleOptions : Java.Lang.Object
 	{
 		protected MapStyleOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/Tile", DoNotGenerateAcw = true)]
-	public partial class Tile : Java.Lang.Object
+	public class Tile : Java.Lang.Object
 	{
 		protected Tile (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/TileOverlay", DoNotGenerateAcw = true)]
-	public partial class TileOverlay : Java.Lang.Object
+	public class TileOverlay : Java.Lang.Object
 	{
 		protected TileOverlay (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("com/galvorio/torrelio/maps/model/TileOverlayOptions", DoNotGenerateAcw = true)]
-	public partial class TileOverlayOptions : Java.Lang.Object
+	public class TileOverlayOptions : Java.Lang.Object
 	{
 		protected TileOverlayOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -300,7 +300,7 @@ namespace Galvorio.Torrelio.Maps.Model
 namespace Galvorio.Torrelio.Maps.Model.Animation
 {
 	[Register ("com/galvorio/torrelio/maps/model/animation/Animation", DoNotGenerateAcw = true)]
-	public partial class Animation : Java.Lang.Object
+	public class Animation : Java.Lang.Object
 	{
 		protected Animation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

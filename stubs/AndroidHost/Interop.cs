@@ -11,36 +11,27 @@ namespace Java.Interop
 		JniObjectReference PeerReference { get; }
 	}
 
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
-
 	public struct JniObjectReference
 	{
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid) { Handle = handle; Type = type; }
+		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public struct JniArgumentValue
 	{
 		long _value;
 		public JniArgumentValue (bool value) { _value = value ? 1 : 0; }
-		public JniArgumentValue (sbyte value) { _value = value; }
-		public JniArgumentValue (char value) { _value = value; }
 		public JniArgumentValue (short value) { _value = value; }
 		public JniArgumentValue (int value) { _value = value; }
 		public JniArgumentValue (long value) { _value = value; }
 		public JniArgumentValue (float value) { _value = BitConverter.SingleToInt32Bits (value); }
 		public JniArgumentValue (double value) { _value = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { _value = (long) value; }
-		public JniArgumentValue (JniObjectReference value) { _value = (long) value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) { _value = value == null ? 0 : (long) value.PeerReference.Handle; }
 	}
 
 	public sealed class JniType
 	{
-		public JniType (string name) { Name = name; }
-		public string Name { get; }
 		public JniObjectReference PeerReference => default;
 	}
 
@@ -49,16 +40,14 @@ namespace Java.Interop
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			JniPeerType = new JniType (jniPeerTypeName);
+			JniPeerType = new JniType ();
 			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods ();
 			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields ();
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -132,8 +121,6 @@ namespace Java.Interop
 
 	public class JavaException : Exception
 	{
-		public JavaException () { }
-		public JavaException (string message) : base (message) { }
 	}
 
 	/// <summary>Adds and removes managed event handlers on a Java listener implementor.</summary>

@@ -41,8 +41,6 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr _handle;
 
-		public Throwable () { }
-		public Throwable (string message) : base (message) { }
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) { _handle = handle; }
 
 		public IntPtr Handle => _handle;
@@ -64,15 +62,11 @@ namespace Java.Lang
 
 	public class Exception : Throwable
 	{
-		public Exception () { }
-		public Exception (string message) : base (message) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public class RuntimeException : Exception
 	{
-		public RuntimeException () { }
-		public RuntimeException (string message) : base (message) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -88,25 +82,21 @@ namespace Java.Lang
 
 	public sealed class Boolean : Object
 	{
-		public Boolean (bool value) { }
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public sealed class Integer : Object
 	{
-		public Integer (int value) { }
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public sealed class Long : Object
 	{
-		public Long (long value) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public sealed class Float : Object
 	{
-		public Float (float value) { }
 		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -118,13 +108,12 @@ namespace Java.Lang
 
 	public sealed class StringBuilder : Object, ICharSequence
 	{
-		public StringBuilder () { }
 		internal StringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public interface ICharSequence : IJavaObject, IJavaPeerable { }
 	public interface IIterable : IJavaObject, IJavaPeerable { }
-	public interface IRunnable : IJavaObject, IJavaPeerable { void Run (); }
+	public interface IRunnable : IJavaObject, IJavaPeerable { }
 	public interface ICloneable : IJavaObject, IJavaPeerable { }
 }
 
@@ -150,7 +139,6 @@ namespace Java.IO
 
 	public class IOException : Java.Lang.Exception
 	{
-		public IOException () { }
 		public IOException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -159,7 +147,6 @@ namespace Java.Net
 {
 	public sealed class URL : Java.Lang.Object
 	{
-		public URL (string spec) { }
 		internal URL (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -168,7 +155,6 @@ namespace Java.Util
 {
 	public class LinkedHashMap : Java.Lang.Object
 	{
-		public LinkedHashMap () { }
 		protected LinkedHashMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -177,7 +163,6 @@ namespace Java.Util.Concurrent
 {
 	public class ConcurrentHashMap : Java.Lang.Object
 	{
-		public ConcurrentHashMap () { }
 		protected ConcurrentHashMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

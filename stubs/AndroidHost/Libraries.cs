@@ -6,8 +6,8 @@ using Java.Interop;
 
 namespace Kotlin.Jvm.Functions
 {
-	public interface IFunction1 : IJavaObject, IJavaPeerable { Java.Lang.Object Invoke (Java.Lang.Object p0); }
-	public interface IFunction5 : IJavaObject, IJavaPeerable { Java.Lang.Object Invoke (Java.Lang.Object p0, Java.Lang.Object p1, Java.Lang.Object p2, Java.Lang.Object p3, Java.Lang.Object p4); }
+	public interface IFunction1 : IJavaObject, IJavaPeerable { }
+	public interface IFunction5 : IJavaObject, IJavaPeerable { }
 }
 
 namespace Kotlin.Jvm.Internal
@@ -27,7 +27,6 @@ namespace Kotlin.Text
 {
 	public sealed class Regex : Java.Lang.Object
 	{
-		public Regex (string pattern) { }
 		internal Regex (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -41,7 +40,7 @@ namespace Kotlin.Coroutines
 namespace Square.OkHttp3
 {
 	public interface IInterceptor : IJavaObject, IJavaPeerable { Response Intercept (IInterceptorChain chain); }
-	public interface IInterceptorChain : IJavaObject, IJavaPeerable { Request Request (); Response Proceed (Request request); }
+	public interface IInterceptorChain : IJavaObject, IJavaPeerable { }
 
 	public sealed class MediaType : Java.Lang.Object
 	{
@@ -50,7 +49,6 @@ namespace Square.OkHttp3
 
 	public class OkHttpClient : Java.Lang.Object
 	{
-		public OkHttpClient () { }
 		protected OkHttpClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -66,7 +64,6 @@ namespace Square.OkHttp3
 
 	public abstract class RequestBody : Java.Lang.Object
 	{
-		public RequestBody () { }
 		protected RequestBody (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract MediaType ContentType ();
 		public abstract void WriteTo (Square.OkIO.IBufferedSink sink);
@@ -82,13 +79,11 @@ namespace Org.Json
 {
 	public class JSONObject : Java.Lang.Object
 	{
-		public JSONObject () { }
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public class JSONArray : Java.Lang.Object
 	{
-		public JSONArray () { }
 		protected JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -97,7 +92,6 @@ namespace GoogleGson
 {
 	public sealed class Gson : Java.Lang.Object
 	{
-		public Gson () { }
 		internal Gson (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

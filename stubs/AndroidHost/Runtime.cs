@@ -16,7 +16,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field)]
@@ -31,7 +30,6 @@ namespace Android.Runtime
 
 	public struct JValue
 	{
-		public static JValue Zero = new JValue (IntPtr.Zero);
 		IntPtr _value;
 		public JValue (bool value) { _value = value ? (IntPtr) 1 : IntPtr.Zero; }
 		public JValue (int value) { _value = (IntPtr) value; }
@@ -62,7 +60,8 @@ namespace Android.Runtime
 		public static IntPtr NewString (string text) => IntPtr.Zero;
 		public static string GetString (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => true;
+		// As in JNI, a null reference counts as an instance of every class.
+		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => handle == IntPtr.Zero;
 		public static string GetClassNameFromInstance (IntPtr handle) => null;
 		public static IntPtr GetObjectClass (IntPtr handle) => IntPtr.Zero;
 		public static string GetJniName (Type type) => type.FullName?.Replace ('.', '/');
