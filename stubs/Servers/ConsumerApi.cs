@@ -1,0 +1,392 @@
+// Stand-in for the consumer-app back end: every route the app's ConsumerAppAPIService calls, under
+// /consumerapp. State is kept per signed-in user (the e-mail in the bearer token); answers are computed
+// from what was sent and from the seed data.
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+namespace Servers
+{
+    public static class ConsumerApi
+    {
+        public static void Map(WebApplication app, Store store)
+        {
+            var api = app.MapGroup("/consumerapp");
+            var seed = store.Seed;
+
+            // Posts that keep the records as sent (one list per user, replaced by key).
+            void Keep(string route, string list, Func<JsonObject, string> key) =>
+                api.MapPost(route, async (HttpRequest r) =>
+                {
+                    var email = Identity.UserEmail(r);
+                    var body = await Store.BodyAsync(r);
+                    foreach (var item in body is JsonArray ? body.Items().ToList() : new() { body.AsObject() })
+                        store.Upsert(store.List(email, list), (JsonObject)item.DeepClone(), key);
+                    return Results.Ok();
+                });
+            Keep("/transactions/with-detail", "transactions", x => x.Get("Transaction").Str("Reference"));
+            Keep("/ratings", "ratings", x => null);
+            Keep("/users/logins", "logins", x => null);
+            Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
+            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"));
+            Keep("/drivers", "drivers", x => x.Str("DriverEmail"));
+            Keep("/transactions/ratings", "transactionRatings", x => x.Str("TransactionReference") ?? x.Str("TransactionId"));
+            Keep("/convenience/reversals", "reversals", x => x.Str("TransactionId"));
+            Keep("/beneficiaries", "beneficiaries", x => x.Str("Email") ?? x.Str("Id"));
+            Keep("/banners/interactions", "bannerInteractions", x => x.Str("BannerId"));
+            Keep("/loyalty/cards/earn", "loyaltyEarns", x => null);
+
+            api.MapPost("/transactions", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = (await Store.BodyAsync(r)).AsObject();
+                var transaction = (JsonObject)request.DeepClone();
+                foreach (var part in new[] { "Basket", "TransactionItems", "LogbookEntry", "Transaction" }) transaction.Remove(part);
+                store.Upsert(store.List(email, "transactions"), new JsonObject
+                {
+                    ["Transaction"] = transaction, ["TransactionItems"] = request.Get("TransactionItems")?.DeepClone(), ["LogbookEntry"] = request.Get("LogbookEntry")?.DeepClone(),
+                }, x => x.Get("Transaction").Str("Reference"));
+                return Results.Ok();
+            });
+            api.MapPost("/transactions/with-detail/search", async (HttpRequest r) =>
+                Store.Since(store.List(Identity.UserEmail(r), "transactions"), (await Store.BodyAsync(r)).Date("LastSynced")));
+            api.MapPost("/transactions/history", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var type = request.Str("FigmentTransactionType");
+                return store.List(request.Str("Email") ?? email, "walletHistory").AsEnumerable().Reverse()
+                    .Where(h => type == null || type == "All" || h.Str("FigmentTransactionType") == type)
+                    .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
+            });
+            api.MapPost("/vehicles/search", async (HttpRequest r) =>
+            {
+                var filter = await Store.BodyAsync(r);
+                return Store.Since(store.List(Identity.UserEmail(r), "vehicles"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+            });
+            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) => Store.Since(store.List(Identity.UserEmail(r), "logbookEntries"), Store.ParseDate(sinceDate)));
+            api.MapGet("/notifications", (HttpRequest r, string sinceDate) =>
+                Store.Since(seed.Arr("notifications").Concat(store.List(Identity.UserEmail(r), "notifications")), Store.ParseDate(sinceDate), false));
+            api.MapGet("/notify-me", (HttpRequest r, double latitude, double longitude) =>
+                store.List(Identity.UserEmail(r), "notifyMe").Any(n => Json.Distance(n.Dbl("Latitude") ?? 0, n.Dbl("Longitude") ?? 0, latitude, longitude) <= (double)seed.Dec("NotifyMeRadiusInMeters")));
+            api.MapPost("/notify-me", (HttpRequest r, double latitude, double longitude) =>
+            {
+                store.Upsert(store.List(Identity.UserEmail(r), "notifyMe"), new JsonObject { ["Latitude"] = latitude, ["Longitude"] = longitude }, x => null);
+                return Results.Ok();
+            });
+            api.MapPost("/drivers/search", async (HttpRequest r) =>
+                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate"))
+                    .Select(d => d.Get("DriverCreateRequest")?.DeepClone() ?? d.DeepClone()).ToList());
+
+            // The user's own details live on the sign-in account, so a changed name reaches the next tokens.
+            api.MapMethods("/users/licence", new[] { "PATCH" }, async (HttpRequest r) =>
+            {
+                var account = Account(store, Identity.UserEmail(r));
+                var body = await Store.BodyAsync(r);
+                account["DriversLicenseNumber"] = body.Str("DriversLicenceNumber");
+                account["DriversLicenseExpiryDate"] = body.Get("DriversLicenceExpiryDate")?.DeepClone();
+                return Results.Ok();
+            });
+            api.MapGet("/users/licence", (HttpRequest r, string email) =>
+            {
+                Identity.UserEmail(r);
+                return store.Accounts.TryGetValue(email ?? "", out var a) && a.Str("DriversLicenseNumber") != null
+                    ? new[] { new JsonObject { ["DriversLicenseNumber"] = a.Str("DriversLicenseNumber"), ["DriversLicenseExpiryDate"] = a.Get("DriversLicenseExpiryDate")?.DeepClone(), ["Email"] = a.Str("email") } }
+                    : Array.Empty<JsonObject>();
+            });
+            api.MapPut("/users/me", async (HttpRequest r) =>
+            {
+                var account = Account(store, Identity.UserEmail(r));
+                var body = await Store.BodyAsync(r);
+                if (body.Str("FirstName") != null) account["given_name"] = body.Str("FirstName");
+                if (body.Str("LastName") != null) account["family_name"] = body.Str("LastName");
+                if (body.Str("PhoneNumber") != null) account["phone_number"] = body.Str("PhoneNumber");
+                return Results.Ok();
+            });
+            api.MapGet("/users/exists", (HttpRequest r, string email) =>
+            {
+                Identity.UserEmail(r);
+                return store.Accounts.ContainsKey(email ?? "") ? Results.Ok() : throw new ApiException(404, "NoUser", $"{email} does not exist");
+            });
+            api.MapPost("/users/cellphones/validate", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                string last9(string n) => new string((n ?? "").Where(char.IsDigit).ToArray()) is var d && d.Length >= 9 ? d[^9..] : d;
+                return (await Store.BodyAsync(r)).AsArray().Select(n => n.ToString()).Select(number =>
+                {
+                    var a = store.Accounts.Values.FirstOrDefault(x => last9(x.Str("phone_number")) == last9(number) && last9(number) != "");
+                    return new JsonObject { ["IsValid"] = a != null, ["Email"] = a?.Str("email"), ["CellphoneNumber"] = number };
+                }).ToList();
+            });
+            api.MapDelete("/users/me", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var body = (await Store.BodyAsync(r))?.AsObject() ?? new JsonObject();
+                body["Email"] = email; body["DeletedDate"] = DateTime.UtcNow;
+                lock (store.Lock) { store.Users.Remove(email); store.Accounts.Remove(email); }
+                store.List("", "deletions").Add(body);
+                return Results.Ok();
+            });
+
+            api.MapPost("/convenience/categories/search", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                return Store.Since(seed.Arr("categories"), (await Store.BodyAsync(r)).Date("LastSynced"));
+            });
+            api.MapPost("/convenience/sites/search", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var filter = (await Store.BodyAsync(r)).Get("Filter");
+                var at = filter.Get("Coordinates");
+                var serviceType = filter.Str("ServiceType");
+                return seed.Arr("sites").Where(s =>
+                {
+                    var c = s.Get("PhysicalAddress").Get("Coordinates");
+                    var near = at == null || Json.Distance(at.Dbl("Latitude") ?? 0, at.Dbl("Longitude") ?? 0, c.Dbl("Latitude") ?? 0, c.Dbl("Longitude") ?? 0) <= (at.Dbl("Distance") ?? 0) * 1000;
+                    return near && (serviceType == null || s.Get("SiteServiceTypes").AsArray().Any(t => t.ToString() == serviceType));
+                }).ToList();
+            });
+            api.MapPost("/convenience/delivery/estimates", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var value = request.Get("OrderSummary").Dec("OrderValueInCents");
+                var fee = seed.Dec("DeliveryFeeInCents") + Math.Round(value * seed.Dec("DeliveryFeePercentage") / 100);
+                return new JsonObject
+                {
+                    ["EstimateId"] = Guid.NewGuid().ToString(), ["Fee"] = fee, ["FeeInCents"] = fee, ["CurrencyCode"] = request.Get("OrderSummary").Str("CurrencyCode"),
+                    ["PickupTime"] = request.Get("PickupTimes")?.AsArray().FirstOrDefault()?.DeepClone(), ["DidAcceptUberTsAndCs"] = false,
+                };
+            });
+            api.MapPost("/convenience/orders/initialize", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = (await Store.BodyAsync(r)).AsObject();
+                if (!request.Arr("BasketItems").Any()) return new JsonObject { ["ResponseCode"] = "InvalidRequest", ["ResponseMessage"] = "the basket is empty" };
+                var amount = request.Arr("BasketItems").Sum(i => i.Dec("Price") * Math.Max(1, i.Dec("Quantity")) + i.Dec("TotalPriceIncludingTax")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount")
+                    + request.Get("DeliveryEstimate").Dec("Fee") / 100;
+                var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = request.Get("BasketItems").DeepClone() });
+                var transaction = Fdl.Transaction(store, created.Str("Reference"));
+                request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized";
+                store.Upsert(store.List(email, "orders"), request, x => x.Str("TransactionId"));
+                return new JsonObject
+                {
+                    ["TransactionId"] = request.Str("TransactionId"), ["ResponseCode"] = "InitializedSuccessfully",
+                    ["TransactionInformation"] = transaction.DeepClone(),
+                };
+            });
+            api.MapPost("/convenience/orders/finalize", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var order = store.List(email, "orders").FirstOrDefault(o => o.Str("TransactionId") == request.Str("TransactionId"));
+                if (order == null) return new JsonObject { ["ResponseCode"] = "InvalidRequest", ["ResponseMessage"] = "no such order" };
+                var status = Fdl.Status(store, order.Str("Reference"), null).Str("Status");
+                if (status != "Paid") return new JsonObject { ["ResponseCode"] = "PaymentFailed", ["ResponseMessage"] = $"transaction is {status}" };
+                order["Status"] = "Finalized"; order["Finalize"] = request.DeepClone();
+                return new JsonObject { ["ResponseCode"] = "FinalizedSuccessfully", ["GaldetiaTransactionId"] = Guid.NewGuid().ToString() };
+            });
+
+            api.MapPost("/transactions/ratings/search", async (HttpRequest r) =>
+            {
+                var ratings = store.List(Identity.UserEmail(r), "transactionRatings");
+                return (await Store.BodyAsync(r)).Items().SelectMany(f => ratings.Where(x =>
+                    (f.Str("TransactionReference") != null && x.Str("TransactionReference") == f.Str("TransactionReference")) ||
+                    (f.Str("TransactionId") != null && x.Str("TransactionId") == f.Str("TransactionId")) ||
+                    (f.Str("GaldetiaTransactionId") != null && x.Str("GaldetiaTransactionId") == f.Str("GaldetiaTransactionId")))).Distinct().ToList();
+            });
+            api.MapPost("/beneficiaries/search", async (HttpRequest r) =>
+            {
+                var filter = await Store.BodyAsync(r);
+                return Store.Since(store.List(Identity.UserEmail(r), "beneficiaries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+            });
+
+            // Banners: valid ones for the app version, without those the user dismissed.
+            api.MapPost("/banners/search", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var filter = request.Get("Filter");
+                var dismissed = store.List(email, "bannerInteractions").Where(i => i.Bool("IsDismissed")).Select(i => i.Str("BannerId")).ToHashSet();
+                var now = DateTime.UtcNow;
+                return Store.Since(seed.Arr("banners"), filter.Date("LastSynced"), false)
+                    .Where(b => !filter.Bool("ExcludeInvalidBanners") || (b.Date("ValidFromUtc") <= now && now <= b.Date("ValidToUtc")))
+                    .Where(b => !filter.Bool("ExcludeDismissedBanners") || !dismissed.Contains(b.Str("Id")))
+                    .Where(b => filter.Str("PageToGetBannersFor") == null || b.Str("Page") == null || b.Str("Page") == filter.Str("PageToGetBannersFor"))
+                    .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
+            });
+            api.MapGet("/banners/competitions/latest", (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var now = DateTime.UtcNow;
+                var running = seed.Arr("competitions").Where(c => c.Date("ValidFromUtc") <= now && now <= c.Date("ValidToUtc")).Select(c => c.Str("BannerId")).ToHashSet();
+                return seed.Arr("banners").Where(b => running.Contains(b.Str("Id"))).OrderByDescending(b => b.Date("ValidFromUtc")).FirstOrDefault();
+            });
+
+            // Competitions: codes from the seed, each usable once, within the competition's dates and limits.
+            api.MapPost("/competitions/entries", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var competition = Competition(seed, request.Str("CompetitionId"));
+                var entries = store.List(email, "competitionEntries");
+                var now = DateTime.UtcNow;
+                return request.Get("UniqueEntryCodes").AsArray().Select(c => c.ToString()).Select(code =>
+                {
+                    string result;
+                    lock (store.Lock)
+                    {
+                        var used = store.Users.Values.SelectMany(u => u.TryGetValue("competitionEntries", out var l) ? l : new()).Any(e => e.Str("UniqueEntryCode") == code);
+                        var max = competition.Get("MaxNumberOfEntriesAllowedPerUser") == null ? int.MaxValue : (int)competition.Dec("MaxNumberOfEntriesAllowedPerUser");
+                        if (!(competition.Date("ValidFromUtc") <= now && now <= competition.Date("ValidToUtc")) || entries.Count(e => e.Str("CompetitionId") == competition.Str("Id")) >= max) result = "CompetitionNotActive";
+                        else if (!competition.Get("EntryCodes").AsArray().Any(x => x.ToString() == code)) result = "CodeNotFound";
+                        else if (used) result = "CodeAlreadyUsed";
+                        else
+                        {
+                            store.Upsert(entries, new JsonObject
+                            {
+                                ["Id"] = Guid.NewGuid().ToString(), ["CompetitionId"] = competition.Str("Id"), ["CompetitionName"] = competition.Str("Name"),
+                                ["UniqueEntryCode"] = code, ["CreatedDate"] = now, ["IsDeleted"] = false,
+                            }, x => x.Str("Id"));
+                            result = "Completed";
+                        }
+                    }
+                    return new JsonObject { ["UniqueEntryCode"] = code, ["EntryResult"] = result };
+                }).ToList();
+            });
+            api.MapGet("/competitions/{id}", (HttpRequest r, string id) =>
+            {
+                Identity.UserEmail(r);
+                var c = (JsonObject)Competition(seed, id).DeepClone();
+                c.Remove("EntryCodes"); c.Remove("PrizeWinners");
+                return c;
+            });
+            api.MapPost("/competitions/entries/search", async (HttpRequest r) =>
+            {
+                var request = await Store.BodyAsync(r);
+                var filter = request.Get("Filter");
+                return Store.Since(store.List(Identity.UserEmail(r), "competitionEntries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"))
+                    .Where(e => filter.Str("CompetitionId") == null || e.Str("CompetitionId") == filter.Str("CompetitionId"))
+                    .OrderByDescending(e => e.Date("CreatedDate"))
+                    .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
+            });
+            api.MapPost("/competitions/prizes/claims", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var winner = seed.Arr("competitions").SelectMany(c => c.Arr("PrizeWinners").Select(w => (c, w)))
+                    .FirstOrDefault(x => x.w.Str("Id") == request.Str("CompetitionPrizeWinnerId") && x.w.Str("Email") == email);
+                if (winner.w == null) throw new ApiException(403, "UserIsNotAPrizeWinner", "not a prize winner");
+                if (winner.c.Date("PrizesMustBeClaimedByDateTimeUtc") < DateTime.UtcNow) throw new ApiException(409, "PrizeClaimTimeIsUp", "the claim period is over");
+                lock (store.Lock)
+                {
+                    if (winner.w.Bool("HasBeenClaimed")) throw new ApiException(409, "PrizeAlreadyClaimed", "prize already claimed");
+                    foreach (var field in new[] { "FullName", "Address", "DeliveryNote", "ContactNumber" }) winner.w[field] = request.Str(field);
+                    winner.w["HasBeenClaimed"] = true;
+                }
+                return Results.Ok();
+            });
+
+            // Loyalty.
+            api.MapGet("/loyalty/vendors", (HttpRequest r, string sinceDate) => { Identity.UserEmail(r); return Store.Since(seed.Arr("loyaltyVendors"), Store.ParseDate(sinceDate)); });
+            api.MapGet("/loyalty/user-vendors", (HttpRequest r, string sinceDate) => Store.Since(store.List(Identity.UserEmail(r), "userLoyaltyVendors"), Store.ParseDate(sinceDate)));
+            api.MapPost("/loyalty/user-vendors", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var vendors = seed.Arr("loyaltyVendors").ToList();
+                return (await Store.BodyAsync(r)).Items().Select(request =>
+                {
+                    var vendor = vendors.FirstOrDefault(v => v.Str("Id") == request.Str("Vendor"));
+                    if (vendor != null)
+                        store.Upsert(store.List(email, "userLoyaltyVendors"), new JsonObject
+                        {
+                            ["UserLoyaltyVendorId"] = Guid.NewGuid().ToString(), ["LoyaltyVendorId"] = vendors.IndexOf(vendor), ["UserIdForVendor"] = request.Str("UserIdForVendor"),
+                            ["CreatedDateUtc"] = request.Get("CreatedDateUtc")?.DeepClone(), ["UpdatedDateUtc"] = DateTime.UtcNow, ["IsDeleted"] = request.Bool("IsDeleted"),
+                        }, x => x.Str("LoyaltyVendorId"));
+                    return new JsonObject { ["Vendor"] = request.Str("Vendor"), ["UserIdForVendor"] = request.Str("UserIdForVendor"), ["IsVendorSupported"] = vendor != null, ["IsRegistered"] = vendor != null };
+                }).ToList();
+            });
+            api.MapGet("/loyalty/cards/tokens", (HttpRequest r, string rrn) =>
+            {
+                var email = Identity.UserEmail(r);
+                var tokens = store.Cards.Values.Where(c => c.Str("Owner") == email && (rrn == null || c.Bool("CanEarn")));
+                return tokens.Select(c => new JsonObject
+                {
+                    ["Token"] = c.Str("Token"), ["TokenType"] = c.Str("TokenType") ?? c.Str("CardType"), ["Issuer"] = c.Str("Issuer"), ["Status"] = "Active", ["RegisterDate"] = c.Str("RegisterDate"),
+                }).ToList();
+            });
+            api.MapPost("/loyalty/lanvofen/registrations", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                if (!request.Bool("AgreedTC")) return new JsonObject { ["UiError"] = "Please accept the terms and conditions." };
+                var loyalty = seed.Get("lanvofenLoyalty");
+                var card = store.Cards.Values.FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == loyalty.Str("CardType"));
+                if (card == null)
+                {
+                    var token = store.NewNumber();
+                    card = store.Cards[token] = new JsonObject
+                    {
+                        ["Token"] = long.Parse(token), ["CardType"] = loyalty.Str("CardType"), ["TokenType"] = loyalty.Str("CardType"), ["Issuer"] = loyalty.Str("Issuer"),
+                        ["Balance"] = 0m, ["CanEarn"] = true, ["CanPay"] = false, ["CanBalance"] = false, ["Owner"] = email, ["RegisterDate"] = DateTime.UtcNow.ToString("o"),
+                    };
+                }
+                return new JsonObject
+                {
+                    ["Token"] = card["Token"].DeepClone(), ["CardType"] = card.Str("CardType"), ["Issuer"] = card.Str("Issuer"), ["CanEarn"] = true, ["CanPay"] = false,
+                    ["CanBalance"] = false, ["Balance"] = card.Dec("Balance"),
+                };
+            });
+
+            // Stations and lubes, nearest first.
+            api.MapPost("/stations/search", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                return StationService.Filter(seed, request.Get("Filter"), request.Get("Skip") == null ? null : (int)request.Dec("Skip"), request.Get("Take") == null ? null : (int)request.Dec("Take"));
+            });
+            api.MapGet("/stations/offerings", (HttpRequest r) => { Identity.UserEmail(r); return seed.Arr("stationOfferings").ToList(); });
+            api.MapPost("/lubes/resellers/search", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var request = await Store.BodyAsync(r);
+                var f = request.Get("Filter");
+                return seed.Arr("lubeResellers").Select(x => (JsonObject)x.DeepClone()).Select(x =>
+                {
+                    if (f.Dbl("Latitude") != null) x["DistanceInMeters"] = Json.Distance(f.Dbl("Latitude").Value, f.Dbl("Longitude") ?? 0, x.Dbl("Latitude") ?? 0, x.Dbl("Longitude") ?? 0);
+                    return x;
+                }).Where(x => f.Get("RadiusInMeters") == null || x.Dbl("DistanceInMeters") <= f.Dbl("RadiusInMeters"))
+                  .Where(x => string.IsNullOrEmpty(f.Str("SearchText")) || (x.Str("Name") + " " + x.Str("CityName") + " " + x.Str("StreetName")).Contains(f.Str("SearchText"), StringComparison.OrdinalIgnoreCase))
+                  .OrderBy(x => x.Dbl("DistanceInMeters") ?? 0).Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
+            });
+
+            // Payments, through the payment provider's books.
+            api.MapPost("/wallet/balances", async (HttpRequest r) =>
+                Fdl.Balances(store, (await Store.BodyAsync(r)).AsArray().Select(x => x.ToString()), Identity.UserEmail(r)));
+            api.MapPost("/wallet/vouchers/balances", async (HttpRequest r) =>
+                Fdl.Balances(store, (await Store.BodyAsync(r)).AsArray().Select(x => x.ToString()), Identity.UserEmail(r)));
+            api.MapPost("/wallet/top-ups", async (HttpRequest r) =>
+            {
+                var email = Identity.UserEmail(r);
+                var body = await Store.BodyAsync(r);
+                return Fdl.TopUp(store, body.Str("UserId") ?? email, body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"));
+            });
+            api.MapPost("/payments", async (HttpRequest r) =>
+            {
+                Identity.UserEmail(r);
+                var body = await Store.BodyAsync(r);
+                return Fdl.Pay(store, body.Get("transaction").Str("Reference"), body.Str("token"), body.Dec("paymentAmount"));
+            });
+            api.MapGet("/transactions/information/{reference}", (HttpRequest r, string reference) => { Identity.UserEmail(r); return Fdl.Transaction(store, reference); });
+            api.MapGet("/transactions/status", (HttpRequest r, string reference, string rrn) => { Identity.UserEmail(r); return Fdl.Status(store, reference, rrn); });
+        }
+
+        static JsonObject Account(Store store, string email)
+            => store.Accounts.TryGetValue(email, out var a) ? a : throw new ApiException(404, "NoUser", $"{email} does not exist");
+
+        static JsonObject Competition(JsonObject seed, string id)
+            => seed.Arr("competitions").FirstOrDefault(c => c.Str("Id") == id) ?? throw new ApiException(404, "CompetitionNotFound", $"no competition {id}");
+    }
+}

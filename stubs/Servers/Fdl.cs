@@ -1,0 +1,251 @@
+// Stand-in for Figment/FDL, the payment provider: wallet and fuel cards, vouchers, transactions to pay,
+// payments, top-ups and balances. A plain payment stand-in: balances live in memory and change by what
+// is paid and topped up.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+namespace Servers
+{
+    public static class Fdl
+    {
+        public static void Map(WebApplication app, Store store)
+        {
+            var fdl = app.MapGroup("/fdl").AddEndpointFilter(async (context, next) =>
+                context.HttpContext.Request.Headers["ApiKey"] == store.Seed["fdl"].Str("ApiKey") ? await next(context)
+                    : Results.Json(new { error = "Unauthorized", message = "unknown ApiKey" }, statusCode: 401));
+
+            fdl.MapGet("/transactions/{reference}", (string reference) => Transaction(store, reference));
+            fdl.MapGet("/transactions/{reference}/status", (string reference, string rrn) => Status(store, reference, rrn));
+            fdl.MapPost("/transactions/{reference}/payments", async (HttpRequest r, string reference) =>
+            {
+                var body = await Store.BodyAsync(r);
+                return Pay(store, reference, body.Str("Token"), body.Dec("Amount"));
+            });
+            // A bank-card (MasterPass) payment of the whole amount still owed.
+            fdl.MapPost("/transactions/{reference}/card-payments", async (HttpRequest r, string reference) =>
+                Settle(store, Transaction(store, reference), "Masterpass", (await Store.BodyAsync(r)).Str("PAN") ?? "************0000", null));
+            fdl.MapPost("/transactions/{reference}/cancel", (string reference, string rrn) =>
+            {
+                var t = Transaction(store, reference);
+                if (t.Str("Status") == "Paid") return false;
+                t["Status"] = "Cancelled";
+                return true;
+            });
+            fdl.MapPost("/transactions", async (HttpRequest r) => Create(store, (await Store.BodyAsync(r)).AsObject()));
+            fdl.MapPost("/cards", async (HttpRequest r) => RegisterCard(store, (await Store.BodyAsync(r)).Str("CardNumber")));
+            fdl.MapPost("/balances", async (HttpRequest r) => Balances(store, (await Store.BodyAsync(r)).AsArray().Select(x => x.ToString()), null));
+            fdl.MapGet("/users/{email}/tokens", (string email) => new JsonObject
+            {
+                ["Tokens"] = new JsonArray(store.Cards.Values.Where(c => c.Str("Owner") == email).Select(c => (JsonNode)Card(c)).ToArray())
+            });
+            fdl.MapGet("/users/{email}/history", (string email, int? limitStart, int? limitQty) => new JsonObject
+            {
+                ["Transactions"] = new JsonArray(store.List(email, "walletHistory").AsEnumerable().Reverse().Skip(limitStart ?? 0).Take(limitQty ?? int.MaxValue).Select(h => h.DeepClone()).ToArray())
+            });
+            fdl.MapPost("/top-ups", async (HttpRequest r) =>
+            {
+                var body = await Store.BodyAsync(r);
+                return TopUp(store, body.Str("Email") ?? body.Str("UserId"), body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"));
+            });
+            fdl.MapPost("/vouchers/registrations", async (HttpRequest r) => RegisterVoucher(store, (await Store.BodyAsync(r)).Str("VoucherNumber")));
+            fdl.MapPost("/vouchers", async (HttpRequest r) =>
+            {
+                var body = await Store.BodyAsync(r);
+                var number = store.NewNumber();
+                var expiry = DateTime.UtcNow.AddDays((double)Math.Max(1, body.Dec("Duration")));
+                store.Vouchers[number] = new JsonObject
+                {
+                    ["VoucherNumber"] = number, ["Token"] = long.Parse(store.NewNumber()), ["VoucherType"] = body.Str("VoucherType") ?? "Voucher", ["VoucherValue"] = body.Dec("Value"),
+                    ["Balance"] = body.Dec("Value"), ["CanBalance"] = true, ["Expiration"] = expiry, ["Status"] = "Valid", ["Name"] = body.Str("Name"), ["CreatedDate"] = DateTime.UtcNow,
+                };
+                return new JsonObject
+                {
+                    ["VoucherNumber"] = number, ["VoucherType"] = store.Vouchers[number].Str("VoucherType"), ["Balance"] = body.Dec("Value").ToString("0.00", CultureInfo.InvariantCulture),
+                    ["ExpiryDate"] = expiry.ToString("yyyy-MM-dd"), ["Reference"] = store.Vouchers.Count,
+                };
+            });
+            fdl.MapGet("/vouchers/redeemed", (string startDate, string source) => new JsonObject
+            {
+                ["Vouchers"] = new JsonArray(store.Vouchers.Values.Where(v => v.Str("Status") == "Redeemed" && (Store.ParseDate(startDate) == null || v.Date("RedeemedDate") >= Store.ParseDate(startDate)))
+                    .Select(v => v.DeepClone()).ToArray())
+            });
+        }
+
+        public static JsonObject Transaction(Store store, string reference)
+            => reference != null && store.Transactions.TryGetValue(reference, out var t) ? t : throw new ApiException(404, "TransactionNotFound", $"no transaction {reference}");
+
+        /// <summary>A new transaction to pay, from a create request or a basket.</summary>
+        public static JsonObject Create(Store store, JsonObject request)
+        {
+            var amount = request.Dec("Amount");
+            if (amount == 0) amount = request.Arr("Basket").Concat(request.Arr("BasketItems")).Sum(i => i.Get("TotalPriceIncludingTax") != null ? i.Dec("TotalPriceIncludingTax") : i.Dec("UnitPrice") * Math.Max(1, i.Dec("Quantity")));
+            var t = new JsonObject
+            {
+                ["Reference"] = request.Str("Reference") ?? store.NewNumber(), ["RRN"] = store.NewNumber(), ["TransactionId"] = store.Transactions.Count + 1,
+                ["Amount"] = amount, ["AmountRemaining"] = amount, ["AllowSplitPayment"] = true, ["TransactionDate"] = DateTime.UtcNow,
+                ["SiteId"] = request.Str("SiteId"), ["MerchantName"] = request.Str("MerchantName") ?? request.Str("SiteName"), ["Status"] = "Pending",
+                ["Basket"] = request.Get("Basket")?.DeepClone() ?? request.Get("BasketItems")?.DeepClone(), ["Payments"] = new JsonArray(),
+            };
+            store.Transactions[t.Str("Reference")] = t;
+            return new JsonObject { ["Reference"] = t.Str("Reference"), ["RRN"] = t.Str("RRN"), ["TransactionId"] = t["TransactionId"].DeepClone(), ["Amount"] = amount };
+        }
+
+        /// <summary>Pays part or all of a transaction from a card's balance.</summary>
+        public static JsonObject Pay(Store store, string reference, string token, decimal amount)
+        {
+            var t = Transaction(store, reference);
+            lock (store.Lock)
+            {
+                string error = null;
+                if (token == null || !store.Cards.TryGetValue(token, out var card)) { error = "Unknown card"; card = null; }
+                else if (!card.Bool("CanPay")) error = "Card cannot pay";
+                else if (amount <= 0 || amount > t.Dec("AmountRemaining")) error = "Invalid amount";
+                else if (card.Dec("Balance") < amount) error = "Insufficient funds";
+                if (error != null)
+                    return new JsonObject
+                    {
+                        ["IsSuccessful"] = false, ["Result"] = "Declined", ["Error"] = error, ["Reference"] = reference, ["RRN"] = t.Str("RRN"),
+                        ["AmountPaid"] = 0m, ["AmountRemaining"] = t.Dec("AmountRemaining"), ["Status"] = t.Str("Status"),
+                    };
+                card["Balance"] = card.Dec("Balance") - amount;
+                return Settle(store, t, card.Str("CardType"), "************" + token[^4..], amount, card);
+            }
+        }
+
+        /// <summary>Books a payment on the transaction; a paid top-up credits the wallet it was for.</summary>
+        static JsonObject Settle(Store store, JsonObject t, string method, string pan, decimal? amount, JsonObject card = null)
+        {
+            lock (store.Lock)
+            {
+                var paid = amount ?? t.Dec("AmountRemaining");
+                var rrn = store.NewNumber();
+                t["AmountRemaining"] = t.Dec("AmountRemaining") - paid;
+                t["Status"] = t.Dec("AmountRemaining") == 0 ? "Paid" : "PartiallyPaid";
+                var payment = new JsonObject { ["RRN"] = rrn, ["Amount"] = paid, ["MethodOfPayment"] = method, ["PAN"] = pan, ["ApprovalCode"] = rrn[^6..], ["Date"] = DateTime.UtcNow };
+                t["Payments"] ??= new JsonArray();
+                t["Payments"].AsArray().Add(payment);
+                var owner = card?.Str("Owner") ?? t.Get("TopUp")?.Str("Email");
+                if (owner != null) History(store, owner, t.Str("MerchantName") ?? "Payment", -paid, card == null ? "Masterpass" : HistoryType(card), t.Str("TransactionType"), t.Str("MerchantName"));
+                if (t.Get("TopUp") is JsonObject topUp && t.Str("Status") == "Paid")
+                {
+                    var wallet = WalletCard(store, topUp.Str("Email"), topUp.Str("WalletType"));
+                    wallet["Balance"] = wallet.Dec("Balance") + topUp.Dec("Amount");
+                    History(store, topUp.Str("Email"), "Top up", topUp.Dec("Amount"), HistoryType(wallet), t.Str("TransactionType"), "Figment");
+                }
+                return new JsonObject
+                {
+                    ["IsSuccessful"] = true, ["Result"] = "Approved", ["Reference"] = t.Str("Reference"), ["RRN"] = rrn, ["ApprovalCode"] = payment.Str("ApprovalCode"),
+                    ["PAN"] = pan, ["MOP"] = method, ["AmountPaid"] = paid, ["AmountRemaining"] = t.Dec("AmountRemaining"), ["Status"] = t.Str("Status"),
+                };
+            }
+        }
+
+        public static JsonObject Status(Store store, string reference, string rrn)
+        {
+            var t = Transaction(store, reference);
+            var payments = t.Arr("Payments").ToList();
+            var last = payments.LastOrDefault(p => rrn == null || p.Str("RRN") == rrn) ?? payments.LastOrDefault();
+            return new JsonObject
+            {
+                ["Reference"] = reference, ["RRN"] = last?.Str("RRN") ?? t.Str("RRN"), ["ApprovalCode"] = last?.Str("ApprovalCode"), ["PAN"] = last?.Str("PAN"),
+                ["MethodOfPayment"] = last?.Str("MethodOfPayment"), ["Result"] = last == null ? null : "Approved", ["Status"] = t.Str("Status"),
+                ["Amount"] = payments.Sum(p => p.Dec("Amount")),
+            };
+        }
+
+        public static JsonObject TopUp(Store store, string email, decimal amount, decimal fee, string walletType)
+        {
+            if (email == null || amount <= 0) throw new ApiException(400, "InvalidRequest", "a user and a positive amount are needed");
+            var wallet = WalletCard(store, email, walletType);
+            var reference = store.NewNumber();
+            store.Transactions[reference] = new JsonObject
+            {
+                ["Reference"] = reference, ["RRN"] = store.NewNumber(), ["TransactionId"] = store.Transactions.Count + 1, ["Amount"] = amount + fee, ["AmountRemaining"] = amount + fee,
+                ["AllowSplitPayment"] = false, ["TransactionDate"] = DateTime.UtcNow, ["MerchantName"] = "Wallet top-up", ["Status"] = "Pending", ["Payments"] = new JsonArray(),
+                ["TopUp"] = new JsonObject { ["Email"] = email, ["WalletType"] = walletType, ["Amount"] = amount },
+            };
+            return new JsonObject
+            {
+                ["TransactionId"] = store.Transactions.Count, ["Reference"] = reference, ["RRN"] = store.Transactions[reference].Str("RRN"),
+                ["ExpiryDateUtc"] = DateTime.UtcNow.AddHours(1).ToString("o"), ["TransactionFee"] = (int)fee, ["Token"] = wallet.Str("Token"),
+            };
+        }
+
+        /// <summary>The user's wallet card of that type ("FuelOnly" for fuel wallets, else "Wallet"), made when missing.</summary>
+        static JsonObject WalletCard(Store store, string email, string walletType)
+        {
+            var type = walletType?.Contains("Fuel", StringComparison.OrdinalIgnoreCase) == true ? "FuelOnly" : "Wallet";
+            var card = store.Cards.Values.FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
+            if (card != null) return card;
+            card = NewCard(store, type);
+            card["Owner"] = email;
+            return card;
+        }
+
+        static JsonObject NewCard(Store store, string type)
+        {
+            var token = store.NewNumber();
+            return store.Cards[token] = new JsonObject
+            {
+                ["Token"] = long.Parse(token), ["CardType"] = type, ["TokenType"] = type, ["Issuer"] = "Figment", ["Balance"] = 0m,
+                ["CanEarn"] = true, ["CanPay"] = true, ["CanBalance"] = true,
+            };
+        }
+
+        /// <summary>An empty number makes a new virtual wallet card; otherwise the card with that number.</summary>
+        public static JsonObject RegisterCard(Store store, string cardNumber)
+        {
+            if (string.IsNullOrEmpty(cardNumber)) return Card(NewCard(store, "Wallet"));
+            var card = store.Cards.Values.FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
+            return Card(card);
+        }
+
+        static JsonObject Card(JsonObject c) => new()
+        {
+            ["Token"] = c["Token"].DeepClone(), ["TokenType"] = c.Str("TokenType") ?? c.Str("CardType"), ["CardType"] = c.Str("CardType"), ["Issuer"] = c.Str("Issuer"),
+            ["Balance"] = c.Dec("Balance"), ["CanEarn"] = c.Bool("CanEarn"), ["CanPay"] = c.Bool("CanPay"), ["CanBalance"] = c.Bool("CanBalance"), ["Status"] = "Active",
+        };
+
+        public static JsonObject RegisterVoucher(Store store, string number)
+        {
+            if (number == null || !store.Vouchers.TryGetValue(number, out var v) || v.Date("Expiration") < DateTime.UtcNow) throw new ApiException(400, "InvalidVoucher", "unknown or expired voucher");
+            if (v.Bool("Registered")) throw new ApiException(409, "DuplicateVoucher", "voucher already registered");
+            v["Registered"] = true;
+            return new JsonObject
+            {
+                ["Token"] = v["Token"].DeepClone(), ["CanBalance"] = v.Bool("CanBalance"), ["VoucherType"] = v.Str("VoucherType"), ["VoucherValue"] = v.Dec("VoucherValue"),
+                ["Expiration"] = v["Expiration"].DeepClone(), ["Balance"] = v.Dec("Balance"), ["WalletType"] = v.Str("WalletType"),
+            };
+        }
+
+        /// <summary>Balances of cards or vouchers by token; cards nobody owns yet become the asking user's.</summary>
+        public static JsonObject Balances(Store store, System.Collections.Generic.IEnumerable<string> tokens, string email)
+        {
+            var balances = new JsonArray();
+            foreach (var token in tokens)
+            {
+                if (store.Cards.TryGetValue(token, out var card))
+                {
+                    if (email != null && card.Str("Owner") == null) card["Owner"] = email;
+                    balances.Add(new JsonObject { ["Token"] = token, ["Balance"] = card.Dec("Balance"), ["Status"] = "Active" });
+                }
+                else if (store.Vouchers.Values.FirstOrDefault(v => v.Str("Token") == token) is JsonObject voucher)
+                    balances.Add(new JsonObject { ["Token"] = token, ["Balance"] = voucher.Dec("Balance"), ["Status"] = voucher.Date("Expiration") < DateTime.UtcNow ? "Expired" : voucher.Str("Status") ?? "Valid" });
+            }
+            return new JsonObject { ["Balances"] = balances };
+        }
+
+        static string HistoryType(JsonObject card) => card.Str("CardType") switch { "FuelOnly" => "FuelCard", "Wallet" => "OneCard", _ => "Voucher" };
+
+        static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant)
+            => store.List(email, "walletHistory").Add(new JsonObject
+            {
+                ["Description"] = description, ["DateUtc"] = DateTime.UtcNow, ["Amount"] = amount.ToString("+0.00;-0.00", CultureInfo.InvariantCulture),
+                ["FigmentTransactionType"] = type, ["TransactionType"] = transactionType, ["Merchant"] = merchant,
+            });
+    }
+}
