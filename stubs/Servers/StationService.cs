@@ -28,7 +28,8 @@ namespace Servers
             api.MapPost("/regions/search", async (HttpRequest r) =>
             {
                 var codes = (await Store.BodyAsync(r)).AsArray().Select(c => c.ToString()).ToHashSet();
-                return seed.Arr("regions").Where(g => g.Get("StationCodes").AsArray().Any(c => codes.Contains(c.ToString()))).ToList();
+                return seed.Arr("regions").SelectMany(g => g.Get("StationCodes").AsArray().Select(c => c.ToString()).Where(codes.Contains)
+                    .Select(c => new JsonObject { ["Id"] = g.Str("Id"), ["Name"] = g.Str("Name"), ["StationCode"] = c })).ToList();
             });
             api.MapPost("/stations/by-facilities", async (HttpRequest r) =>
             {
@@ -52,7 +53,8 @@ namespace Servers
 
         /// <summary>
         /// Stations near the position (within RadiusInMeters), matching the search text, the station codes,
-        /// and every asked group of facilities, rental units and offerings (a group is met by any of its ids).
+        /// and every asked group of facilities, rental units (by name or usage type) and offerings (a group is met
+        /// by any of its ids).
         /// </summary>
         public static List<JsonObject> Filter(JsonObject seed, JsonNode filter, int? skip, int? take)
         {
@@ -68,7 +70,7 @@ namespace Servers
             .Where(s => codes == null || codes.Count == 0 || codes.Contains(s.Str("StationCode")))
             .Where(s => string.IsNullOrWhiteSpace(text) || (s.Str("StationName") + " " + s.Str("Address")).Contains(text.Trim(), StringComparison.OrdinalIgnoreCase))
             .Where(s => Meets(filter.Get("FacilityGroups"), s.Arr("Facilities").Select(f => f.Str("FacilityId")))
-                     && Meets(filter.Get("RentalUnitGroups"), s.Arr("RentalUnits").Select(u => u.Str("RentalUnit")))
+                     && Meets(filter.Get("RentalUnitGroups"), s.Arr("RentalUnits").SelectMany(u => new[] { u.Str("RentalUnit"), u.Str("UsageTypeId") }))
                      && Meets(filter.Get("StationOfferingIds"), s.Arr("Offerings").Select(o => o.Str("Id"))))
             .OrderBy(s => s.Dbl("DistanceInMeters") ?? 0)
             .Skip(skip ?? 0).Take(take ?? int.MaxValue).ToList();

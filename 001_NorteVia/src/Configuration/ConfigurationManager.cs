@@ -185,7 +185,7 @@ namespace NorteVia.Configuration
         {
             // The token and the secret read are retried separately, so a secret-read failure does
             // not request a new token.
-            var token = await _asyncRetryPolicy.ExecuteAsync(() => AuthenticationHelper.AcquireTokenBySPNAsync(_configuration.TenantId, _configuration.ClientId, _configuration.ClientSecret)).ConfigureAwait(false);
+            var token = await _asyncRetryPolicy.ExecuteAsync(() => AuthenticationHelper.AcquireTokenBySPNAsync(_configuration.TenantId, _configuration.ClientId, _configuration.ClientSecret, _configuration.TokenHost)).ConfigureAwait(false);
 
             var cloudConfigString = await _asyncRetryPolicy.ExecuteAsync(() => GetCloudConfigFromKeyVaultAPIAsync(_configuration.KeyVaultName, token)).ConfigureAwait(false);
             return cloudConfigString;
@@ -196,7 +196,7 @@ namespace NorteVia.Configuration
             using var client = new HttpClient();
             // Reads the latest version of the CloudConfigurations secret; the secret's value field
             // holds the settings JSON.
-            var secretUrl = $"https://{keyVaultName}.vault.azure.net/secrets/{CLOUD_CONFIGURATIONS}?api-version=2016-10-01";
+            var secretUrl = $"{_configuration.KeyVaultUrl ?? $"https://{keyVaultName}.vault.azure.net"}/secrets/{CLOUD_CONFIGURATIONS}?api-version=2016-10-01";
             var request = new HttpRequestMessage()
             {
                 RequestUri = new Uri(secretUrl),

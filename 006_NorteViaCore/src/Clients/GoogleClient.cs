@@ -32,7 +32,7 @@ namespace NorteVia.Core.Clients
             // before enumerating.
             if (string.IsNullOrWhiteSpace(searchText)) return null;
 
-            var url = $"{_baseUri}/autocomplete/json";
+            var url = $"{_configurationManager.Get(true).GooglePlacesUrl ?? _baseUri}/autocomplete/json";
             // The search text is escaped as one query value, so spaces, '&' and '#' cannot split
             // or end the query string.
             string input = Uri.EscapeDataString(searchText);
@@ -72,7 +72,7 @@ namespace NorteVia.Core.Clients
 
             if (string.IsNullOrWhiteSpace(apiKey)) throw new NullReferenceException("Api key cant be null");
 
-            var url = $"{_baseUri}/details/json";
+            var url = $"{_configurationManager.Get(true).GooglePlacesUrl ?? _baseUri}/details/json";
             var requestUrl = $"{url}?placeid={Uri.EscapeUriString(placeId)}&key={apiKey}";
             var client = _httpClientFactory.CreateClient();
             var request = new HttpRequestMessage() { RequestUri = new Uri(requestUrl), Method = HttpMethod.Get };

@@ -16,6 +16,10 @@ namespace NorteVia.Core.Configuration
         public string TenantId { get; set; }
         public string ClientId { get; set; }
         public string ClientSecret { get; set; }
+        /// <summary>Outside hosts; null keeps today's login.microsoftonline.com, {KeyVaultName}.vault.azure.net and Places addresses.</summary>
+        public string TokenHost { get; set; }
+        public string KeyVaultUrl { get; set; }
+        public string GooglePlacesUrl { get; set; }
 
         public string Build { get; set; }
         public string iOSAppCentreKey { get; set; }

@@ -12,9 +12,9 @@ namespace NorteVia.Core.Helpers
     /// </summary>
     public static class AuthenticationHelper
     {
-        public static async Task<string> AcquireTokenBySPNAsync(string tenantId, string clientId, string clientSecret)
+        public static async Task<string> AcquireTokenBySPNAsync(string tenantId, string clientId, string clientSecret, string tokenHost = null)
         {
-            var address = $"https://login.microsoftonline.com/{tenantId}/oauth2/token";
+            var address = $"{tokenHost ?? "https://login.microsoftonline.com"}/{tenantId}/oauth2/token";
 
             //ADAL keyvault support.
             var payload = $"grant_type=client_credentials&client_id={clientId}&client_secret={clientSecret}&resource=https://vault.azure.net";
