@@ -42,9 +42,10 @@ namespace Servers
             {
                 ["Tokens"] = new JsonArray(store.Cards.Values.Where(c => c.Str("Owner") == email).Select(c => (JsonNode)Card(c)).ToArray())
             });
-            fdl.MapGet("/users/{email}/history", (string email, int? limitStart, int? limitQty) => new JsonObject
+            fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) => new JsonObject
             {
-                ["Transactions"] = new JsonArray(store.List(email, "walletHistory").AsEnumerable().Reverse().Skip(limitStart ?? 0).Take(limitQty ?? int.MaxValue).Select(h => h.DeepClone()).ToArray())
+                ["Transactions"] = new JsonArray(store.List(email, "walletHistory").AsEnumerable().Reverse()
+                    .Skip(int.TryParse(limitStart, out var start) ? start : 0).Take(int.TryParse(limitQty, out var count) ? count : int.MaxValue).Select(h => h.DeepClone()).ToArray())
             });
             fdl.MapPost("/top-ups", async (HttpRequest r) =>
             {

@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
 namespace Servers
@@ -27,6 +28,7 @@ namespace Servers
             if (string.IsNullOrEmpty(builder.Configuration["urls"])) builder.WebHost.UseUrls("http://127.0.0.1:5080");
             var seedFile = builder.Configuration["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
             var store = new Store(File.ReadAllText(seedFile));
+            builder.Services.AddSingleton(store);
 
             var app = builder.Build();
             app.Use(async (context, next) =>
@@ -53,7 +55,7 @@ namespace Servers
         }
 
         /// <summary>The store behind a running app, for tests that look at what the app sent.</summary>
-        public static Store StoreOf(WebApplication app) => Store.Current;
+        public static Store StoreOf(WebApplication app) => app.Services.GetRequiredService<Store>();
 
         public static void Main(string[] args)
         {

@@ -13,8 +13,6 @@ namespace Servers
 {
     public class Store
     {
-        public static Store Current { get; private set; }
-
         public JsonObject Seed { get; }
         /// <summary>Per user (by e-mail), named lists of records: "vehicles", "drivers", "beneficiaries", ...</summary>
         public Dictionary<string, Dictionary<string, List<JsonObject>>> Users { get; } = new(StringComparer.OrdinalIgnoreCase);
@@ -40,7 +38,6 @@ namespace Servers
             foreach (var user in Seed["userRecords"]?.AsObject() ?? new JsonObject())
                 foreach (var list in user.Value.AsObject())
                     List(user.Key, list.Key).AddRange(list.Value.AsArray().Select(x => x.DeepClone().AsObject()));
-            Current = this;
         }
 
         public List<JsonObject> List(string email, string name)
