@@ -371,7 +371,7 @@ namespace Servers
             {
                 var email = Identity.UserEmail(r);
                 var body = await Store.BodyAsync(r);
-                return Fdl.TopUp(store, body.Str("UserId") ?? email, body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"));
+                return Fdl.TopUp(store, body.Str("UserId") ?? email, body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"), email);
             });
             api.MapPost("/payments", async (HttpRequest r) =>
             {

@@ -50,7 +50,7 @@ namespace Servers
             fdl.MapPost("/top-ups", async (HttpRequest r) =>
             {
                 var body = await Store.BodyAsync(r);
-                return TopUp(store, body.Str("Email") ?? body.Str("UserId"), body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"));
+                return TopUp(store, body.Str("Email") ?? body.Str("UserId"), body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"), null);
             });
             fdl.MapPost("/vouchers/registrations", async (HttpRequest r) => RegisterVoucher(store, (await Store.BodyAsync(r)).Str("VoucherNumber")));
             fdl.MapPost("/vouchers", async (HttpRequest r) =>
@@ -129,13 +129,13 @@ namespace Servers
                 var payment = new JsonObject { ["RRN"] = rrn, ["Amount"] = paid, ["MethodOfPayment"] = method, ["PAN"] = pan, ["ApprovalCode"] = rrn[^6..], ["Date"] = DateTime.UtcNow };
                 t["Payments"] ??= new JsonArray();
                 t["Payments"].AsArray().Add(payment);
-                var owner = card?.Str("Owner") ?? t.Get("TopUp")?.Str("Email");
+                var owner = card?.Str("Owner") ?? t.Get("TopUp")?.Str("FromEmail");
                 if (owner != null) History(store, owner, t.Str("MerchantName") ?? "Payment", -paid, card == null ? "Masterpass" : HistoryType(card), t.Str("TransactionType"), t.Str("MerchantName"));
                 if (t.Get("TopUp") is JsonObject topUp && t.Str("Status") == "Paid")
                 {
                     var wallet = WalletCard(store, topUp.Str("Email"), topUp.Str("WalletType"));
                     wallet["Balance"] = wallet.Dec("Balance") + topUp.Dec("Amount");
-                    History(store, topUp.Str("Email"), "Top up", topUp.Dec("Amount"), HistoryType(wallet), t.Str("TransactionType"), "Figment");
+                    History(store, topUp.Str("Email"), "Top up received", topUp.Dec("Amount"), HistoryType(wallet), t.Str("TransactionType"), "Figment", topUp.Str("FromEmail"));
                 }
                 return new JsonObject
                 {
@@ -158,7 +158,7 @@ namespace Servers
             };
         }
 
-        public static JsonObject TopUp(Store store, string email, decimal amount, decimal fee, string walletType)
+        public static JsonObject TopUp(Store store, string email, decimal amount, decimal fee, string walletType, string fromEmail)
         {
             if (email == null || amount <= 0) throw new ApiException(400, "InvalidRequest", "a user and a positive amount are needed");
             var wallet = WalletCard(store, email, walletType);
@@ -167,7 +167,7 @@ namespace Servers
             {
                 ["Reference"] = reference, ["RRN"] = store.NewNumber(), ["TransactionId"] = store.Transactions.Count + 1, ["Amount"] = amount + fee, ["AmountRemaining"] = amount + fee,
                 ["AllowSplitPayment"] = false, ["TransactionDate"] = DateTime.UtcNow, ["MerchantName"] = "Wallet top-up", ["Status"] = "Pending", ["Payments"] = new JsonArray(),
-                ["TopUp"] = new JsonObject { ["Email"] = email, ["WalletType"] = walletType, ["Amount"] = amount },
+                ["TopUp"] = new JsonObject { ["Email"] = email, ["WalletType"] = walletType, ["Amount"] = amount, ["FromEmail"] = fromEmail ?? email },
             };
             return new JsonObject
             {
@@ -242,11 +242,16 @@ namespace Servers
 
         static string HistoryType(JsonObject card) => card.Str("CardType") switch { "FuelOnly" => "FuelCard", "Wallet" => "OneCard", _ => "Voucher" };
 
-        static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant)
-            => store.List(email, "walletHistory").Add(new JsonObject
+        /// <summary>A wallet history line: credits read "R12.50", debits "-R12.50"; FromEmail names who paid a top-up.</summary>
+        static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant, string fromEmail = null)
+        {
+            var from = fromEmail != null && store.Accounts.TryGetValue(fromEmail, out var account) ? account : null;
+            store.List(email, "walletHistory").Add(new JsonObject
             {
-                ["Description"] = description, ["DateUtc"] = DateTime.UtcNow, ["Amount"] = amount.ToString("+0.00;-0.00", CultureInfo.InvariantCulture),
+                ["Description"] = description, ["DateUtc"] = DateTime.UtcNow, ["Amount"] = (amount < 0 ? "-R" : "R") + Math.Abs(amount).ToString("0.00", CultureInfo.InvariantCulture),
                 ["FigmentTransactionType"] = type, ["TransactionType"] = transactionType, ["Merchant"] = merchant,
+                ["FromEmail"] = fromEmail, ["FromFirstName"] = from?.Str("given_name"), ["FromLastName"] = from?.Str("family_name"),
             });
+        }
     }
 }
