@@ -154,20 +154,25 @@ namespace Servers
                 var request = await Store.BodyAsync(r);
                 var value = request.Get("OrderSummary").Dec("OrderValueInCents");
                 var fee = seed.Dec("DeliveryFeeInCents") + Math.Round(value * seed.Dec("DeliveryFeePercentage") / 100);
-                return new JsonObject
+                var estimates = (request.Get("PickupTimes") as JsonArray ?? new JsonArray(DateTime.UtcNow.AddMinutes(30))).Select(pickup => (JsonNode)new JsonObject
                 {
-                    ["EstimateId"] = Guid.NewGuid().ToString(), ["Fee"] = fee, ["FeeInCents"] = fee, ["CurrencyCode"] = request.Get("OrderSummary").Str("CurrencyCode"),
-                    ["PickupTime"] = request.Get("PickupTimes")?.AsArray().FirstOrDefault()?.DeepClone(), ["DidAcceptUberTsAndCs"] = false,
-                };
+                    ["PickupAt"] = pickup?.DeepClone(), ["DeliveryFee"] = new JsonObject { ["TotalInCents"] = (int)fee, ["LineItems"] = new JsonArray() },
+                }).ToArray();
+                return new JsonObject { ["EstimateId"] = Guid.NewGuid().ToString(), ["Estimates"] = new JsonArray(estimates), ["DidAcceptUberTsAndCs"] = false };
             });
             api.MapPost("/convenience/orders/initialize", async (HttpRequest r) =>
             {
                 var email = Identity.UserEmail(r);
                 var request = (await Store.BodyAsync(r)).AsObject();
                 if (!request.Arr("BasketItems").Any()) return new JsonObject { ["ResponseCode"] = "InvalidRequest", ["ResponseMessage"] = "the basket is empty" };
-                var amount = request.Arr("BasketItems").Sum(i => i.Dec("Price") * Math.Max(1, i.Dec("Quantity")) + i.Dec("TotalPriceIncludingTax")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount")
-                    + request.Get("DeliveryEstimate").Dec("Fee") / 100;
-                var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = request.Get("BasketItems").DeepClone() });
+                var basket = request.Arr("BasketItems").Select(i => new JsonObject
+                {
+                    ["Name"] = i.Str("Name"), ["SKU"] = i.Str("ItemId"), ["Category"] = i.Str("CategoryName"), ["Quantity"] = Count(i), ["UnitPrice"] = i.Dec("UnitSellingPrice"),
+                    ["Amount"] = i.Dec("UnitSellingPrice") * Count(i),
+                }).ToList();
+                var deliveryFee = request.Get("DeliveryEstimate")?.Arr("Estimates").FirstOrDefault()?.Get("DeliveryFee").Dec("TotalInCents") ?? 0;
+                var amount = basket.Sum(i => i.Dec("Amount")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount") + deliveryFee / 100;
+                var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = new JsonArray(basket.ToArray()) });
                 var transaction = Fdl.Transaction(store, created.Str("Reference"));
                 request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized";
                 store.Upsert(store.List(email, "orders"), request, x => x.Str("TransactionId"));
@@ -382,6 +387,9 @@ namespace Servers
             api.MapGet("/transactions/information/{reference}", (HttpRequest r, string reference) => { Identity.UserEmail(r); return Fdl.Transaction(store, reference); });
             api.MapGet("/transactions/status", (HttpRequest r, string reference, string rrn) => { Identity.UserEmail(r); return Fdl.Status(store, reference, rrn); });
         }
+
+        /// <summary>How many of a stock item are in the basket.</summary>
+        static decimal Count(JsonObject item) => item.Dec("TotalInBasket") > 0 ? item.Dec("TotalInBasket") : Math.Max(1, item.Dec("Quantity"));
 
         static JsonObject Account(Store store, string email)
             => store.Accounts.TryGetValue(email, out var a) ? a : throw new ApiException(404, "NoUser", $"{email} does not exist");

@@ -2,6 +2,7 @@
 // payments, top-ups and balances. A plain payment stand-in: balances live in memory and change by what
 // is paid and topped up.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -42,10 +43,19 @@ namespace Servers
             {
                 ["Tokens"] = new JsonArray(store.Cards.Values.Where(c => c.Str("Owner") == email).Select(c => (JsonNode)Card(c)).ToArray())
             });
-            fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) => new JsonObject
+            fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) =>
             {
-                ["Transactions"] = new JsonArray(store.List(email, "walletHistory").AsEnumerable().Reverse()
-                    .Skip(int.TryParse(limitStart, out var start) ? start : 0).Take(int.TryParse(limitQty, out var count) ? count : int.MaxValue).Select(h => h.DeepClone()).ToArray())
+                var history = store.List(email, "walletHistory");
+                return new JsonObject
+                {
+                    ["Total"] = history.Count,
+                    ["Transactions"] = new JsonArray(history.AsEnumerable().Reverse()
+                        .Skip(int.TryParse(limitStart, out var start) ? start : 0).Take(int.TryParse(limitQty, out var count) ? count : int.MaxValue)
+                        .Select(h => (JsonNode)new JsonObject
+                        {
+                            ["Reference"] = h.Str("Reference"), ["Amount"] = h.Dec("Value"), ["TransactionDate"] = h["DateUtc"].DeepClone(), ["MerchantName"] = h.Str("Merchant"), ["TransactionStatus"] = "Paid",
+                        }).ToArray()),
+                };
             });
             fdl.MapPost("/top-ups", async (HttpRequest r) =>
             {
@@ -83,13 +93,13 @@ namespace Servers
         public static JsonObject Create(Store store, JsonObject request)
         {
             var amount = request.Dec("Amount");
-            if (amount == 0) amount = request.Arr("Basket").Concat(request.Arr("BasketItems")).Sum(i => i.Get("TotalPriceIncludingTax") != null ? i.Dec("TotalPriceIncludingTax") : i.Dec("UnitPrice") * Math.Max(1, i.Dec("Quantity")));
+            if (amount == 0) amount = request.Arr("Basket").Sum(i => i.Get("TotalPriceIncludingTax") != null ? i.Dec("TotalPriceIncludingTax") : i.Get("Amount") != null ? i.Dec("Amount") : i.Dec("UnitPrice") * Math.Max(1, i.Dec("Quantity")));
             var t = new JsonObject
             {
                 ["Reference"] = request.Str("Reference") ?? store.NewNumber(), ["RRN"] = store.NewNumber(), ["TransactionId"] = store.Transactions.Count + 1,
                 ["Amount"] = amount, ["AmountRemaining"] = amount, ["AllowSplitPayment"] = true, ["TransactionDate"] = DateTime.UtcNow,
                 ["SiteId"] = request.Str("SiteId"), ["MerchantName"] = request.Str("MerchantName") ?? request.Str("SiteName"), ["Status"] = "Pending",
-                ["Basket"] = request.Get("Basket")?.DeepClone() ?? request.Get("BasketItems")?.DeepClone(), ["Payments"] = new JsonArray(),
+                ["Basket"] = request.Get("Basket")?.DeepClone(), ["Payments"] = new JsonArray(),
             };
             store.Transactions[t.Str("Reference")] = t;
             return new JsonObject { ["Reference"] = t.Str("Reference"), ["RRN"] = t.Str("RRN"), ["TransactionId"] = t["TransactionId"].DeepClone(), ["Amount"] = amount };
@@ -102,8 +112,9 @@ namespace Servers
             lock (store.Lock)
             {
                 string error = null;
-                if (token == null || !store.Cards.TryGetValue(token, out var card)) { error = "Unknown card"; card = null; }
-                else if (!card.Bool("CanPay")) error = "Card cannot pay";
+                var card = token == null ? null : store.Cards.GetValueOrDefault(token) ?? store.Vouchers.Values.FirstOrDefault(v => v.Str("Token") == token && v.Str("Status") == "Valid" && v.Date("Expiration") > DateTime.UtcNow);
+                if (card == null) error = "Unknown card";
+                else if (!card.Bool("CanPay") && card.Get("VoucherNumber") == null) error = "Card cannot pay";
                 else if (amount <= 0 || amount > t.Dec("AmountRemaining")) error = "Invalid amount";
                 else if (card.Dec("Balance") < amount) error = "Insufficient funds";
                 if (error != null)
@@ -113,7 +124,8 @@ namespace Servers
                         ["AmountPaid"] = 0m, ["AmountRemaining"] = t.Dec("AmountRemaining"), ["Status"] = t.Str("Status"),
                     };
                 card["Balance"] = card.Dec("Balance") - amount;
-                return Settle(store, t, card.Str("CardType"), "************" + token[^4..], amount, card);
+                if (card.Get("VoucherNumber") != null && card.Dec("Balance") == 0) { card["Status"] = "Redeemed"; card["RedeemedDate"] = DateTime.UtcNow; }
+                return Settle(store, t, card.Str("CardType") ?? "Voucher", "************" + token[^4..], amount, card);
             }
         }
 
@@ -130,12 +142,12 @@ namespace Servers
                 t["Payments"] ??= new JsonArray();
                 t["Payments"].AsArray().Add(payment);
                 var owner = card?.Str("Owner") ?? t.Get("TopUp")?.Str("FromEmail");
-                if (owner != null) History(store, owner, t.Str("MerchantName") ?? "Payment", -paid, card == null ? "Masterpass" : HistoryType(card), t.Str("TransactionType"), t.Str("MerchantName"));
+                if (owner != null) History(store, owner, t.Str("MerchantName") ?? "Payment", -paid, card == null ? "Masterpass" : HistoryType(card), t.Str("TransactionType"), t.Str("MerchantName"), null, t.Str("Reference"));
                 if (t.Get("TopUp") is JsonObject topUp && t.Str("Status") == "Paid")
                 {
                     var wallet = WalletCard(store, topUp.Str("Email"), topUp.Str("WalletType"));
                     wallet["Balance"] = wallet.Dec("Balance") + topUp.Dec("Amount");
-                    History(store, topUp.Str("Email"), "Top up received", topUp.Dec("Amount"), HistoryType(wallet), t.Str("TransactionType"), "Figment", topUp.Str("FromEmail"));
+                    History(store, topUp.Str("Email"), "Top up received", topUp.Dec("Amount"), HistoryType(wallet), t.Str("TransactionType"), "Figment", topUp.Str("FromEmail"), t.Str("Reference"));
                 }
                 return new JsonObject
                 {
@@ -224,7 +236,7 @@ namespace Servers
         }
 
         /// <summary>Balances of cards or vouchers by token; cards nobody owns yet become the asking user's.</summary>
-        public static JsonObject Balances(Store store, System.Collections.Generic.IEnumerable<string> tokens, string email)
+        public static JsonObject Balances(Store store, IEnumerable<string> tokens, string email)
         {
             var balances = new JsonArray();
             foreach (var token in tokens)
@@ -243,7 +255,7 @@ namespace Servers
         static string HistoryType(JsonObject card) => card.Str("CardType") switch { "FuelOnly" => "FuelCard", "Wallet" => "OneCard", _ => "Voucher" };
 
         /// <summary>A wallet history line: credits read "R12.50", debits "-R12.50"; FromEmail names who paid a top-up.</summary>
-        static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant, string fromEmail = null)
+        static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant, string fromEmail, string reference)
         {
             var from = fromEmail != null && store.Accounts.TryGetValue(fromEmail, out var account) ? account : null;
             store.List(email, "walletHistory").Add(new JsonObject
@@ -251,6 +263,7 @@ namespace Servers
                 ["Description"] = description, ["DateUtc"] = DateTime.UtcNow, ["Amount"] = (amount < 0 ? "-R" : "R") + Math.Abs(amount).ToString("0.00", CultureInfo.InvariantCulture),
                 ["FigmentTransactionType"] = type, ["TransactionType"] = transactionType, ["Merchant"] = merchant,
                 ["FromEmail"] = fromEmail, ["FromFirstName"] = from?.Str("given_name"), ["FromLastName"] = from?.Str("family_name"),
+                ["Value"] = amount, ["Reference"] = reference,
             });
         }
     }
