@@ -184,7 +184,7 @@ namespace Servers
             return new JsonObject
             {
                 ["TransactionId"] = store.Transactions.Count, ["Reference"] = reference, ["RRN"] = store.Transactions[reference].Str("RRN"),
-                ["ExpiryDateUtc"] = DateTime.UtcNow.AddHours(1).ToString("o"), ["TransactionFee"] = (int)fee, ["Token"] = wallet.Str("Token"),
+                ["expiryDate"] = DateTime.UtcNow.AddHours(1).ToString("o"), ["TransactionFee"] = (int)fee, ["Token"] = wallet.Str("Token"),
             };
         }
 

@@ -3,6 +3,8 @@ using NorteVia.Core.Clients.Contracts;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.DTOs;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Loyalty;
+using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Exceptions;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
@@ -14,6 +16,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using TransactionStatus = NorteVia.Core.DTOs.Figment.TransactionStatus;
 
 namespace NorteVia.Core.Clients
 {
@@ -42,7 +45,7 @@ namespace NorteVia.Core.Clients
 
         public Task<VoucherRegistrationResult> RegisterVoucherAsync(string voucherNumber) => SendAsync<VoucherRegistrationResult>(HttpMethod.Post, "vouchers/registrations", new { VoucherNumber = voucherNumber });
 
-        public Task<BalanceUpdateResult> GetBalancesAsync(string[] voucherTokens) => SendAsync<BalanceUpdateResult>(HttpMethod.Post, "balances", voucherTokens);
+        public Task<LoyaltyCardBalance> GetBalancesAsync(string[] voucherTokens) => SendAsync<LoyaltyCardBalance>(HttpMethod.Post, "balances", voucherTokens);
 
         public Task<PaymentResult> PerformPaymentAsync(TransactionInformation transaction, long token, decimal paymentAmount)
             => SendAsync<PaymentResult>(HttpMethod.Post, $"transactions/{Uri.EscapeDataString(transaction?.Reference ?? "")}/payments", new { Token = token, Amount = paymentAmount });
