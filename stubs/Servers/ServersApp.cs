@@ -1,6 +1,7 @@
 // Stand-in for the servers the app talks to and that can't be had here: the consumer-app back end,
 // Figment/FDL, the station service, the key vault and its token host, the sign-in (OIDC) server,
-// Google Places and Computer Vision OCR. One ASP.NET Core program bound to 127.0.0.1; state is kept in
+// Google Places and Computer Vision OCR, plus the notification and identity services of the back-end
+// libraries (Notification/, Identity/). One ASP.NET Core program bound to 127.0.0.1; state is kept in
 // memory and seeded from seed.json. Promotions blob storage is azurite's; this program only seeds it.
 using System;
 using System.IO;
@@ -42,6 +43,8 @@ namespace Servers
             StationService.Map(app, store);
             Google.Map(app, store);
             Ocr.Map(app, store);
+            app.MapNotificationService();
+            app.MapIdentityService();
             app.Lifetime.ApplicationStarted.Register(() => _ = Promotions.SeedAsync(builder.Configuration["azurite"]));
             return app;
         }
