@@ -6,6 +6,7 @@ namespace NorteVia.Common.Enums
         /// Numbering starts at 1, so 0 means no status was set.
         /// </summary>
         Succeeded = 1,
-        Failed = 2
+        Failed = 2,
+        Pending = 3
     }
 }

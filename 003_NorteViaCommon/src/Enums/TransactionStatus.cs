@@ -20,6 +20,8 @@ namespace NorteVia.Common.Enums
         TransactionReversed = 4,
 
         [Description("Transaction Reversal Failed")]
-        TransactionReversalFailed = 5
+        TransactionReversalFailed = 5,
+        [Description("Partially Paid")]
+        PartiallyPaid = 6
     }
 }

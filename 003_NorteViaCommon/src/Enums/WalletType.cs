@@ -12,6 +12,9 @@ namespace NorteVia.Common.Enums
         [Description("FuelOnly")]
         FuelCard,
         [Description("SingleUseVoucher")]
-        Voucher
+        Voucher,
+        Default,
+        Card,
+        Fuel
     }
 }

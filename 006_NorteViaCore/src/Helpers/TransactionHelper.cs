@@ -4,6 +4,7 @@ using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Exceptions;
 using NorteVia.Core.Models;
+using LogbookEntry = NorteVia.Core.Models.LogbookEntry;
 using System;
 using System.Linq;
 
@@ -72,7 +73,7 @@ namespace NorteVia.Core.Helpers
                 Result = paymentResult?.Result,
                 Status = paymentResult?.Status ?? transactionInformation.TransactionStatus,
                 ApprovalCode = paymentResult?.ApprovalCode,
-                PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Paid : PaymentStatus.Pending,
+                PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Succeeded : PaymentStatus.Pending,
                 TransactionItems = transactionInformation.Basket,
                 LogbookEntry = BuildLogbookEntry(transactionInformation, logbookVehicle, paymentResult.IsSuccessful, paymentAmountRemaining)
             };

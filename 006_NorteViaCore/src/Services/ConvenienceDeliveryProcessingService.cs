@@ -158,16 +158,16 @@ namespace NorteVia.Core.Services
                 case DeliveryStatus.Scheduled:
                     pushNotificationMessage = SCHEDULED_DELIVERY_STATUS_PUSH_MESSAGE;
                     break;
-                case DeliveryStatus.Enroutetopickup:
+                case DeliveryStatus.EnRouteToPickup:
                     pushNotificationMessage = ENROUTETOPICKUP_DELIVERY_STATUS_PUSH_MESSAGE;
                     break;
-                case DeliveryStatus.Arrivedatpickup:
+                case DeliveryStatus.ArrivedAtPickup:
                     pushNotificationMessage = ARRIVEDATPICKUP_DELIVERY_STATUS_PUSH_MESSAGE;
                     break;
-                case DeliveryStatus.Enroutetodropoff:
+                case DeliveryStatus.EnRouteToDropoff:
                     pushNotificationMessage = ENROUTETODROPOFF_DELIVERY_STATUS_PUSH_MESSAGE;
                     break;
-                case DeliveryStatus.Arrivedatdropoff:
+                case DeliveryStatus.ArrivedAtDropoff:
                     pushNotificationMessage = ARRIVEDATDROPOFF_DELIVERY_STATUS_PUSH_MESSAGE;
                     break;
                 case DeliveryStatus.Completed:

@@ -1,10 +1,6 @@
 using AutoMapper;
 using NorteVia.Core.Clients.Contracts;
-using NorteVia.Core.Constants;
-using NorteVia.Core.Database.Models;
 using NorteVia.Core.Models.Convenience;
-using NorteVia.Core.Models.DB;
-using NorteVia.Core.Providers.Contracts;
 using NorteVia.Core.Repositories.Contracts;
 using NorteVia.Core.Services.Contracts;
 using Microsoft.Extensions.Logging;

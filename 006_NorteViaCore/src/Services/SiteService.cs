@@ -2,6 +2,7 @@ using AutoMapper;
 using NorteVia.Core.Services.Contracts;
 using System;
 using System.Collections.Generic;
+using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using System.Linq;
 using NorteVia.Common.Helpers;

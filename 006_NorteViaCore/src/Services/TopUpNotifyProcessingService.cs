@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using NorteVia.Providers._selnoRix.NotificationService.Contracts;
 using System.Linq;
 using NorteVia.Core.DTOs.Notification;
+using Notification = NorteVia.Core.DTOs.Notification.Notification;
 using NorteVia.Core.Repositories.Contracts;
 using NorteVia.Core.Models;
 using NorteVia.Common.Enums;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
+using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.DTOs.Transaction;
 using NorteVia.Core.Helpers;
@@ -12,6 +13,7 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;
 using NorteVia.Common.Enums;
+using TransactionStatus = NorteVia.Common.Enums.TransactionStatus;
 
 namespace NorteVia.Core.Services
 {
@@ -210,14 +212,14 @@ namespace NorteVia.Core.Services
 
             // Only successful prior payments under this reference count toward the total; failed
             // or other statuses add nothing. A null result from the repository counts as zero.
-            var priorPaymentAmounts = priorPayments?.Where(p => p.StatusId == PaymentStatus.Success)?.Sum(p => p.Amount) ?? 0;
+            var priorPaymentAmounts = priorPayments?.Where(p => p.StatusId == PaymentStatus.Succeeded)?.Sum(p => p.Amount) ?? 0;
             // The incoming payment is added even though it has not been stored yet. For example,
             // prior successful payments of 30 plus an incoming 20 on a transaction of 50 gives 50,
             // which is Successful; a missing PaymentAmount counts as 0.
             var totalPaid = priorPaymentAmounts + (transaction.PaymentAmount ?? 0);
 
             TransactionStatus status = totalPaid >= transaction.Amount
-                ? status = TransactionStatus.Successful
+                ? status = TransactionStatus.Succeeded
                 : status = TransactionStatus.PartiallyPaid;
 
             return status;
@@ -247,10 +249,10 @@ namespace NorteVia.Core.Services
             // Once the newest payment did not fail, all successful payments are summed. For
             // example, successes of 40 and 10 against an amount of 50 give Successful; 40 alone
             // gives PartiallyPaid.
-            var priorSuccessfullPaymentAmounts = priorPayments?.Where(p => p.StatusId == PaymentStatus.Success)?.Sum(p => p.Amount) ?? 0;
+            var priorSuccessfullPaymentAmounts = priorPayments?.Where(p => p.StatusId == PaymentStatus.Succeeded)?.Sum(p => p.Amount) ?? 0;
 
             TransactionStatus status = priorSuccessfullPaymentAmounts >= transaction.Amount
-                ? status = TransactionStatus.Successful
+                ? status = TransactionStatus.Succeeded
                 : status = TransactionStatus.PartiallyPaid;
 
             return status;

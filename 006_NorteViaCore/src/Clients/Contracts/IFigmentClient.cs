@@ -1,8 +1,10 @@
 using NorteVia.Common.Enums;
 using NorteVia.Core.DTOs;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Loyalty;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
+using TransactionStatus = NorteVia.Core.DTOs.Figment.TransactionStatus;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -22,7 +24,7 @@ namespace NorteVia.Core.Clients.Contracts
 
         Task<VoucherRegistrationResult> RegisterVoucherAsync(string voucherNumber);
 
-        Task<BalanceUpdateResult> GetBalancesAsync(string[] voucherTokens);
+        Task<LoyaltyCardBalance> GetBalancesAsync(string[] voucherTokens);
 
         Task<PaymentResult> PerformPaymentAsync(TransactionInformation transaction, long token, decimal paymentAmount);
 

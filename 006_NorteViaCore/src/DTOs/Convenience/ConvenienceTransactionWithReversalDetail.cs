@@ -9,7 +9,7 @@ namespace NorteVia.Core.DTOs.Convenience
     /// </summary>
     public class ConvenienceTransactionWithReversalDetail
     {
-        public Transaction Transaction { get; set; }
+        public Models.Transaction Transaction { get; set; }
 
         public NorteVia.Core.Models.Convenience.ConvenienceTransactionReversal Reversal { get; set; }
     }

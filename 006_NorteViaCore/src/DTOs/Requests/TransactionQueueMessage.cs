@@ -1,3 +1,4 @@
+using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Models;
 
 namespace NorteVia.Core.DTOs.Requests

@@ -10,7 +10,7 @@ namespace NorteVia.Core.Models.Authentication
         /// <summary>
         /// True only for Success; every other status counts as not signed in.
         /// </summary>
-        public bool IsLoggedIn => Status == LoginResultStatus.Success;
+        public bool IsLoggedIn => Status == LoginResultStatus.Succeeded;
 
         public LoginResultStatus Status { get; set; }
 

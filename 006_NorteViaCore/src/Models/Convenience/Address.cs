@@ -32,5 +32,15 @@ namespace NorteVia.Core.Models.Convenience
         public string Note { get; set; }
 
         public Coordinates Coordinates { get; set; }
+
+        /// <summary>
+        /// The whole address as one line, as the place search returned it.
+        /// </summary>
+        public string FormattedAddress { get; set; }
+
+        /// <summary>
+        /// The place the address was picked from.
+        /// </summary>
+        public Delivery.Place Place { get; set; }
     }
 }

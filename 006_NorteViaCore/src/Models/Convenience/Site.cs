@@ -1,8 +1,9 @@
 using NorteVia.Common.Enums.Convenience;
 using System.Collections.Generic;
+using NorteVia.Core.Models.Convenience;
 using System.ComponentModel.DataAnnotations;
 
-namespace NorteVia.Core.Models.Convenience
+namespace NorteVia.Core.Models
 {
     /// <summary>
     /// A physical retail store or outlet, based on <see cref="ServiceType"/> and what type of delivery service the site resides the <see cref="Catalogue.ServiceType"/> will be the determining factor in calculating price rates and additional business particulars
@@ -52,5 +53,22 @@ namespace NorteVia.Core.Models.Convenience
         /// with a different Site Branch associated to this outlet e.g. a fulfillment centre
         /// </summary>
         public string DeliverySiteId { get; set; }
+
+        /// <summary>
+        /// The station name the app shows for the site.
+        /// </summary>
+        public string StationName { get; set; }
+
+        /// <summary>
+        /// The site's address as one line of text.
+        /// </summary>
+        public string Address { get; set; }
+
+        /// <summary>
+        /// Distance from the user, as the site lookup reports it.
+        /// </summary>
+        public double Distance { get; set; }
+
+        public bool IsSelected { get; set; }
     }
 }

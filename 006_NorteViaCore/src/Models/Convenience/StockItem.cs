@@ -1,3 +1,4 @@
+using NorteVia.Common.Enums.Convenience;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;

@@ -12,7 +12,7 @@ namespace NorteVia.Core.Repositories.Contracts
     {
         Task<CompetitionPrizeWinner> GetCompetitionPrizeWinnerByIdAsync(Guid competitionPrizeWinnerId);
 
-        Task<Competition> GetCompetitionByCompetitionPrizeWinnerIdAsync(Guid competitionPrizeWinnerId);
+        Task<Models.Competition.Competition> GetCompetitionByCompetitionPrizeWinnerIdAsync(Guid competitionPrizeWinnerId);
 
         Task<CompetitionPrize> GetCompetitionPrizeByCompetitionPrizeIdAsync(Guid competitionPrizeId);
 

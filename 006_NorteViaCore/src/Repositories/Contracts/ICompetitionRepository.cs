@@ -12,7 +12,7 @@ namespace NorteVia.Core.Repositories.Contracts
     /// </summary>
     public interface ICompetitionRepository
     {
-        Task<Competition> GetCompetitionByCompetitionIdAsync(Guid competitionId);
+        Task<Models.Competition.Competition> GetCompetitionByCompetitionIdAsync(Guid competitionId);
 
         Task<IEnumerable<CompetitionEntryResult>> SaveCompetitionEntries(CompetitionEntryRequest competitionEntryRequest, string userEmail);
 

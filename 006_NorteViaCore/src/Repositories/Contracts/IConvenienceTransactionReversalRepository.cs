@@ -1,5 +1,6 @@
 using NorteVia.Core.DTOs.Convenience;
 using NorteVia.Core.Models.Convenience;
+using ConvenienceTransactionReversal = NorteVia.Core.Models.Convenience.ConvenienceTransactionReversal;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

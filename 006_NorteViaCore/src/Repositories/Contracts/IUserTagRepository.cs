@@ -21,5 +21,10 @@ namespace NorteVia.Core.Repositories.Contracts
         /// Resolves tag names to the ids of the users who carry any of them.
         /// </summary>
         Task<IEnumerable<Guid>> GetUserIdsByTagsAsync(IEnumerable<string> tags);
+
+        /// <summary>
+        /// Replaces the user's tags with the given ones.
+        /// </summary>
+        Task UpdateForUserAsync(IEnumerable<UserTag> tags, Guid userId);
     }
 }

@@ -2,7 +2,6 @@ using NorteVia.Core.DTOs.Competition;
 using NorteVia.Core.Models.Competition;
 using NorteVia.Core.Repositories.Contracts;
 using NorteVia.Core.Services.Contracts.Competition;
-using NorteVia.Providers.Settings;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;

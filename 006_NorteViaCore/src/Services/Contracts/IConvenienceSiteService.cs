@@ -1,3 +1,4 @@
+using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Requests;
 using System.Collections.Generic;

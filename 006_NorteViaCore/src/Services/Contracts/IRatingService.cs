@@ -1,3 +1,4 @@
+using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Models;
 using System.Threading.Tasks;
 

@@ -1,4 +1,4 @@
-using NorteVia.Common.Enums.Banners;
+using NorteVia.Common.Enums.Banner;
 using System;
 using System.ComponentModel.DataAnnotations;
 

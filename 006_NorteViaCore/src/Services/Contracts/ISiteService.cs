@@ -1,0 +1,9 @@
+namespace NorteVia.Core.Services.Contracts
+{
+    /// <summary>
+    /// Convenience site lookups.
+    /// </summary>
+    public interface ISiteService
+    {
+    }
+}
