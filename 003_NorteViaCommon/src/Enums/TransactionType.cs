@@ -12,6 +12,8 @@ namespace NorteVia.Common.Enums
         TopUpECardFriend,
         FuelOnlyCard,
         TopUpFuelCardFriend,
-        TipAnAttendant
+        TipAnAttendant,
+        SwitchConvenienceShop,
+        SwitchConvenienceDelivery
     }
 }

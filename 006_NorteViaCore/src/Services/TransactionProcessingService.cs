@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
-using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.DTOs.Transaction;
 using NorteVia.Core.Helpers;
@@ -13,7 +12,6 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;
 using NorteVia.Common.Enums;
-using TransactionStatus = NorteVia.Common.Enums.TransactionStatus;
 
 namespace NorteVia.Core.Services
 {

@@ -2,6 +2,7 @@ using NorteVia.Core.Builders.Figment.Contracts;
 using NorteVia.Core.Configuration;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
 using NorteVia.Core.Services.Contracts.Authentication;

@@ -1,6 +1,7 @@
 using NorteVia.Common.Enums;
 using NorteVia.Core.DTOs;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.DTOs.Loyalty;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;

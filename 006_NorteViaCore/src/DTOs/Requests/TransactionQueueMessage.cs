@@ -1,4 +1,3 @@
-using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Models;
 
 namespace NorteVia.Core.DTOs.Requests

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Requests;
 
 namespace NorteVia.Core.Builders.Figment.Contracts
 {

@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
 using NorteVia.Common.Enums;
+using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Models;
 
-namespace NorteVia.Core.DTOs.Figment
+namespace NorteVia.Core.DTOs.Requests
 {
     /// <summary>
     /// A transaction to record: the provider's transaction, the payment made against it, the
