@@ -5,9 +5,9 @@ namespace NorteVia.Core.Models
     /// </summary>
     public class Region
     {
-        public string Id { get; set; }
+        public string RegionCode { get; set; }
 
-        public string Name { get; set; }
+        public string RegionDescription { get; set; }
 
         public string StationCode { get; set; }
     }

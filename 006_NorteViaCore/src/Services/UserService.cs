@@ -2,6 +2,7 @@ using NorteVia.Common.Helpers;
 using NorteVia.Core.Clients.Contracts;
 using NorteVia.Core.DTOs.Filters;
 using NorteVia.Core.DTOs.Notification;
+using Notification = NorteVia.Core.DTOs.Notification.Notification;
 using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.DTOs.Results.UserValidation;
 using NorteVia.Core.Models;

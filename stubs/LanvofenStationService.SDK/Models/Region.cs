@@ -3,9 +3,9 @@ namespace LanvofenStationService.SDK.Models
 {
     public class Region
     {
-        public string Id { get; set; }
+        public string RegionCode { get; set; }
 
-        public string Name { get; set; }
+        public string RegionDescription { get; set; }
 
         public string StationCode { get; set; }
     }
