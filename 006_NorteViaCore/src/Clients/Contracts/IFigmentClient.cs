@@ -2,7 +2,6 @@ using NorteVia.Common.Enums;
 using NorteVia.Core.DTOs;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Requests;
-using NorteVia.Core.DTOs.Loyalty;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
 using TransactionStatus = NorteVia.Core.DTOs.Figment.TransactionStatus;
@@ -25,7 +24,7 @@ namespace NorteVia.Core.Clients.Contracts
 
         Task<VoucherRegistrationResult> RegisterVoucherAsync(string voucherNumber);
 
-        Task<LoyaltyCardBalance> GetBalancesAsync(string[] voucherTokens);
+        Task<BalanceUpdateResult> GetBalancesAsync(string[] voucherTokens);
 
         Task<PaymentResult> PerformPaymentAsync(TransactionInformation transaction, long token, decimal paymentAmount);
 
