@@ -15,9 +15,15 @@ namespace NorteVia.Core.Models
         /// </summary>
         public IEnumerable<AnalyticsEntry> NonNullEntries => Entries?.Where(e => e.Value.HasValue) ?? Enumerable.Empty<AnalyticsEntry>();
 
-        public decimal? Minimum => NonNullEntries.Any() ? NonNullEntries.Min(e => e.Value) : null;
+        /// <summary>
+        /// The entry with the lowest value; the first of equal ones.
+        /// </summary>
+        public AnalyticsEntry Minimum => NonNullEntries.OrderBy(e => e.Value).FirstOrDefault();
 
-        public decimal? Maximum => NonNullEntries.Any() ? NonNullEntries.Max(e => e.Value) : null;
+        /// <summary>
+        /// The entry with the highest value; the first of equal ones.
+        /// </summary>
+        public AnalyticsEntry Maximum => NonNullEntries.OrderByDescending(e => e.Value).FirstOrDefault();
 
         public decimal? AverageValue => NonNullEntries.Any() ? NonNullEntries.Average(e => e.Value) : null;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NorteVia.Core.Models;
 
 namespace NorteVia.Core.DTOs.Logbook
 {

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorteVia.Core.Models
+namespace NorteVia.Core.DTOs.Logbook
 {
     /// <summary>
     /// Whether a vehicle is assigned to a driver; Id is the driver's user-vehicle link.
