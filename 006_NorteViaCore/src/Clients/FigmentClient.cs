@@ -45,7 +45,7 @@ namespace NorteVia.Core.Clients
 
         public Task<VoucherRegistrationResult> RegisterVoucherAsync(string voucherNumber) => SendAsync<VoucherRegistrationResult>(HttpMethod.Post, "vouchers/registrations", new { VoucherNumber = voucherNumber });
 
-        public Task<LoyaltyCardBalance> GetBalancesAsync(string[] voucherTokens) => SendAsync<LoyaltyCardBalance>(HttpMethod.Post, "balances", voucherTokens);
+        public Task<BalanceUpdateResult> GetBalancesAsync(string[] voucherTokens) => SendAsync<BalanceUpdateResult>(HttpMethod.Post, "balances", voucherTokens);
 
         public Task<PaymentResult> PerformPaymentAsync(TransactionInformation transaction, long token, decimal paymentAmount)
             => SendAsync<PaymentResult>(HttpMethod.Post, $"transactions/{Uri.EscapeDataString(transaction?.Reference ?? "")}/payments", new { Token = token, Amount = paymentAmount });

@@ -1,8 +1,10 @@
 using NorteVia.Common.Enums;
 using NorteVia.Core.DTOs;
 using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
+using TransactionStatus = NorteVia.Core.DTOs.Figment.TransactionStatus;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
