@@ -17,6 +17,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Security;
 using System.Threading.Tasks;
+using LoginResult = IdentityModel.OidcClient.LoginResult;
 
 namespace NorteVia.Authentication
 {

@@ -2,6 +2,7 @@ using NorteVia.Core.Models.Authentication;
 using IdentityModel.OidcClient;
 using IdentityModel.OidcClient.Results;
 using System.Threading.Tasks;
+using LoginResult = IdentityModel.OidcClient.LoginResult;
 
 namespace NorteVia.Authentication.Contracts
 {

@@ -1,4 +1,5 @@
 using NorteVia.Core.Models.Authentication;
+using System;
 using System.Threading.Tasks;
 
 namespace NorteVia.Core.Services.Contracts.Authentication
@@ -52,5 +53,20 @@ namespace NorteVia.Core.Services.Contracts.Authentication
         /// Store Skip Login Settings for Upgrade, App Shortcuts, Biometric purposes
         /// </summary>
         Task StoreLoginBypassSettingsAsync();
+
+        Configuration.Configuration Configuration { get; }
+        Task<bool> IsLoggedInAsync();
+        bool IsLoggedOut();
+        Task StoreTokensAndUserInfoAsync(string accessTokenString, string refreshTokenString, string identityTokenString);
+        Task<DynamicRegistrationResult> RegisterClientAsync();
+        Task<string> DynamicRegistrationLoginAsync();
+        Task<LoginResult> IdentityProviderLoginStepAsync();
+        Task<LoginResult> BiometricLoginStepAsync(BiometricLoginConfiguration biometricConfig, bool isLightLogin = false);
+        bool IsTokenExpired(string tokenString, double expiryBufferPercentage);
+        bool BiometricsIsUnlocked(TimeSpan autoLockTimeBuffer);
+        /// <summary>
+        /// Returns the OidcClient library's LoginResult, not the app's LoginResult.
+        /// </summary>
+        Task<IdentityModel.OidcClient.LoginResult> LoginRegisteredClientAsync();
     }
 }
