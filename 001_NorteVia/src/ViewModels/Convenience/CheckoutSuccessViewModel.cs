@@ -44,6 +44,8 @@ namespace NorteVia.ViewModels.Convenience
 
 			NavigateToDashboardCommand = new TrackedDelegateCommand(UserActivity.ConvenienceCheckoutSuccess_NavigateToDashboard_ExitButtonClicked,
 				analyticsService, async () => await NavigateToDashboardPage());
+			NavigateToOrderDetailsCommand = new TrackedDelegateCommand(UserActivity.ConvenienceCheckoutSuccess_NavigateToOrderDetails_ViewOrderButtonClicked,
+				analyticsService, async () => await NavigateToOrderDetailsPage());
 			_analyticsService = analyticsService;
 		}
 		#endregion
@@ -89,6 +91,7 @@ namespace NorteVia.ViewModels.Convenience
             // Arriving with no parameters leaves the site and time slot fields untouched.
             if(parameters.Count == 0) return;
 
+			Guid.TryParse(parameters.GetValue<object>(NorteVia.Constants.NavigationParameters.GaldeTiaTransactionId)?.ToString(), out _galdeTiaTransactionId);
 			Site = _convenienceStateService.GetSelectedSite();
 
 			var timeslot = _convenienceStateService.GetSelectedTimeSlot();
@@ -114,6 +117,15 @@ namespace NorteVia.ViewModels.Convenience
 		/// A null or empty number clears both the label and the number, so the label never shows on
 		/// its own.
 		/// </summary>
+		public async Task NavigateToOrderDetailsPage()
+		{
+            if(_viewOrderDetailsClicked) return;
+            _viewOrderDetailsClicked = true;
+
+			await NavigationService.NavigateAsync("OrderDetails", new NavigationParameters { { NorteVia.Constants.NavigationParameters.GaldeTiaTransactionId, _galdeTiaTransactionId.ToString() } });
+            _viewOrderDetailsClicked = false;
+		}
+
 		public void DisplayOrderNumber(string orderNumber)
         {
             if (string.IsNullOrEmpty(orderNumber))

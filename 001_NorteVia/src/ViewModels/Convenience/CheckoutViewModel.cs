@@ -135,6 +135,7 @@ namespace NorteVia.ViewModels.Convenience
             DismissPanelCommand = new DelegateCommand(() => ShowEditCellNumberPanel = false);
             ShowPanelCommand = new DelegateCommand(() => ShowEditCellNumberPanel = true);
             DeliveryOptionClickedCommand = new DelegateCommand<string>((value) => SetDeliveryOptionSelected(value));
+            PayNowCommand = new TrackedDelegateCommand(UserActivity.ConvenienceCheckout_PayNowClicked, analyticsService, async () => await PayNowAsync());
             ConvenienceStateService = convenienceStateService;
             _userManager = userManager;
             _analyticsService = analyticsService;
@@ -693,6 +694,49 @@ namespace NorteVia.ViewModels.Convenience
         /// <summary>
         /// Blank values and the placeholder text both count as missing.
         /// </summary>
+        /// <summary>
+        /// Starts the order with the basket, site, time slot and fees; once the back end accepts
+        /// it the user goes on to choose how to pay.
+        /// </summary>
+        public async Task PayNowAsync()
+        {
+            if (IsProcessingPayNow || !PayNowIsEnabled) return;
+            if (!CheckNameAndNumberIsValid())
+            {
+                SetInvalidInformationErrorVisible();
+                return;
+            }
+            IsProcessingPayNow = true;
+
+            var response = await _orderService.InitializeOrderAsync(new NorteVia.Core.Convenience.DTOs.Requests.InitializeOrderRequest
+            {
+                TransactionId = _orderStateService.GetTransactionId(),
+                ServiceType = ClickAndCollectSelected ? ServiceType.Collection : ServiceType.Delivery,
+                SiteName = Site?.SiteName,
+                SiteCode = Site?.AltRecordId,
+                GaldeTiaSiteId = Site?.SiteId,
+                GaldeTiaCatalogueId = ConvenienceStateService.GetGaldeTiaCatalogueId(),
+                TimeSlotLocal = ConvenienceStateService.GetSelectedTimeSlot(),
+                DeliveryEstimate = ClickAndCollectSelected ? null : DeliveryEstimate,
+                BasketItems = ConvenienceStateService.BasketItems.ToList(),
+                AppVersion = _appVersion,
+                CreatedUtc = DateTime.UtcNow,
+                DriverTipAmount = ClickAndCollectSelected ? decimal.Zero : DriverTipAmount,
+                ServiceFee = ServiceFee
+            });
+            _analyticsService.TrackEvent(UserActivity.ConvenienceCheckout_InitializeOrder_ResponseCode, new Dictionary<string, string> { { "ResponseCode", response.ResponseCode.ToString() } });
+
+            if (response.ResponseCode == NorteVia.Core.Models.Convenience.Response.InitializeOrderResponse.InitializeOrderResponseCodes.InitializedSuccessfully)
+            {
+                await HandleInitializedSuccessfullyAsync(response.TransactionInformation);
+                return;
+            }
+
+            IsProcessingPayNow = false;
+            DisplayPopUp("Order not placed", response.ResponseMessage ?? "We could not place your order, please try again.", "Alert.AlertRed.png", "Ok");
+            ProceedCommand = CancelCommand = new DelegateCommand(() => DismissPopUp());
+        }
+
         public bool CheckNameAndNumberIsValid()
         {
             if (string.IsNullOrWhiteSpace(Name)

@@ -6,6 +6,7 @@ using NorteVia.Core.Configuration;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
+using NorteVia.Core.Helpers.Convenience;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Responses.OrderStatuses;
@@ -18,6 +19,7 @@ using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -113,6 +115,8 @@ namespace NorteVia.ViewModels.Convenience
             GoBackCommand = new DelegateCommand(async () => await GoBackAsync());
             // Only hides the card. No other state is touched.
             HideOrderTrackingCommand = new DelegateCommand(() => CardIsVisible = false);
+            RefreshTappedCommand = new TrackedDelegateCommand(UserActivity.ConvenienceOrderDetails_Refresh_Clicked, _analyticsService, async () => { IsRefreshing = true; await LoadOrderAsync(); });
+            OpenOrderTrackingCommand = new TrackedDelegateCommand(UserActivity.ConvenienceOrderDetails_NavigateToOrderTracking, _analyticsService, async () => await OpenOrderTrackingAsync());
         }
         #region Bindable Properties
         public bool IsRefreshing
@@ -430,6 +434,67 @@ namespace NorteVia.ViewModels.Convenience
             // Navigation with no parameters returns before anything else runs.
             if (parameters.Count == 0)
                 return;
+
+            _galdeTiaTransactionId = parameters.GetValue<object>(NorteVia.Constants.NavigationParameters.GaldeTiaTransactionId)?.ToString();
+            await LoadOrderAsync();
+        }
+
+        /// <summary>
+        /// Looks the order up by its GaldeTia transaction id, then its site among the sites near
+        /// the user.
+        /// </summary>
+        public async Task LoadOrderAsync()
+        {
+            LoadingOrderDetails = true;
+            RetailTransaction order = null;
+            try
+            {
+                order = (await _consumerAppApiService.LookupOrdersAsync(Guid.Parse(_galdeTiaTransactionId), 0, 1))?.DataSet?.FirstOrDefault();
+            }
+            catch (Exception e)
+            {
+                _analyticsService.TrackEvent(UserActivity.ConvenienceOrderDetails_LoadOrder_Error, new Dictionary<string, string> { { "GaldeTiaTransactionId", _galdeTiaTransactionId }, { "ExceptionMessage", e.Message } });
+            }
+            LoadingOrderDetails = IsRefreshing = false;
+            if (order == null)
+                return;
+
+            IsCollectionOrder = order.FoodService?.ServiceType != Common.Enums.Convenience.ServiceType.Delivery;
+            OrderNumber = order.FoodService?.OrderReference ?? order.GaldeTiaInfo?.SiteTransactionId ?? order.TransactionId.ToString();
+            OrderStatus = (order.GaldeTiaInfo?.OrderStatus ?? order.Statuses?.OrderBy(x => x.DateTimeUtc).LastOrDefault()?.StatusType)?.ToUpper();
+            DateOrdered = order.DateTimeUtc.ToLocalTime().ToString("dd/MM/yyyy, HH:mm");
+            TotalCost = order.TotalInclAmount;
+            RetailSubTotal = order.StockLineItems?.Sum(x => x.TotalInclAmount);
+            ShowCollectionTime = order.FoodService != null && order.FoodService.FromDateTimeSlotUtc != default;
+            CollectionTime = ShowCollectionTime ? TimeSlotHelper.GenerateTimeSlotString(order.FoodService.FromDateTimeSlotUtc.ToLocalTime(), order.FoodService.ToDateTimeSlotUtc.ToLocalTime()) : null;
+            ProductsOrdered = order.StockLineItems?.Select((x, i) => new ProductOrdered { QuantityAndName = $"{x.Quantity:0} x {x.Name}", Cost = x.TotalInclAmount, ProductImage = $"{_productBlobStorageUrl}{x.ItemId}{_productImageSASToken}", DisplayLine = i < order.StockLineItems.Count - 1 }).ToList();
+            NumberProductsOrdered = (int)(order.StockLineItems?.Sum(x => x.Quantity) ?? 0);
+            SiteLabelText = IsCollectionOrder ? "COLLECT FROM" : "DELIVERED FROM";
+            PhoneLabelText = "CALL THE SITE";
+
+            LoadingSite = true;
+            try
+            {
+                var coordinates = await GetUsersPositionAsync();
+                var sites = await _consumerAppApiService.GetSitesResponseFromApiAsync(new Core.Models.Convenience.Requests.LookupSiteRequest
+                {
+                    Filter = new Core.Models.Convenience.Requests.Filters.SiteFilters { Coordinates = coordinates ?? new Coordinates(), ServiceType = order.FoodService?.ServiceType ?? Common.Enums.Convenience.ServiceType.Collection },
+                    CreatedUtc = DateTime.UtcNow,
+                    Reference = DateTime.UtcNow.Ticks.ToString()
+                });
+                Site = sites?.FirstOrDefault(x => x.SiteId == order.GaldeTiaInfo?.SiteId);
+                SiteAddress = Site?.Address ?? order.GaldeTiaInfo?.SiteName;
+                SiteTelephoneNumber = Site?.Telephone;
+                HasSitePhoneNumber = !string.IsNullOrWhiteSpace(SiteTelephoneNumber);
+                SiteDistance = UsersLocationIsKnown && Site?.Distance > 0 ? $"{Site.Distance:0.0} km" : null;
+                ErrorLoadingSiteDetails = Site == null;
+            }
+            catch (Exception e)
+            {
+                ErrorLoadingSiteDetails = true;
+                _analyticsService.TrackEvent(UserActivity.ConvenienceOrderDetails_LoadSite_Error, new Dictionary<string, string> { { "ExceptionMessage", e.Message } });
+            }
+            LoadingSite = false;
         }
 
         #endregion
@@ -571,6 +636,15 @@ namespace NorteVia.ViewModels.Convenience
             _openingDialer = false;
         }
 
+
+        public async Task OpenOrderTrackingAsync()
+        {
+            if (_openOrderTrackingClicked)
+                return;
+            _openOrderTrackingClicked = true;
+            await _navigationService.NavigateAsync("OrderTracking", new NavigationParameters { { NorteVia.Constants.NavigationParameters.GaldeTiaTransactionId, _galdeTiaTransactionId } });
+            _openOrderTrackingClicked = false;
+        }
 
         public async Task GoBackAsync()
         {

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using NorteVia.Common.Enums.Convenience;
 using NorteVia.Core.Helpers.Convenience;
 using NorteVia.Core.Models;
+using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Convenience;
 using Prism.Commands;
@@ -61,6 +63,43 @@ namespace NorteVia.ViewModels.Convenience
         #endregion
 
         #region NavigationMethods
+        /// <summary>
+        /// Fills the next seven days with the selected catalogue's open slots for the chosen
+        /// service, leaving out slots already over and days without any, and opens the first day.
+        /// </summary>
+        public override void Initialize(INavigationParameters parameters)
+        {
+            base.Initialize(parameters);
+
+            var serviceType = ConvenienceStateService.GetSelectedServiceType();
+            var orderSlots = ConvenienceStateService.GetSelectedCatalogue()?.OrderSlots?
+                .Where(x => x.IsAvailable && (x.ServiceType == serviceType || x.ServiceType == ServiceType.CollectionDelivery)).ToList() ?? new List<OrderSlot>();
+            var now = System.DateTime.Now;
+
+            DaysWithTimeSlots = Enumerable.Range(0, 7).Select(offset => now.Date.AddDays(offset)).Select(date => new SlotDayLocal
+            {
+                DateTimeLocal = date,
+                AvailableTimeSlots = orderSlots.Where(x => SlotIsOnDay(x.PeriodType, date.DayOfWeek))
+                    .Select(x => new TimeSlotLocal { OrderSlotId = x.OrderSlotId, FromDateTimeLocal = date.Add(x.FromTime), ToDateTimeLocal = date.Add(x.ToTime) })
+                    .Where(x => x.ToDateTimeLocal > now).OrderBy(x => x.FromDateTimeLocal).ToList()
+            }).Where(day => day.AvailableTimeSlots.Any()).ToList();
+
+            if (DaysWithTimeSlots.Any())
+                LoadTimeSlotsForDate(DaysWithTimeSlots.First());
+        }
+
+        /// <summary>
+        /// PeriodType counts from Monday, DayOfWeek from Sunday.
+        /// </summary>
+        private static bool SlotIsOnDay(PeriodType periodType, System.DayOfWeek dayOfWeek)
+        {
+            var dayIndex = ((int)dayOfWeek + 6) % 7;
+            return periodType == PeriodType.EveryDay
+                || (periodType == PeriodType.MondayToFriday && dayIndex < 5)
+                || (periodType == PeriodType.MondayToSaturday && dayIndex < 6)
+                || (int)periodType == dayIndex;
+        }
+
         /// <summary>
         /// Restores the previously chosen slot only when day data is already present; otherwise
         /// there is nothing to mark as selected.

@@ -138,5 +138,19 @@ namespace NorteVia.Core.Services.Contracts
         Task<TransactionStatus> GetTransactionStatusAsync(string reference, string rrn);
         Task<WalletTopUpResult> PerformWalletTopUpAsync(WalletTopUpRequest walletTopUpRequest);
         Task<Core.Models.Banner.Banner> GetMostRecentRunningBannerCompetitionAsync();
+        /// <summary>
+        /// A page of a site's catalogue stock, of one category when the filter names one.
+        /// </summary>
+        Task<Core.Models.Convenience.Response.LookupStockResponse> LookupStockAsync(Core.Models.Convenience.Requests.Filters.StockFilters stockFilter, int skip, int take);
+        /// <summary>
+        /// A page of the user's shop orders, newest first; only the order with that GaldeTia
+        /// transaction id when one is given.
+        /// </summary>
+        Task<Core.Models.Convenience.Response.LookupOrderResponse> LookupOrdersAsync(Guid? galdeTiaTransactionId, int skip, int take);
+        /// <summary>
+        /// Where the delivery of the order stands; null when it has none yet.
+        /// </summary>
+        Task<DeliveryStatus> GetDeliveryStatusAsync(Guid galdeTiaTransactionId);
+        Task MarkOrderAsCollectedAsync(Guid galdeTiaTransactionId);
     }
 }
