@@ -9,10 +9,10 @@ using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
-using NorteVia.Core.Services.Contracts.Logbook;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services;
+using ILogbookEntryService = NorteVia.Core.Services.Contracts.Logbook.ILogbookEntryService;
 using ParameterKeys = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels

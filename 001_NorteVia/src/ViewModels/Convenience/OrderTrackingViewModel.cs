@@ -9,6 +9,7 @@ using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Helpers.Convenience;
 using NorteVia.Core.Interfaces;
+using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Resources;
 using NorteVia.Core.Services.Contracts;
@@ -278,7 +279,7 @@ namespace NorteVia.ViewModels.Convenience
 
             try
             {
-                await Xamarin.Essentials.Map.OpenAsync(new Location(coordinates.Latitude, coordinates.Longitude), new MapLaunchOptions { Name = SiteName, NavigationMode = Xamarin.Essentials.NavigationMode.Driving });
+                await Xamarin.Essentials.Map.OpenAsync(new Location(coordinates.Latitude, coordinates.Longitude), new MapLaunchOptions { NavigationMode = Xamarin.Essentials.NavigationMode.Driving });
             }
             catch (Exception e)
             {

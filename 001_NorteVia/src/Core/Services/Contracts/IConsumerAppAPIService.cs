@@ -150,7 +150,7 @@ namespace NorteVia.Core.Services.Contracts
         /// <summary>
         /// Where the delivery of the order stands; null when it has none yet.
         /// </summary>
-        Task<DeliveryStatus> GetDeliveryStatusAsync(Guid galdeTiaTransactionId);
+        Task<Core.Models.Convenience.DeliveryStatus> GetDeliveryStatusAsync(Guid galdeTiaTransactionId);
         Task MarkOrderAsCollectedAsync(Guid galdeTiaTransactionId);
     }
 }
