@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using NorteVia.Common.Constants;
+using NorteVia.Common.Enums;
+using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Logbook;
+using NorteVia.Core.Enums;
+using NorteVia.Core.Helpers;
+using NorteVia.Core.Models;
+using NorteVia.Core.Services.Contracts;
+using Prism.Commands;
+using Prism.Navigation;
+using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
+
+namespace NorteVia.ViewModels
+{
+    /// <summary>
+    /// Scan and pay: shows what is owed at the station and lets the user choose how to pay. A sale
+    /// that earns loyalty goes through the loyalty card choice first.
+    /// </summary>
+    public class PaymentOptionViewModel : ViewModelBase
+    {
+        private readonly IAnalyticsService _analyticsService;
+        private readonly IFeatureService _featureService;
+
+        private TransactionInformation _transactionInformation;
+        private PaymentVehicleSelection _selectedLogbookVehicle;
+        private List<PaymentOption> _paymentOptions;
+        private string _merchantName;
+        private decimal _transactionAmount;
+        private bool _isLoading;
+        private bool _showTipAnAttendantLogic;
+        private string _amountToTip;
+        private string _attendantCellphoneNumber;
+        private string _totalAmountOnUI;
+
+        public PaymentOptionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService) : base(navigationService)
+        {
+            _analyticsService = analyticsService;
+            _featureService = featureService;
+
+            Title = "PAYMENT";
+            PaymentOptionTappedCommand = new DelegateCommand<PaymentOption>(async option => await PaymentOptionTappedAsync(option));
+        }
+
+        public DelegateCommand<PaymentOption> PaymentOptionTappedCommand { get; private set; }
+
+        public List<PaymentOption> PaymentOptions
+        {
+            get => _paymentOptions;
+            set => SetProperty(ref _paymentOptions, value);
+        }
+
+        public string MerchantName
+        {
+            get => _merchantName;
+            set => SetProperty(ref _merchantName, value);
+        }
+
+        public decimal TransactionAmount
+        {
+            get => _transactionAmount;
+            set => SetProperty(ref _transactionAmount, value);
+        }
+
+        public bool IsLoading
+        {
+            get => _isLoading;
+            set => SetProperty(ref _isLoading, value);
+        }
+
+        public bool ShowTipAnAttendantLogic
+        {
+            get => _showTipAnAttendantLogic;
+            set => SetProperty(ref _showTipAnAttendantLogic, value);
+        }
+
+        /// <summary>
+        /// The tip chosen on the tip selector; the total shown follows it.
+        /// </summary>
+        public string AmountToTip
+        {
+            get => _amountToTip;
+            set
+            {
+                SetProperty(ref _amountToTip, value);
+                UpdateTotalAmount();
+            }
+        }
+
+        public string AttendantCellphoneNumber
+        {
+            get => _attendantCellphoneNumber;
+            set => SetProperty(ref _attendantCellphoneNumber, value);
+        }
+
+        public string TotalAmountOnUI
+        {
+            get => _totalAmountOnUI;
+            set => SetProperty(ref _totalAmountOnUI, value);
+        }
+
+        public override void Initialize(INavigationParameters parameters)
+        {
+            base.Initialize(parameters);
+            _transactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
+            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
+
+            MerchantName = _transactionInformation?.MerchantName;
+            TransactionAmount = _transactionInformation?.Amount ?? decimal.Zero;
+            ShowTipAnAttendantLogic = _featureService.IsFeatureEnabled(Features.ScanAndPayV1ContainTipAnAttendant);
+            UpdateTotalAmount();
+
+            PaymentOptions = new List<PaymentOption>
+            {
+                new PaymentOption { Name = "Bank Card", Description = "Pay with your debit or credit card", Image = "icoPaymentBankCard", AutomationId = "btnPaymentBankCard", PaymentOptionType = PaymentOptionType.BankCard, UserActivity = UserActivity.BankCardPaymentClicked, FeatureFlagEnabled = true },
+                new PaymentOption { Name = "1card", Description = "Pay with your 1card balance", Image = "icoPaymentECard", AutomationId = "btnPaymentECard", PaymentOptionType = PaymentOptionType.ECard, UserActivity = UserActivity.PaymentOption_ECardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card) },
+                new PaymentOption { Name = "1card fuel", Description = "Pay for fuel with your 1card fuel balance", Image = "icoPaymentFuelCard", AutomationId = "btnPaymentFuelCard", PaymentOptionType = PaymentOptionType.FuelCard, UserActivity = UserActivity.PaymentOption_FuelCardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card_Fuel) },
+                new PaymentOption { Name = "Voucher", Description = "Pay with one of your vouchers", Image = "icoPaymentVoucher", AutomationId = "btnPaymentVoucher", PaymentOptionType = PaymentOptionType.Voucher, UserActivity = UserActivity.VoucherPaymentClicked, FeatureFlagEnabled = true }
+            };
+        }
+
+        private void UpdateTotalAmount()
+        {
+            decimal.TryParse(AmountToTip, NumberStyles.Number, CultureInfo.InvariantCulture, out var tip);
+            TotalAmountOnUI = $"R {(TransactionAmount + tip).ToString("0.00", CultureInfo.InvariantCulture)}";
+        }
+
+        public async Task PaymentOptionTappedAsync(PaymentOption option)
+        {
+            if (option == null || !option.FeatureFlagEnabled || IsLoading)
+            {
+                return;
+            }
+
+            IsLoading = true;
+            _analyticsService.TrackEvent(option.UserActivity, "Command", string.Empty);
+
+            var parameters = new NavigationParameters
+            {
+                { NavigationParameterKeys.TransactionInformation, _transactionInformation },
+                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
+                { NavigationParameterKeys.PaymentOption, option.PaymentOptionType }
+            };
+
+            // Only a sale that can earn loyalty asks for the card to earn on.
+            var page = TransactionHelper.CanEarnLoyalty(_transactionInformation)
+                ? "PaymentLoyaltySelection"
+                : PaymentOptionTypeHelper.DetermineNavigationPath(option.PaymentOptionType);
+
+            if (!string.IsNullOrWhiteSpace(page))
+            {
+                await NavigationService.NavigateAsync(page, parameters);
+            }
+            IsLoading = false;
+        }
+    }
+}
