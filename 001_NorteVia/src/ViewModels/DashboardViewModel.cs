@@ -83,8 +83,8 @@ namespace NorteVia.ViewModels
             _pageDialogService = pageDialogService;
 
             ShowScanQRPageCommand = new TrackedDelegateCommand(UserActivity.NavigateToScanQRCode, analyticsService, async () => await NavigateOnceAsync("ScanQR"));
-            ShowStationFinderPageCommand = new TrackedDelegateCommand(UserActivity.Dashboard_NavigateToStationFinderClicked, analyticsService, async () => await NavigateOnceAsync("StationFinder"));
-            ShowPromotionsPageCommand = new TrackedDelegateCommand(UserActivity.Dashboard_NavigateToPromotionsClicked, analyticsService, async () => await NavigateOnceAsync("Promotions"));
+            ShowStationFinderPageCommand = new TrackedDelegateCommand(UserActivity.Dashboard_NavigateToStationFinderClicked, analyticsService, async () => await NavigateOnceAsync(_featureService.IsFeatureEnabled(Features.StationFinderV2) ? "StationFinder" : "StationFinder_deprecated"));
+            ShowPromotionsPageCommand = new TrackedDelegateCommand(UserActivity.Dashboard_NavigateToPromotionsClicked, analyticsService, async () => await NavigateOnceAsync(_featureService.IsFeatureEnabled(Features.PromotionFeatureUnderConstruction) ? "PromotionsDashboard" : "Promotions"));
             ShowPurchaseHistoryPageCommand = new TrackedDelegateCommand(UserActivity.NavigateToTransactionHistory, analyticsService, async () => await NavigateOnceAsync("TransactionHistory"));
             ConvenienceClickedCommand = new TrackedDelegateCommand(UserActivity.Dashboard_ConvenienceClicked, analyticsService, async () => await ConvenienceClickedAsync());
             ProceedCommand = new DelegateCommand(async () => await ProceedToConvenienceAsync());
