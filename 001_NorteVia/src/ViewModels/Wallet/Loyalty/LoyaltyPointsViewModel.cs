@@ -406,17 +406,25 @@ namespace NorteVia.ViewModels.Wallet.Loyalty
             }
 
             _isProcessing = true;
-            var card = await _loyaltyCardService.GetLoyaltyCardByCardNumberAsync(_cardBeingEdited.CardNumber);
-            if (card != null)
+            try
             {
-                card.Name = string.IsNullOrWhiteSpace(CardName) ? card.Name : CardName;
-                card.UpdatedDate = DateTime.UtcNow;
-                await _loyaltyCardService.UpdateLoyaltyCardAsync(card);
-            }
+                var card = await _loyaltyCardService.GetLoyaltyCardByCardNumberAsync(_cardBeingEdited.CardNumber);
+                if (card != null)
+                {
+                    card.Name = string.IsNullOrWhiteSpace(CardName) ? card.Name : CardName;
+                    card.UpdatedDate = DateTime.UtcNow;
+                    await _loyaltyCardService.UpdateLoyaltyCardAsync(card);
+                }
 
-            CloseAddOrEditCardDialog();
-            await LoadLoyaltyCardsAsync();
-            ShowPopup(StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_Title, StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_Message, StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_SubmitButton);
+                CloseAddOrEditCardDialog();
+                await LoadLoyaltyCardsAsync();
+                ShowPopup(StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_Title, StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_Message, StringResources.LoyaltyPoints_Cards_Tab_Popup_Updated_SubmitButton);
+            }
+            catch (Exception ex)
+            {
+                _analyticsService.TrackEvent(UserActivity.LoyaltyPoints_CardsTab_UpdateCard_Clicked, new Dictionary<string, string> { { "Exception", ex.GetType().Name }, { "Message", ex.Message } });
+                ShowCardError("We could not update this card. Please try again.");
+            }
             _isProcessing = false;
         }
 
