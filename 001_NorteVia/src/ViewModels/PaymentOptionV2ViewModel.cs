@@ -120,7 +120,7 @@ namespace NorteVia.ViewModels
             {
                 new PaymentOption { Name = "Bank Card", Image = "icoPaymentBankCard", AutomationId = "btnPaymentBankCard", PaymentOptionType = PaymentOptionType.BankCard, UserActivity = UserActivity.BankCardPaymentClicked, FeatureFlagEnabled = true },
                 new PaymentOption { Name = "1card", Image = "icoPaymentECard", AutomationId = "btnPaymentECard", PaymentOptionType = PaymentOptionType.ECard, UserActivity = UserActivity.PaymentOption_ECardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card) },
-                new PaymentOption { Name = "1card fuel", Image = "icoPaymentFuelCard", AutomationId = "btnPaymentFuelCard", PaymentOptionType = PaymentOptionType.FuelCard, UserActivity = UserActivity.PaymentOption_FuelCardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card_Fuel) },
+                new PaymentOption { Name = "1card fuel", Image = "icoPaymentFuelCard", AutomationId = "btnPaymentFuelCard", PaymentOptionType = PaymentOptionType.FuelOnlyCard, UserActivity = UserActivity.PaymentOption_FuelCardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card_Fuel) },
                 new PaymentOption { Name = "Voucher", Image = "icoPaymentVoucher", AutomationId = "btnPaymentVoucher", PaymentOptionType = PaymentOptionType.Voucher, UserActivity = UserActivity.VoucherPaymentClicked, FeatureFlagEnabled = true }
             }.Where(o => o.FeatureFlagEnabled).ToList();
             SelectedPaymentOption = PaymentOptions.First();

@@ -22,5 +22,16 @@ namespace NorteVia.Common.Enums
 
         [Description("1card fuel")]
         FuelOnlyCard,
+
+        CarboomApp,
+        FCT,
+        ECardPayment,
+        EFuelPayment,
+        TotalTransactionAmountByBankCard,
+        Card,
+        CreditDebitCard,
+        FuelCardWithCash,
+        Scan,
+        ForDefaultFlow,
     }
 }

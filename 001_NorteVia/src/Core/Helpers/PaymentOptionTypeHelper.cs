@@ -21,7 +21,7 @@ namespace NorteVia.Core.Helpers
                     return "PaymentVoucherSelection";
                 case PaymentOptionType.ECard:
                     return "PaymentECard";
-                case PaymentOptionType.FuelCard:
+                case PaymentOptionType.FuelOnlyCard:
                     return "PaymentFuelCard";
                 default:
                     // Any other enum value throws, so a new type needs a case here.
