@@ -113,10 +113,6 @@ namespace NorteVia.ViewModels.Convenience
             _exitClicked = false;
 		}
 
-		/// <summary>
-		/// A null or empty number clears both the label and the number, so the label never shows on
-		/// its own.
-		/// </summary>
 		public async Task NavigateToOrderDetailsPage()
 		{
             if(_viewOrderDetailsClicked) return;
@@ -126,6 +122,10 @@ namespace NorteVia.ViewModels.Convenience
             _viewOrderDetailsClicked = false;
 		}
 
+		/// <summary>
+		/// A null or empty number clears both the label and the number, so the label never shows on
+		/// its own.
+		/// </summary>
 		public void DisplayOrderNumber(string orderNumber)
         {
             if (string.IsNullOrEmpty(orderNumber))

@@ -692,9 +692,6 @@ namespace NorteVia.ViewModels.Convenience
         }
 
         /// <summary>
-        /// Blank values and the placeholder text both count as missing.
-        /// </summary>
-        /// <summary>
         /// Starts the order with the basket, site, time slot and fees; once the back end accepts
         /// it the user goes on to choose how to pay.
         /// </summary>
@@ -737,6 +734,9 @@ namespace NorteVia.ViewModels.Convenience
             ProceedCommand = CancelCommand = new DelegateCommand(() => DismissPopUp());
         }
 
+        /// <summary>
+        /// Blank values and the placeholder text both count as missing.
+        /// </summary>
         public bool CheckNameAndNumberIsValid()
         {
             if (string.IsNullOrWhiteSpace(Name)
