@@ -139,9 +139,10 @@ namespace NorteVia.Core.Services.Contracts
         Task<WalletTopUpResult> PerformWalletTopUpAsync(WalletTopUpRequest walletTopUpRequest);
         Task<Core.Models.Banner.Banner> GetMostRecentRunningBannerCompetitionAsync();
         /// <summary>
-        /// A page of a site's catalogue stock, of one category when the filter names one.
+        /// A page of a site's catalogue stock, of one category when the filter names one, and
+        /// only the items whose name holds searchText when one is given.
         /// </summary>
-        Task<Core.Models.Convenience.Response.LookupStockResponse> LookupStockAsync(Core.Models.Convenience.Requests.Filters.StockFilters stockFilter, int skip, int take);
+        Task<Core.Models.Convenience.Response.LookupStockResponse> LookupStockAsync(Core.Models.Convenience.Requests.Filters.StockFilters stockFilter, int skip, int take, string searchText = null);
         /// <summary>
         /// A page of the user's shop orders, newest first; only the order with that GaldeTia
         /// transaction id when one is given.
