@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using AutoMapper;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Logging;
+using NorteVia.Core.AutoMapper.Profiles;
+using NorteVia.Core.Clients;
+using IConfigurationManager = NorteVia.Core.Configuration.Contracts.IConfigurationManager;
+using NorteVia.Core.DTOs.Requests;
+using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.DTOs.Logbook;
+using NorteVia.Core.DTOs.Notification;
+using NorteVia.Core.DTOs.Stations;
+using NorteVia.Core.Models;
+using NorteVia.Core.Repositories.Contracts;
+using NorteVia.Core.Services;
+using NorteVia.Core.Services.Banner;
+using NorteVia.Core.Repositories.Contracts.Banner;
+using NorteVia.Providers._selnoRix.NotificationService.Contracts;
+using Sdk = LanvofenStationService.SDK.Models;
+
+namespace NorteVia.Examples
+{
+    /// <summary>
+    /// What a back end hands the 006/007 services: settings (an in-memory collection pointing at the
+    /// stand-in servers), its AutoMapper maps, loggers, the notification sender, and in-memory
+    /// repositories and queues (one InMemory per contract, made on first use).
+    /// </summary>
+    public class Backend
+    {
+        private readonly Dictionary<Type, object> _memories = new Dictionary<Type, object>();
+
+        public Backend(string serversUrl, ILoggerFactory loggers, IDictionary<string, string> settings = null)
+        {
+            var values = new Dictionary<string, string>
+            {
+                ["Figment:GameRewardHmacKey"] = "game-reward-key",
+                ["Figment:TopUpNotifyHmacKey"] = "top-up-key",
+                ["NotificationReminder:DateBuffer"] = "30",
+                ["NotificationReminder:ServiceDistanceBuffer"] = "500",
+                ["NotificationReminder:DriversLicenceRenewalBuffer"] = "30",
+                ["RegexPatterns:Tags"] = "^[a-zA-Z0-9_@.:#-]*$",
+                ["ServiceBus:OrderStatusUpdateQueueName"] = "order-status-updates",
+            };
+            foreach (var setting in settings ?? new Dictionary<string, string>()) values[setting.Key] = setting.Value;
+            Configuration = new ConfigurationBuilder().AddInMemoryCollection(values).Build();
+            Loggers = loggers;
+            ServersUrl = serversUrl;
+            Mapper = new MapperConfiguration(c =>
+            {
+                // Members map from members only: AutoMapper 10's extension-method lookup breaks on this runtime.
+                c.ShouldMapMethod = _ => false;
+                c.AddProfile<ConvenienceDeliveryProfile>();
+                c.CreateMap<Core.DTOs.Notification.Notification, Core.Models.Notification>().ReverseMap();
+                c.CreateMap<TransactionCreateRequest, Transaction>();
+                c.CreateMap<BasketItem, TransactionItem>();
+                c.CreateMap<DriverCreateOrUpdateRequest, Driver>();
+                c.CreateMap<VoucherRegistrationResult, Voucher>();
+                c.CreateMap<AvailableInMyAreaQueueMessage, AvailableInMyArea>();
+                c.CreateMap<Station, StationWithOfferings>();
+                c.CreateMap<Sdk.Station, Station>();
+                c.CreateMap<Sdk.StationFacility, StationFacility>();
+                c.CreateMap<Sdk.StationRentalUnit, StationRentalUnit>();
+                c.CreateMap<Sdk.Region, Region>();
+            }).CreateMapper();
+            Notifier = Memory<INotificationService>().Object;
+            ConfigurationManager = Memory<IConfigurationManager>().On(nameof(IConfigurationManager.Get), _ => new Core.Configuration.Configuration
+            {
+                FDLAPIBaseUrl = serversUrl + "/fdl",
+                FDLAPIKey = "fdl-key",
+                StationServiceAPIBaseUrl = serversUrl + "/stationservice",
+                StationServiceAPISubscriptionKey = "station-key",
+                GooglePlacesUrl = serversUrl + "/maps/api/place",
+                GoogleMapsAPIKey = "places-key",
+            }).Object;
+        }
+
+        public string ServersUrl { get; }
+
+        public IConfiguration Configuration { get; }
+
+        public IMapper Mapper { get; }
+
+        public ILoggerFactory Loggers { get; }
+
+        /// <summary>The notification sender: in memory unless the caller hands in 008's NotificationService.</summary>
+        public INotificationService Notifier { get; set; }
+
+        public IConfigurationManager ConfigurationManager { get; }
+
+        /// <summary>The in-memory T of this back end.</summary>
+        public InMemory<T> Memory<T>() where T : class
+        {
+            if (!_memories.TryGetValue(typeof(T), out var memory)) _memories[typeof(T)] = memory = InMemory<T>.Create();
+            return (InMemory<T>)memory;
+        }
+
+        public T Repo<T>() where T : class => Memory<T>().Object;
+
+        public ILogger<T> Logger<T>() => Loggers.CreateLogger<T>();
+
+        public UserTagService UserTags() => new UserTagService(Repo<IUserTagRepository>(), Configuration);
+
+        public InternalNotificationService InternalNotifications() =>
+            new InternalNotificationService(UserTags(), Repo<IUserNotificationRepository>(), Repo<INotificationRepository>(), Mapper);
+
+        public StationServiceClient StationServiceClient() => new StationServiceClient(ConfigurationManager, Mapper);
+
+        public FigmentClient Figment() => new FigmentClient(ConfigurationManager);
+
+        public UserService Users() =>
+            new UserService(Repo<IUserRepository>(), Repo<ITransactionRepository>(), StationServiceClient(), Notifier, InternalNotifications());
+
+        public LogbookReminderService Reminders() =>
+            new LogbookReminderService(Repo<IVehicleRepository>(), Configuration, InternalNotifications(), Notifier, Repo<ILogbookEntryRepository>(), Repo<IUserRepository>());
+
+        public BannerService Banners() => new BannerService(Repo<IUserBannerRepository>(), Repo<IBannerRepository>());
+    }
+}
