@@ -61,6 +61,8 @@ namespace NorteVia.Examples
                 c.CreateMap<Sdk.Station, Station>();
                 c.CreateMap<Sdk.StationFacility, StationFacility>();
                 c.CreateMap<Sdk.StationRentalUnit, StationRentalUnit>();
+                c.CreateMap<Sdk.StationFacility, Facility>().As<StationFacility>();
+                c.CreateMap<Sdk.StationRentalUnit, RentalUnit>().As<StationRentalUnit>();
                 c.CreateMap<Sdk.Region, Region>();
             }).CreateMapper();
             Notifier = Memory<INotificationService>().Object;
