@@ -17,6 +17,7 @@ using NorteVia.Core.Services;
 using NorteVia.Core.Services.Banner;
 using NorteVia.Core.Repositories.Contracts.Banner;
 using NorteVia.Providers._selnoRix.NotificationService.Contracts;
+using NorteVia.Providers._selnoRix.NotificationService.Services;
 using Sdk = LanvofenStationService.SDK.Models;
 
 namespace NorteVia.Examples
@@ -75,6 +76,34 @@ namespace NorteVia.Examples
                 GooglePlacesUrl = serversUrl + "/maps/api/place",
                 GoogleMapsAPIKey = "places-key",
             }).Object;
+        }
+
+        /// <summary>
+        /// The examples' back end: console loggers, and 008's NotificationService sending through the
+        /// notification and identity service stand-ins at serversUrl.
+        /// </summary>
+        public static Backend ForExamples(string serversUrl)
+        {
+            var loggers = LoggerFactory.Create(b => b.AddSimpleConsole().SetMinimumLevel(LogLevel.Warning));
+            var backend = new Backend(serversUrl, loggers, new Dictionary<string, string>
+            {
+                ["NotificationService:ConsumerApp_AppID"] = "6f1c2a52-3b7e-4c59-9a57-0d4f3c2b1e01",
+                ["NotificationService:ConsumerAppSecret"] = "0b7d9a64-52c1-4e83-8f0a-6c2e1d5b7a90",
+                ["NotificationService:NotificationServiceConfigurationAPI"] = serversUrl + "/notificationservice/configuration",
+                ["NotificationService:NotificationServiceAPI"] = serversUrl + "/notificationservice/api",
+                ["NotificationService:AppType"] = "WEB",
+                ["NotificationService:AppDescription"] = "NorteVia consumer app back end",
+                ["NotificationService:MessageReceiverThreshold"] = "5",
+                ["NotificationService:Threshold"] = "10",
+                ["NotificationHubSettings:EncodingPassword"] = "pepper",
+                ["IdentityService:TokenEndpoint"] = serversUrl + "/identityservice/connect/token",
+                ["IdentityService:ClientId"] = "norteVia-backend",
+                ["IdentityService:ClientSecret"] = "backend-secret",
+                ["IdentityService:Scopes"] = "notificationservice",
+                ["CurrentEnvironment"] = "Development",
+            });
+            backend.Notifier = new NotificationService(loggers.CreateLogger<NotificationService>(), backend.Configuration);
+            return backend;
         }
 
         public string ServersUrl { get; }

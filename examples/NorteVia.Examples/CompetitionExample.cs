@@ -1,0 +1,51 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using NorteVia.Core.DTOs.Competition;
+using NorteVia.Core.DTOs.Competition.Requests;
+using NorteVia.Core.Models;
+using NorteVia.Core.Models.Competition;
+using NorteVia.Core.Repositories.Contracts;
+using NorteVia.Core.Repositories.Contracts.Competition;
+using NorteVia.Core.Services.Competition;
+
+namespace NorteVia.Examples
+{
+    /// <summary>
+    /// 006 (LB8-LB9): a back end runs the current competition draws and notifies the winners, then
+    /// processes a winner's prize claim once CompetitionService says it can still be claimed.
+    /// </summary>
+    public class CompetitionExample : IExample
+    {
+        public string Name => "competitions";
+
+        public async Task RunAsync(string serversUrl)
+        {
+            var backend = Backend.ForExamples(serversUrl);
+            var competition = new Competition { Id = Guid.NewGuid(), Name = "Winter Draw", PrizesMustBeClaimedByDateTimeUtc = DateTime.UtcNow.AddDays(14) };
+            var winner = new CompetitionPrizeWinner { Id = Guid.NewGuid(), CompetitionId = competition.Id, CompetitionPrizeId = Guid.NewGuid(), BannerId = Guid.NewGuid() };
+            var prizes = backend.Memory<ICompetitionPrizeWinnerRepository>()
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeWinnerByIdAsync), a => (Guid)a[0] == winner.Id ? winner : null)
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionByCompetitionPrizeWinnerIdAsync), _ => competition)
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeByCompetitionPrizeIdAsync), a => new CompetitionPrize { Id = (Guid)a[0], Name = "Fuel for a year" })
+                .On(nameof(ICompetitionPrizeWinnerRepository.UpdateCompetitionPrizeWinnerClaimDetailsAsync), a => { winner.HasBeenClaimed = true; winner.Address = ((ClaimPrizeRequest)a[0]).Address; return null; });
+            var draws = backend.Memory<ICompetitionDrawRepository>().On(nameof(ICompetitionDrawRepository.RunCurrentCompetitionDrawsAsync),
+                _ => new[] { new CompetitionPrizeWinnerNotificationInformation { CompetitionId = competition.Id, CompetitionName = competition.Name, Email = "ana@mail.example" } });
+            var processing = new CompetitionProcessingService(backend.Mapper, backend.Logger<CompetitionProcessingService>(), prizes.Object, backend.Banners(), backend.Notifier, draws.Object, backend.InternalNotifications());
+            var competitions = new CompetitionService(backend.Repo<ICompetitionRepository>(), backend.Logger<CompetitionService>(), prizes.Object);
+
+            await processing.RunCurrentCompetitionDrawsAndNotifyUsersAsync();
+            Console.WriteLine($"Draw notice: {backend.Memory<INotificationRepository>().Stored<Notification>().Single().Message}");
+            if (await competitions.IsPrizeWinnerValidAsync(winner.Id) && await competitions.CanPrizeBeClaimedAsync(winner.Id) && !await competitions.IsPrizeClaimedAsync(winner.Id))
+            {
+                await processing.ProcessClaimPrizeMessageAsync(new ClaimPrizeQueueMessage
+                {
+                    User = new User { Email = "ana@mail.example" },
+                    ClaimPrizeRequest = new ClaimPrizeRequest { CompetitionPrizeWinnerId = winner.Id, FullName = "Ana Silva", Address = "1 Oxford Road, Rosebank", ContactNumber = "0821234567" },
+                });
+            }
+
+            Console.WriteLine($"Prize claimed: {await competitions.IsPrizeClaimedAsync(winner.Id)}, to be delivered to {winner.Address}; winner details emailed");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using NorteVia.Core.DTOs.Filters;
+using NorteVia.Core.Models;
+using NorteVia.Core.Repositories.Contracts;
+
+namespace NorteVia.Examples
+{
+    /// <summary>
+    /// 006 (LB14): the back end's reminder run: vehicle registrations and driver's licences expiring
+    /// within NotificationReminder:DateBuffer / DriversLicenceRenewalBuffer days, and a service due
+    /// NotificationReminder:ServiceDistanceBuffer km after the last service reminder.
+    /// </summary>
+    public class ReminderExample : IExample
+    {
+        public string Name => "reminders";
+
+        public async Task RunAsync(string serversUrl)
+        {
+            var backend = Backend.ForExamples(serversUrl);
+            var ana = new User { Id = Guid.NewGuid(), Email = "ana@mail.example", DriversLicenceExpiryDate = DateTime.UtcNow.AddDays(10) };
+            var car = new Vehicle { Id = Guid.NewGuid(), RegistrationExpirationDate = DateTime.UtcNow.AddDays(20), InitialOdometerDistance = 10000, ServiceDistanceInterval = 15000 };
+            var owners = new[] { new UserWithVehicleDetail { User = ana, Vehicle = car } };
+            backend.Memory<IVehicleRepository>()
+                .On(nameof(IVehicleRepository.GetUserWithDetailsForExpiringVehicleRegistrationsAsync), a => owners.Where(o => o.Vehicle.RegistrationExpirationDate <= DateTime.UtcNow.AddDays((double)a[1])))
+                .On(nameof(IVehicleRepository.GetVehicleByIdAsync), _ => car)
+                .On(nameof(IVehicleRepository.GetUserForVehicleServiceReminderAsync), a => (int?)a[4] + (int)a[3] >= car.InitialOdometerDistance + car.ServiceDistanceInterval ? owners[0] : null);
+            backend.Memory<IUserRepository>().On(nameof(IUserRepository.GetUsersWithExpiringDriversLicences), a => new[] { ana }.Where(u => u.DriversLicenceExpiryDate <= DateTime.UtcNow.AddDays((double)a[0])));
+            backend.Memory<ILogbookEntryRepository>().On(nameof(ILogbookEntryRepository.GetLatestLogbookEntryByVehicleIdAsync), _ => new LogbookEntry { OdometerReading = 24800 });
+            var reminders = backend.Reminders();
+
+            await reminders.SendRegistrationExpirationReminderAsync();
+            await reminders.SendDriversLicenceExpirationReminderAsync();
+            await reminders.SendVehicleServiceReminderAsync(car.Id, ana.Id);
+
+            foreach (var notification in backend.Memory<INotificationRepository>().Stored<Notification>())
+                Console.WriteLine($"{string.Join(", ", notification.Tags)}: {notification.Message}");
+        }
+    }
+}
