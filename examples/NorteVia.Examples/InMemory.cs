@@ -66,7 +66,8 @@ namespace NorteVia.Examples
                     foreach (var item in args[0] is IEnumerable items ? items.Cast<object>() : new[] { args[0] })
                     {
                         // A new record gets its key from the store, as a database gives it one.
-                        if (Id(item) is Guid id && id == Guid.Empty) item.GetType().GetProperty("Id").SetValue(item, Guid.NewGuid());
+                        var key = item?.GetType().GetProperty("Id");
+                        if ((key?.PropertyType == typeof(Guid) || key?.PropertyType == typeof(Guid?)) && (Id(item) ?? Guid.Empty).Equals(Guid.Empty)) key.SetValue(item, Guid.NewGuid());
                         Items.RemoveAll(i => Id(i) != null && Equals(Id(i), Id(item)));
                         Items.Add(item);
                     }
