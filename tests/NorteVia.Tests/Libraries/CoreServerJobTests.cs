@@ -171,5 +171,19 @@ namespace NorteVia.Tests.Libraries
 
             Assert.Equal(new object[] { "order-status-updates", request, status.TransactionId.ToString() }, queue.CallsTo(nameof(IQueueService.AddToQueueAsync)).Single());
         }
+
+        [Fact]
+        public async Task LB23_OrderStatusProcessingFindsTheUserOfAGaldeTiaTransaction()
+        {
+            var user = new User { Id = Guid.NewGuid(), Email = "ana@mail.example" };
+            var galdeTiaId = Guid.NewGuid();
+            _backend.Memory<IUserRepository>().Items.Add(user);
+            _backend.Memory<ITransactionRepository>().Items.Add(new Transaction { Id = Guid.NewGuid(), GaldetiaTransactionId = galdeTiaId, UserId = user.Id });
+            var service = new OrderStatusUpdateProcessingService(_backend.Logger<OrderStatusUpdateProcessingService>(), _backend.Repo<ITransactionRepository>(), _backend.Repo<IUserRepository>(),
+                _backend.Notifier, _backend.InternalNotifications(), _backend.Repo<IQueueService>(), _backend.Configuration);
+
+            Assert.Equal(user.Email, await service.GetUserEmailForGaldeTiaTransactionId(galdeTiaId));
+            Assert.Null(await service.GetUserEmailForGaldeTiaTransactionId(Guid.NewGuid()));
+        }
     }
 }
