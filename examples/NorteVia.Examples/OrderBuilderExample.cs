@@ -3,23 +3,36 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Enums.Convenience;
+using NorteVia.Core.Builders.Figment;
 using NorteVia.Core.Builders.GaldeTia;
+using BasketItem = NorteVia.Core.Models.Convenience.Views.BasketItem;
+using NorteVia.Core.Services.Contracts.Authentication;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Models.Convenience;
+using Site = NorteVia.Core.Models.Site;
 
 namespace NorteVia.Examples
 {
     /// <summary>
-    /// 006 (LB20): a back end builds the GaldeTia order for a paid shop basket: site, catalogue, collection
-    /// slot, RRN, stock lines, the Figment EFT tender, the order-status webhook and the customer.
-    /// TransactionCreateRequestBuilder stays out of the build until 001 brings IAuthenticationService.
+    /// 006 (LB20): a back end builds the Figment transaction for a shop basket (FDLAPIKey, site, signed-in
+    /// user) and has FDL create it, then builds the GaldeTia order for the paid basket: site, catalogue,
+    /// collection slot, RRN, stock lines, the Figment EFT tender, the order-status webhook and the customer.
     /// </summary>
     public class OrderBuilderExample : IExample
     {
         public string Name => "order-builder";
 
-        public Task RunAsync(string serversUrl)
+        public async Task RunAsync(string serversUrl)
         {
+            var backend = Backend.ForExamples(serversUrl);
+            var signIn = backend.Memory<IAuthenticationService>().On(nameof(IAuthenticationService.GetEmailAsync), _ => "ana@mail.example");
+            var transaction = await new TransactionCreateRequestBuilder(backend.ConfigurationManager, signIn.Object)
+                .WithSite(new Site { SiteId = "ST001", StationName = "NorteVia Rosebank" })
+                .WithBasketItems(new[] { new BasketItem { Name = "Cappuccino", POSItemId = "P1001", CategoryName = "Hot drinks", UnitSellingPrice = 32m, UnitSellingPriceIncludesTax = true, TotalInBasket = 2 } })
+                .BuildAsync();
+            var created = await backend.Figment().CreateTransactionAsync(transaction);
+            Console.WriteLine($"Figment transaction {created?.Reference} for {transaction.UserId}: {transaction.Amount} at {transaction.SiteName}");
+
             var slot = DateTime.UtcNow.Date.AddDays(1).AddHours(9);
             var vat = new List<Tax> { new Tax { TaxId = "VAT", Name = "VAT", TaxPercentage = 15m } };
             var request = new CreateOrderRequestBuilder()
@@ -40,7 +53,6 @@ namespace NorteVia.Examples
                 Console.WriteLine($"  {line.LineItemSequence}. {line.Quantity} x {line.Name}: {line.TotalInclAmount} incl, {line.TotalTaxAmount:0.00} tax");
             var tender = order.TenderLineItems.Single();
             Console.WriteLine($"  {tender.LineItemSequence}. {tender.TenderTypeCode} {tender.Amount} ({tender.ProviderType} RRN {tender.ProviderReference}); total {order.TotalInclAmount} for {order.Customer.Name} <{order.Customer.Email}>");
-            return Task.CompletedTask;
         }
     }
 }

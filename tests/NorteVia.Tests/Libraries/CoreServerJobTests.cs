@@ -6,7 +6,9 @@ using System.Security.Claims;
 using System.Threading.Tasks;
 using NorteVia.Common.Enums;
 using NorteVia.Common.Enums.Convenience;
+using NorteVia.Core.Builders.Figment;
 using NorteVia.Core.Builders.GaldeTia;
+using NorteVia.Core.Services.Contracts.Authentication;
 using NorteVia.Core.Convenience.Services;
 using NorteVia.Core.DTOs.Banner.Requests;
 using NorteVia.Core.DTOs.Figment;
@@ -123,6 +125,22 @@ namespace NorteVia.Tests.Libraries
             var tender = transaction.TenderLineItems.Single();
             Assert.Equal(("600000000001", 55m, 3, "t2"), (tender.ProviderReference, tender.Amount, tender.LineItemSequence, tender.Attributes.Single(a => a.Key == "track2").Value));
             Assert.Equal(55m, transaction.TotalInclAmount);
+        }
+
+        [Fact]
+        public async Task LB20_TransactionRequestCarriesTheSiteTheBasketAndTheSignedInUser()
+        {
+            var signIn = _backend.Memory<IAuthenticationService>().On(nameof(IAuthenticationService.GetEmailAsync), _ => "ana@mail.example");
+            var builder = new TransactionCreateRequestBuilder(_backend.ConfigurationManager, signIn.Object).WithSite(new Site { SiteId = "ST001", StationName = "NorteVia Rosebank" });
+
+            await Assert.ThrowsAsync<InvalidOperationException>(() => builder.BuildAsync());
+            var request = await builder.WithTransactionDate(new DateTime(2026, 12, 14)).WithBasketItems(new[]
+            {
+                new NorteVia.Core.Models.Convenience.Views.BasketItem { Name = "Coffee", POSItemId = "P1", CategoryName = " ", UnitSellingPrice = 12.5m, UnitSellingPriceIncludesTax = true, TotalInBasket = 3 },
+            }).BuildAsync();
+
+            Assert.Equal(("fdl-key", "ST001", "NorteVia Rosebank", "ana@mail.example", 37.5m, new DateTime(2026, 12, 14)), (request.ApiKey, request.SiteId, request.SiteName, request.UserId, request.Amount, request.TransactionDate));
+            Assert.Equal(("P1", (string)null, 3m, 37.5m), request.Basket.Select(b => (b.BarCode, b.Category, b.Quantity.Value, b.Amount)).Single());
         }
 
         [Fact]
