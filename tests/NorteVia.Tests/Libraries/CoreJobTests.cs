@@ -261,7 +261,7 @@ namespace NorteVia.Tests.Libraries
             var winner = new CompetitionPrizeWinner { Id = Guid.NewGuid(), HasBeenClaimed = !claimable };
             var prizes = _backend.Memory<ICompetitionPrizeWinnerRepository>()
                 .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeWinnerByIdAsync), a => (Guid)a[0] == winner.Id ? winner : null)
-                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionByCompetitionPrizeWinnerIdAsync), _ => new Competition { PrizesMustBeClaimedByDateTimeUtc = DateTime.UtcNow.AddDays(daysLeft ?? 0).AddMinutes(daysLeft == null ? 0 : 1) is var by && daysLeft == null ? null : by });
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionByCompetitionPrizeWinnerIdAsync), _ => new Competition { PrizesMustBeClaimedByDateTimeUtc = daysLeft == null ? null : DateTime.UtcNow.AddDays(daysLeft.Value) });
             var service = new CompetitionService(_backend.Repo<ICompetitionRepository>(), _backend.Logger<CompetitionService>(), prizes.Object);
 
             Assert.Equal(claimable, await service.CanPrizeBeClaimedAsync(winner.Id));
