@@ -29,7 +29,7 @@ namespace Servers
             {
                 var codes = (await Store.BodyAsync(r)).AsArray().Select(c => c.ToString()).ToHashSet();
                 return seed.Arr("regions").SelectMany(g => g.Get("StationCodes").AsArray().Select(c => c.ToString()).Where(codes.Contains)
-                    .Select(c => new JsonObject { ["Id"] = g.Str("Id"), ["Name"] = g.Str("Name"), ["StationCode"] = c })).ToList();
+                    .Select(c => new JsonObject { ["RegionCode"] = g.Str("Id"), ["RegionDescription"] = g.Str("Name"), ["StationCode"] = c })).ToList();
             });
             api.MapPost("/stations/by-facilities", async (HttpRequest r) =>
             {
