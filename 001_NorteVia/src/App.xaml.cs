@@ -362,6 +362,7 @@ namespace NorteVia
             containerRegistry.RegisterForNavigation<Views.StationFinder_deprecated, ViewModels.StationFinderViewModel_deprecated>();
             containerRegistry.RegisterForNavigation<Views.BankCardPayment>();
             containerRegistry.RegisterForNavigation<Views.Competition.CompetitionEntry>();
+            containerRegistry.RegisterForNavigation<Views.Competition.CompetitionEntryHistory>();
             containerRegistry.RegisterForNavigation<Views.Competition.WinnerInformation>();
             containerRegistry.RegisterForNavigation<Views.ConnectivityError>();
             containerRegistry.RegisterForNavigation<Views.ContactUs>();
@@ -389,6 +390,7 @@ namespace NorteVia
             containerRegistry.RegisterForNavigation<Views.FAQ>();
             containerRegistry.RegisterForNavigation<Views.FlyoutPageView>();
             containerRegistry.RegisterForNavigation<Views.Gamification.Quickees>();
+            containerRegistry.RegisterForNavigation<Views.LogbookAnalyticsGraphs>();
             containerRegistry.RegisterForNavigation<Views.LogbookDashboard>();
             containerRegistry.RegisterForNavigation<Views.LogbookDriverAdd>();
             containerRegistry.RegisterForNavigation<Views.LogbookDriverAnalytics>();
@@ -420,6 +422,7 @@ namespace NorteVia
             containerRegistry.RegisterForNavigation<Views.Rating>();
             containerRegistry.RegisterForNavigation<Views.ReferAFriend>();
             containerRegistry.RegisterForNavigation<Views.ScanQR>();
+            containerRegistry.RegisterForNavigation<Views.StationFinder.StationFinder>();
             containerRegistry.RegisterForNavigation<Views.Success>();
             containerRegistry.RegisterForNavigation<Views.TipAnAttendant.PaymentTipAnAttendant>();
             containerRegistry.RegisterForNavigation<Views.TransactionHistory>();
@@ -444,6 +447,8 @@ namespace NorteVia
             containerRegistry.RegisterForNavigation<Views.WalletVoucherAdd>();
 
             // Views shown in regions.
+            containerRegistry.RegisterForRegionNavigation<Views.StationFinder.StationFinderControls.StationFinderResults>();
+            containerRegistry.RegisterForRegionNavigation<Views.StationFinder.StationFinderControls.StationOfferingFilter>();
             containerRegistry.RegisterForRegionNavigation<Views.Wallet.Loyalty.LoyaltyBrandsControls.LoyaltyBrandsCard>();
         }
 
