@@ -7,6 +7,7 @@ using NorteVia.Core.Helpers;
 using NorteVia.Core.Models.Authentication;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Authentication;
+using NorteVia.Core.Services.Contracts.Banners;
 using Prism.Commands;
 using Prism.Navigation;
 using ParameterKeys = NorteVia.Constants.NavigationParameters;
@@ -16,7 +17,8 @@ namespace NorteVia.ViewModels.LoginOrRegister
     /// <summary>
     /// View model for the sign-in page: signs the user in (silently on app start, through the
     /// identity provider on LOGIN / REGISTER), then goes back, to the biometric offer, or to the
-    /// path the caller asked for; failures show the error dialogue.
+    /// path the caller asked for (and, from a competition QR code, on to the running competition);
+    /// failures show the error dialogue.
     /// </summary>
     public class AuthenticationPageViewModel : ViewModelBase
     {
@@ -26,6 +28,7 @@ namespace NorteVia.ViewModels.LoginOrRegister
         private readonly IUserServiceMobile _userServiceMobile;
         private readonly IBiometricsService _biometricsService;
         private readonly IAnalyticsService _analyticsService;
+        private readonly IBannerService _bannerService;
 
         private string _pathToGoToOnLoginSuccess;
         private bool _goBackOnLoginSuccess;
@@ -50,12 +53,14 @@ namespace NorteVia.ViewModels.LoginOrRegister
                                            IAuthenticationService authenticationService,
                                            IUserServiceMobile userServiceMobile,
                                            IBiometricsService biometricsService,
-                                           IAnalyticsService analyticsService) : base(navigationService)
+                                           IAnalyticsService analyticsService,
+                                           IBannerService bannerService) : base(navigationService)
         {
             _authenticationService = authenticationService;
             _userServiceMobile = userServiceMobile;
             _biometricsService = biometricsService;
             _analyticsService = analyticsService;
+            _bannerService = bannerService;
 
             LoginOrRegisterCommand = new TrackedDelegateCommand(UserActivity.AuthenticationPage_LoginOrRegister_Clicked, analyticsService, async () => await LoginAsync());
             TryLoginAgainCommand = new TrackedDelegateCommand(UserActivity.AuthenticationPage_TryLoginAgain_Clicked, analyticsService, async () => await LoginAsync());
@@ -231,7 +236,7 @@ namespace NorteVia.ViewModels.LoginOrRegister
         /// <summary>
         /// A sign-in shown over the app (on resume) closes; a first sign-in on a phone with
         /// biometrics offers them; otherwise the path asked for, else the dashboard, opens as the
-        /// new root.
+        /// new root, and a competition QR code goes on to the competition now running.
         /// </summary>
         private async Task NavigateOnLoginSuccessAsync()
         {
@@ -252,10 +257,14 @@ namespace NorteVia.ViewModels.LoginOrRegister
                 return;
             }
 
-            await NavigationService.NavigateAsync(_pathToGoToOnLoginSuccess ?? DASHBOARD_PATH, new NavigationParameters
+            await NavigationService.NavigateAsync(_pathToGoToOnLoginSuccess ?? DASHBOARD_PATH, null, false, true);
+
+            if (_goToCompetition)
             {
-                { ParameterKeys.GoToCompetition, _goToCompetition }
-            }, false, true);
+                var competitionBanner = await _bannerService.GetMostRecentRunningBannerCompetitionAsync();
+                if (competitionBanner != null)
+                    await _bannerService.PerformBannerNavigationAsync(competitionBanner);
+            }
         }
 
         private void ShowLoginError(LoginResult loginResult)
