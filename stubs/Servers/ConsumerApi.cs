@@ -2,6 +2,7 @@
 // /consumerapp. State is kept per signed-in user (the e-mail in the bearer token); answers are computed
 // from what was sent and from the seed data.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
@@ -174,7 +175,7 @@ namespace Servers
                 var amount = basket.Sum(i => i.Dec("Amount")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount") + deliveryFee / 100;
                 var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = new JsonArray(basket.ToArray()) });
                 var transaction = Fdl.Transaction(store, created.Str("Reference"));
-                request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized";
+                request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized"; request["Amount"] = amount;
                 store.Upsert(store.List(email, "orders"), request, x => x.Str("TransactionId"));
                 return new JsonObject
                 {
@@ -191,7 +192,44 @@ namespace Servers
                 var status = Fdl.Status(store, order.Str("Reference"), null).Str("Status");
                 if (status != "Paid") return new JsonObject { ["ResponseCode"] = "PaymentFailed", ["ResponseMessage"] = $"transaction is {status}" };
                 order["Status"] = "Finalized"; order["Finalize"] = request.DeepClone();
-                return new JsonObject { ["ResponseCode"] = "FinalizedSuccessfully", ["GaldetiaTransactionId"] = Guid.NewGuid().ToString() };
+                order["GaldetiaTransactionId"] = Guid.NewGuid().ToString();
+                order["Statuses"] = new JsonArray(new JsonObject { ["StatusType"] = "Ordered", ["DateTimeUtc"] = DateTime.UtcNow });
+                return new JsonObject { ["ResponseCode"] = "FinalizedSuccessfully", ["GaldetiaTransactionId"] = order.Str("GaldetiaTransactionId") };
+            });
+
+            // The shop's stock and the user's finalized orders, as GaldeTia answers them: pages of skip/take.
+            api.MapPost("/convenience/stock/search", async (HttpRequest r, int skip, int take, string searchText) =>
+            {
+                Identity.UserEmail(r);
+                var filter = await Store.BodyAsync(r);
+                var stock = seed.Arr("stock").Where(i => i.Str("SiteId") == filter.Str("SiteId") && i.Str("CatalogueId") == filter.Str("CatalogueId")
+                    && (string.IsNullOrEmpty(filter.Str("CategoryId")) || i.Str("CategoryId") == filter.Str("CategoryId"))
+                    && (string.IsNullOrEmpty(searchText) || (i.Str("Name") + " " + i.Str("Description")).Contains(searchText, StringComparison.OrdinalIgnoreCase))).ToList();
+                return Page(stock.Select(i => i.DeepClone()), stock.Count, skip, take);
+            });
+            api.MapGet("/convenience/orders", (HttpRequest r, string galdeTiaTransactionId, int skip, int take) =>
+            {
+                var orders = store.List(Identity.UserEmail(r), "orders").Where(o => o.Str("GaldetiaTransactionId") != null
+                    && (string.IsNullOrEmpty(galdeTiaTransactionId) || string.Equals(o.Str("GaldetiaTransactionId"), galdeTiaTransactionId, StringComparison.OrdinalIgnoreCase)))
+                    .OrderByDescending(o => o.Date("CreatedUtc")).ToList();
+                return Page(orders.Select(o => RetailTransaction(o)), orders.Count, skip, take);
+            });
+            api.MapGet("/convenience/orders/{galdeTiaTransactionId}/delivery-status", (HttpRequest r, string galdeTiaTransactionId) =>
+            {
+                var order = Order(store, Identity.UserEmail(r), galdeTiaTransactionId);
+                var status = OrderStatus(order);
+                if (order.Str("ServiceType") != "Delivery" || status == "Ordered") return Results.NoContent();
+                return Results.Json(new JsonObject
+                {
+                    ["DeliveryProvider"] = "Uber", ["DateTimeUtc"] = DateTime.UtcNow, ["Notes"] = status,
+                    ["IsDelivered"] = status == "Delivered", ["IsDeliveredOnTime"] = status == "Delivered",
+                });
+            });
+            api.MapPost("/convenience/orders/{galdeTiaTransactionId}/collected", (HttpRequest r, string galdeTiaTransactionId) =>
+            {
+                var order = Order(store, Identity.UserEmail(r), galdeTiaTransactionId);
+                lock (store.Lock) order["Statuses"].AsArray().Add(new JsonObject { ["StatusType"] = "Collected", ["DateTimeUtc"] = DateTime.UtcNow });
+                return Results.Ok();
             });
 
             api.MapPost("/transactions/ratings/search", async (HttpRequest r) =>
@@ -390,6 +428,79 @@ namespace Servers
 
         /// <summary>How many of a stock item are in the basket.</summary>
         static decimal Count(JsonObject item) => item.Dec("TotalInBasket") > 0 ? item.Dec("TotalInBasket") : Math.Max(1, item.Dec("Quantity"));
+
+        /// <summary>One page of a look-up answer: DataSet with HasNext, HasPrevious, RowCount and Skip.</summary>
+        static JsonObject Page(IEnumerable<JsonNode> items, int count, int skip, int take) => new JsonObject
+        {
+            ["DataSet"] = new JsonArray(items.Skip(skip).Take(take).ToArray()), ["HasNext"] = skip + take < count, ["HasPrevious"] = skip > 0, ["RowCount"] = count, ["Skip"] = skip,
+        };
+
+        static JsonObject Order(Store store, string email, string galdeTiaTransactionId)
+            => store.List(email, "orders").FirstOrDefault(o => string.Equals(o.Str("GaldetiaTransactionId"), galdeTiaTransactionId, StringComparison.OrdinalIgnoreCase))
+                ?? throw new ApiException(404, "TransactionNotFound", $"no order {galdeTiaTransactionId}");
+
+        /// <summary>
+        /// The order's latest status; a delivery still Ordered is Dispatched from its pick-up time and
+        /// Delivered from the end of its slot.
+        /// </summary>
+        static string OrderStatus(JsonObject order)
+        {
+            var status = order.Arr("Statuses").Last().Str("StatusType");
+            if (status != "Ordered" || order.Str("ServiceType") != "Delivery") return status;
+            var (from, to) = Slot(order);
+            return DateTime.UtcNow >= to ? "Delivered" : DateTime.UtcNow >= from ? "Dispatched" : status;
+        }
+
+        /// <summary>The order's slot: the chosen time slot, else the delivery's pick-up time, else half an hour from the order.</summary>
+        static (DateTime From, DateTime To) Slot(JsonObject order)
+        {
+            var slot = order.Get("TimeSlotLocal");
+            var from = slot.Date("FromDateTimeLocal") ?? order.Get("DeliveryEstimate")?.Arr("Estimates").FirstOrDefault()?.Date("PickupAt") ?? order.Date("CreatedUtc")?.AddMinutes(30) ?? DateTime.UtcNow;
+            return (from, slot.Date("ToDateTimeLocal") ?? from.AddMinutes(30));
+        }
+
+        /// <summary>A finalized order as GaldeTia's RetailTransaction, its id the GaldeTia transaction id.</summary>
+        static JsonObject RetailTransaction(JsonObject order)
+        {
+            var status = OrderStatus(order);
+            var lines = order.Arr("BasketItems").Select((i, n) =>
+            {
+                var unitIncl = i.Get("PriceIncludingTax") != null ? i.Dec("PriceIncludingTax") : i.Dec("UnitSellingPrice");
+                var unitExcl = i.Get("PriceExcludingTax") != null ? i.Dec("PriceExcludingTax") : unitIncl;
+                var incl = unitIncl * Count(i);
+                var excl = Math.Round(unitExcl * Count(i), 2);
+                return new JsonObject
+                {
+                    ["LineItemSequence"] = n + 1, ["DateTimeUtc"] = order.Get("CreatedUtc")?.DeepClone(), ["ItemId"] = i.Str("ItemId"), ["POSItemId"] = i.Str("POSItemId"),
+                    ["Name"] = i.Str("Name"), ["Quantity"] = Count(i), ["UnitSellingExclPrice"] = unitExcl, ["TotalExclAmount"] = excl, ["TotalInclAmount"] = incl,
+                    ["TotalTaxAmount"] = incl - excl, ["Taxes"] = new JsonArray(),
+                };
+            }).ToList();
+            var totalExcl = lines.Sum(l => l.Dec("TotalExclAmount"));
+            return new JsonObject
+            {
+                ["TransactionId"] = order.Str("GaldetiaTransactionId"), ["IntegratorRef"] = order.Str("TransactionId"), ["DateTimeUtc"] = order.Get("CreatedUtc")?.DeepClone(),
+                ["GaldeTiaInfo"] = new JsonObject
+                {
+                    ["SiteId"] = order.Str("GaldeTiaSiteId"), ["SiteName"] = order.Str("SiteName"), ["SiteCode"] = order.Str("SiteCode"), ["CatalogueId"] = order.Str("GaldeTiaCatalogueId"),
+                    ["OrderStatus"] = status, ["OrderStatusDateTimeUtc"] = DateTime.UtcNow, ["SiteTransactionId"] = order.Str("Reference"),
+                },
+                ["Statuses"] = order.Get("Statuses").DeepClone(),
+                ["FoodService"] = FoodService(order),
+                ["TotalInclAmount"] = order.Dec("Amount"), ["TotalExclAmount"] = totalExcl, ["TotalTaxAmount"] = lines.Sum(l => l.Dec("TotalTaxAmount")),
+                ["CurrencyCode"] = "ZAR", ["StockLineItems"] = new JsonArray(lines.ToArray()),
+            };
+        }
+
+        /// <summary>The order's service, with its slot only when one was chosen or estimated.</summary>
+        static JsonObject FoodService(JsonObject order)
+        {
+            var foodService = new JsonObject { ["ServiceType"] = order.Str("ServiceType") ?? "Collection", ["OrderReference"] = order.Str("Reference"), ["OrderSlotId"] = order.Get("TimeSlotLocal").Str("OrderSlotId") };
+            if (order.Get("TimeSlotLocal") == null && order.Get("DeliveryEstimate") == null) return foodService;
+            var (from, to) = Slot(order);
+            foodService["FromDateTimeSlotUtc"] = from.ToUniversalTime(); foodService["ToDateTimeSlotUtc"] = to.ToUniversalTime();
+            return foodService;
+        }
 
         static JsonObject Account(Store store, string email)
             => store.Accounts.TryGetValue(email, out var a) ? a : throw new ApiException(404, "NoUser", $"{email} does not exist");
