@@ -112,6 +112,10 @@ namespace NorteVia.Core.Services
         public Task<TransactionStatus> GetTransactionStatusAsync(string reference, string rrn) => SendAsync<TransactionStatus>(HttpMethod.Get, $"transactions/status?reference={Uri.EscapeDataString(reference ?? "")}&rrn={Uri.EscapeDataString(rrn ?? "")}");
         public Task<WalletTopUpResult> PerformWalletTopUpAsync(WalletTopUpRequest walletTopUpRequest) => SendAsync<WalletTopUpResult>(HttpMethod.Post, "wallet/top-ups", walletTopUpRequest);
         public Task<Core.Models.Banner.Banner> GetMostRecentRunningBannerCompetitionAsync() => SendAsync<Core.Models.Banner.Banner>(HttpMethod.Get, "banners/competitions/latest");
+        public Task<Core.Models.Convenience.Response.LookupStockResponse> LookupStockAsync(Core.Models.Convenience.Requests.Filters.StockFilters stockFilter, int skip, int take, string searchText = null) => SendAsync<Core.Models.Convenience.Response.LookupStockResponse>(HttpMethod.Post, $"convenience/stock/search?skip={skip}&take={take}&searchText={Uri.EscapeDataString(searchText ?? "")}", stockFilter);
+        public Task<Core.Models.Convenience.Response.LookupOrderResponse> LookupOrdersAsync(Guid? galdeTiaTransactionId, int skip, int take) => SendAsync<Core.Models.Convenience.Response.LookupOrderResponse>(HttpMethod.Get, $"convenience/orders?galdeTiaTransactionId={galdeTiaTransactionId}&skip={skip}&take={take}");
+        public Task<Core.Models.Convenience.DeliveryStatus> GetDeliveryStatusAsync(Guid galdeTiaTransactionId) => SendAsync<Core.Models.Convenience.DeliveryStatus>(HttpMethod.Get, $"convenience/orders/{galdeTiaTransactionId}/delivery-status");
+        public Task MarkOrderAsCollectedAsync(Guid galdeTiaTransactionId) => SendAsync<object>(HttpMethod.Post, $"convenience/orders/{galdeTiaTransactionId}/collected");
 
         /// <summary>
         /// Sends one call with the user's access token; an error answer's code becomes the matching
