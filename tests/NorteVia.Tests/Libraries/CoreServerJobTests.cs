@@ -50,7 +50,7 @@ namespace NorteVia.Tests.Libraries
         }
 
         [Fact]
-        public async Task LB15_PushTagsAreTheUsersEmailAllAndTheStationsOfLastMonthsTransactions()
+        public async Task LB15_PushTagsAreTheUsersEmailAllAndTheStationsAndRegionsOfLastMonthsTransactions()
         {
             var user = new User { Id = Guid.NewGuid(), Email = " ana@mail.example " };
             _backend.Memory<ITransactionRepository>().On(nameof(ITransactionRepository.GetTransactionWithDetailsAsync), a =>
@@ -59,7 +59,7 @@ namespace NorteVia.Tests.Libraries
 
             var tags = await _backend.Users().GetPushNotificationTagsAsync(user);
 
-            Assert.Equal(new[] { "All", "ST001", "ST002", "ana@mail.example" }, tags.OrderBy(t => t, StringComparer.Ordinal));
+            Assert.Equal(new[] { "All", "GP", "ST001", "ST002", "ana@mail.example" }, tags.OrderBy(t => t, StringComparer.Ordinal));
         }
 
         [Fact]
