@@ -6,13 +6,10 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace NorteVia.Controls.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DropDownControl : ContentView
     {
-        public DropDownControl()
-        {
-            InitializeComponent();
-        }
+        private ContentView Root;
+        private StackLayout StackLayoutOptionsList;
 
         private void InitializeComponent()
         {
@@ -115,14 +112,7 @@ namespace NorteVia.Controls.Controls
             };
             defaultOptionsList.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("DropDownControlList", source: this));
 
-            DataTemplate defaultOptionTemplate = null;
-            var defaultOptionTemplateLoader = new DefaultOptionItemTemplate();
-            defaultOptionTemplate = new DataTemplate(defaultOptionTemplateLoader.LoadDataTemplate);
-            defaultOptionTemplateLoader.parentValues = new object[]
-            {
-                defaultOptionTemplate, defaultOptionsList, defaultListLayout, defaultTypeLayout, rootGrid, rootLayout, this
-            };
-            defaultOptionTemplateLoader.root = this;
+            var defaultOptionTemplate = CreateOptionItemTemplate();
             BindableLayout.SetItemTemplate(defaultOptionsList, defaultOptionTemplate);
 
             defaultListLayout.Children.Add(defaultOptionsList);
@@ -250,14 +240,7 @@ namespace NorteVia.Controls.Controls
             optionsList.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("DropDownControlList", source: this));
             StackLayoutOptionsList = optionsList;
 
-            DataTemplate cardOptionTemplate = null;
-            var cardOptionTemplateLoader = new CardOptionItemTemplate();
-            cardOptionTemplate = new DataTemplate(cardOptionTemplateLoader.LoadDataTemplate);
-            cardOptionTemplateLoader.parentValues = new object[]
-            {
-                cardOptionTemplate, optionsList, optionsCard, cardTypeLayout, rootGrid, rootLayout, this
-            };
-            cardOptionTemplateLoader.root = this;
+            var cardOptionTemplate = CreateCardOptionItemTemplate();
             BindableLayout.SetItemTemplate(optionsList, cardOptionTemplate);
 
             optionsCard.Content = optionsList;

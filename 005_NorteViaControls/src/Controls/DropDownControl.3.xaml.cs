@@ -1,6 +1,7 @@
 using NorteVia.Common.Enums;
 using NorteVia.Common.Helpers;
 using NorteVia.Common.Models;
+using NorteVia.Core.ImageViews;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
@@ -10,43 +11,6 @@ namespace NorteVia.Controls.Controls
 {
     public partial class DropDownControl : ContentView
     {
-        /// <summary>
-        /// Only a change to the whole list runs the change handler, since items added to the same
-        /// list raise no change here.
-        /// </summary>
-        public static BindableProperty DropDownControlListProperty = BindableProperty.Create(propertyName: nameof(DropDownControlList),
-                                                                             returnType: typeof(List<DropDownControlListModel>),
-                                                                             declaringType: typeof(DropDownControl),
-                                                                             defaultValue: default,
-                                                                             defaultBindingMode: BindingMode.OneWay,
-                                                                             propertyChanged: OnListPropertyChanged);
-
-        /// <summary>
-        /// Defaults to Select, and the change handler runs whenever the type is set.
-        /// </summary>
-        public static BindableProperty DropDownTypeProperty = BindableProperty.Create(propertyName: nameof(DropDownType),
-                                                                             returnType: typeof(DropDownType),
-                                                                             declaringType: typeof(DropDownControl),
-                                                                             defaultValue: DropDownType.Select,
-                                                                             defaultBindingMode: BindingMode.TwoWay,
-                                                                             propertyChanged: OnDropDownTypeChanged);
-
-        public static BindableProperty PlaceholderProperty = BindableProperty.Create(propertyName: nameof(Placeholder),
-                                                                             returnType: typeof(string),
-                                                                             declaringType: typeof(DropDownControl),
-                                                                             defaultValue: default,
-                                                                             defaultBindingMode: BindingMode.TwoWay);
-
-        /// <summary>
-        /// One-way binding, so a selection made inside the control does not flow back to the bound
-        /// source.
-        /// </summary>
-        public static BindableProperty SelectedItemProperty = BindableProperty.Create(propertyName: nameof(SelectedItem),
-                                                                             returnType: typeof(DropDownControlListModel),
-                                                                             declaringType: typeof(DropDownControl),
-                                                                             defaultValue: default,
-                                                                             defaultBindingMode: BindingMode.OneWay);
-
         private DataTemplate CreateOptionItemTemplate()
         {
             // The factory runs once for each row, so every option gets its own gesture recognizer
@@ -91,6 +55,85 @@ namespace NorteVia.Controls.Controls
                 // 50-unit row counts as a selection.
                 optionFrame.GestureRecognizers.Add(tapGesture);
 
+                return optionFrame;
+            });
+        }
+
+        /// <summary>
+        /// The card-type option row: image, title and description, and a checkmark on the selected
+        /// option.
+        /// </summary>
+        private DataTemplate CreateCardOptionItemTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var tapGesture = new TapGestureRecognizer();
+                tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                tapGesture.Tapped += OptionSelected;
+
+                var imageLayout = new StackLayout
+                {
+                    Margin = new Thickness(0, 25, 15, 15),
+                    BackgroundColor = Color.Transparent,
+                    VerticalOptions = LayoutOptions.CenterAndExpand
+                };
+                imageLayout.SetBinding(VisualElement.IsVisibleProperty, new Binding("Image", converter: GetStaticConverter("IsNotNullOrEmptyConverter")));
+                var image = new EmbeddedImage { VerticalOptions = LayoutOptions.Center, WidthRequest = 55 };
+                image.SetBinding(EmbeddedImage.EmbeddedSourceProperty, "Image");
+                imageLayout.Children.Add(image);
+
+                var topLabel = new Label { FontSize = 18 };
+                topLabel.SetDynamicResource(VisualElement.StyleProperty, "DashboardTitle");
+                topLabel.SetBinding(Label.TextProperty, "MiddleSectionTopLabel");
+                var bottomLabel = new Label { FontSize = 14 };
+                bottomLabel.SetDynamicResource(VisualElement.StyleProperty, "DashboardDescription");
+                bottomLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("MiddleSectionBottomLabel", converter: GetStaticConverter("IsNotNullOrEmptyConverter")));
+                bottomLabel.SetBinding(Label.TextProperty, "MiddleSectionBottomLabel");
+                var textLayout = new StackLayout
+                {
+                    Margin = new Thickness(0, 25, 10, 15),
+                    BackgroundColor = Color.Transparent,
+                    HorizontalOptions = LayoutOptions.FillAndExpand,
+                    Orientation = StackOrientation.Vertical,
+                    Spacing = 5,
+                    VerticalOptions = LayoutOptions.CenterAndExpand,
+                    Children = { topLabel, bottomLabel }
+                };
+
+                var checkmarkLayout = new StackLayout
+                {
+                    Margin = new Thickness(0, 25, 0, 15),
+                    BackgroundColor = Color.Transparent,
+                    HorizontalOptions = LayoutOptions.FillAndExpand,
+                    VerticalOptions = LayoutOptions.CenterAndExpand
+                };
+                checkmarkLayout.SetBinding(VisualElement.IsVisibleProperty, "IsSelected");
+                checkmarkLayout.Children.Add(new EmbeddedImage
+                {
+                    EmbeddedSource = "General.BlueCheckmarkIcon.png",
+                    HeightRequest = 12,
+                    HorizontalOptions = LayoutOptions.CenterAndExpand,
+                    VerticalOptions = LayoutOptions.CenterAndExpand
+                });
+
+                var optionFrame = new Frame
+                {
+                    Padding = new Thickness(0),
+                    BackgroundColor = Color.Transparent,
+                    HasShadow = false,
+                    Content = new StackLayout
+                    {
+                        Margin = new Thickness(15, 0),
+                        BackgroundColor = Color.Transparent,
+                        HorizontalOptions = LayoutOptions.FillAndExpand,
+                        Orientation = StackOrientation.Horizontal,
+                        Spacing = 0,
+                        VerticalOptions = LayoutOptions.CenterAndExpand,
+                        Children = { imageLayout, textLayout, checkmarkLayout }
+                    }
+                };
+                optionFrame.SetBinding(VisualElement.IsVisibleProperty, "IsVisible");
+                optionFrame.GestureRecognizers.Add(tapGesture);
                 return optionFrame;
             });
         }

@@ -101,7 +101,7 @@ namespace NorteVia.Controls.Controls
             BindableProperty.Create(nameof(DropDownType),
                                     typeof(DropDownType),
                                     typeof(DropDownControl),
-                                    DropDownType.DropDownControl,
+                                    DropDownType.Default,
                                     propertyChanged: OnDropDownTypeChanged);
 
         public DropDownType DropDownType
