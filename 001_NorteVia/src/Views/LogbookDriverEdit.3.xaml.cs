@@ -10,14 +10,6 @@ namespace NorteVia.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LogbookDriverEdit : ContentPage
     {
-        public LogbookDriverEdit()
-        {
-            InitializeComponent();
-            // The cell is built in code rather than XAML, and each list row calls
-            // CreateVehicleCell to get a fresh cell with its own bindings.
-            VehiclesList.ItemTemplate = new DataTemplate(CreateVehicleCell);
-        }
-
         private object FindResource(string key)
         {
             // Page resources are checked first, so a page-level converter overrides the

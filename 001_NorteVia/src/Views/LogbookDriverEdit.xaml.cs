@@ -7,6 +7,9 @@ namespace NorteVia.Views
         public LogbookDriverEdit()
         {
             InitializeComponent();
+            // The cell is built in code rather than XAML, and each list row calls
+            // CreateVehicleCell to get a fresh cell with its own bindings.
+            VehiclesList.ItemTemplate = new DataTemplate(CreateVehicleCell);
             // Empty title hides the back button text.
             NavigationPage.SetBackButtonTitle(this, string.Empty);
         }

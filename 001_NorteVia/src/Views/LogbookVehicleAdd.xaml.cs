@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views
 {
-    [XamlFilePath("Views\\LogbookVehicleAdd.xaml")]
     public partial class LogbookVehicleAdd : ContentPage
     {
         public LogbookVehicleAdd()

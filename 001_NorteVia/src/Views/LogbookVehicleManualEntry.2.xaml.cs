@@ -145,7 +145,7 @@ namespace NorteVia.Views
             };
             stationTappedBehavior.SetBinding(EventToCommandBehavior.CommandProperty, "SelectedAutoCompleteCommand");
             StationsList.Behaviors.Add(stationTappedBehavior);
-            StationsList.ItemTemplate = new DataTemplate(LoadStationTemplate);
+            StationsList.ItemTemplate = new DataTemplate(CreateStationCell);
 
             // Odometer
             var odometerLabel = new Label { Text = "Odometer Reading:" };

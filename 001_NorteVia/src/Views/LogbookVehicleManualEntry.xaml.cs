@@ -17,18 +17,5 @@ namespace NorteVia.Views
             await (sender as Button).ScaleTo(1, 50, Easing.Linear);
         }
 
-        /// <summary>
-        /// Clearing SelectedItem after a tap or selection leaves no row highlighted, so tapping the
-        /// same station again still raises the events.
-        /// </summary>
-        private void StationsList_ItemTapped(object sender, ItemTappedEventArgs e)
-        {
-                ((ListView)sender).SelectedItem = null;
-        }
-
-        private void StationsList_ItemSelected(object sender, SelectedItemChangedEventArgs e)
-        {
-                ((ListView)sender).SelectedItem = null;
-        }
     }
 }

@@ -22,16 +22,6 @@ namespace NorteVia.Views
 {
     public partial class TransactionHistoryDetail : ContentPage
     {
-        public TransactionHistoryDetail()
-        {
-            InitializeComponent();
-        }
-
-        /// <summary>
-        /// Assumes the sender is a Button; the cast throws otherwise.
-        /// </summary>
-        async void AnimateClick(System.Object sender, System.EventArgs e) => await GlobalHelpers.AnimateClick((Button)sender);
-
         /// <summary>
         /// Builds the page in code. The item templates go into Resources first, because the list
         /// behaviors below read them back from Resources by key.
@@ -40,8 +30,8 @@ namespace NorteVia.Views
         {
             Resources = new ResourceDictionary
             {
-                { "transactionItemTemplate", new DataTemplate(LoadTransactionItemTemplate) },
-                { "paymentItemTemplate", new DataTemplate(LoadPaymentItemTemplate) }
+                { "transactionItemTemplate", new DataTemplate(new TransactionItemTemplate().LoadDataTemplate) },
+                { "paymentItemTemplate", CreatePaymentTemplate() }
             };
             ViewModelLocator.SetAutowireViewModel(this, true);
 

@@ -8,11 +8,6 @@ namespace NorteVia.Views
 
     public partial class TransactionHistoryDetail : ContentPage
     {
-        public TransactionHistoryDetail()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreatePaymentTemplate()
         {
             return new DataTemplate(() =>

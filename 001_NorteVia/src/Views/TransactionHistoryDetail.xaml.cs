@@ -3,7 +3,6 @@ namespace NorteVia.Views {
     using Xamarin.Forms;
     
     
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\TransactionHistoryDetail.xaml")]
     public partial class TransactionHistoryDetail : global::Xamarin.Forms.ContentPage {
         
         public TransactionHistoryDetail() {

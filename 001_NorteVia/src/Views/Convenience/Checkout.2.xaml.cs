@@ -16,14 +16,8 @@ using Constants = NorteVia.ConvenienceService.Constants;
 
 namespace NorteVia.Views.Convenience
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Checkout : ContentPage
     {
-        public Checkout()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Looks up a resource on this page first, then on the application, so a page-level key
         /// hides an app-level one with the same name. Returns null when neither has the key.

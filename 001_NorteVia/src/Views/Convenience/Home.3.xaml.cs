@@ -7,11 +7,6 @@ namespace NorteVia.Views.Convenience
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Home : ContentPage
     {
-        public Home()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the category tile in code: a 130x160 coloured rounded box, an upper-case title
         /// band along the top and a 140x140 picture anchored to the bottom centre.

@@ -1,25 +1,17 @@
 using NorteVia.Core.Effects;
-using NorteVia.Core.ViewModels.Convenience;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views.Convenience
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Home : ContentPage
     {
-        public Home()
-        {
-            InitializeComponent();
-            BindingContext = new HomeViewModel() as HomeViewModel;
-        }
-
         /// <summary>
         /// Builds one category tile. Children are added back to front, so later ones draw on top.
         /// The highlight sits lowest and the offline overlay covers everything.
         /// </summary>
-        private View CreateCategoryTemplate()
+        private View CreateCatalogueTemplate()
         {
             var container = new AbsoluteLayout
             {

@@ -7,18 +7,6 @@ namespace NorteVia.Views.Convenience
 {
     public partial class OrderTracking
     {
-        private CustomMap MapView;
-        private StackLayoutWithCustomProperty TopLayerWithFooter;
-
-        private void __InitComponentRuntime ()
-        {
-            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::NorteVia.Views.Convenience.OrderTracking));
-            // Fields are looked up by name after the XAML loads, so each name must match an x:Name
-            // in the markup.
-            MapView = this.FindByName<global::NorteVia.Core.Maps.CustomMap> ("MapView");
-            TopLayerWithFooter = this.FindByName<global::NorteVia.Core.StackLayouts.StackLayoutWithCustomProperty> ("TopLayerWithFooter");
-        }
-
         /// <summary>
         /// Each pin created by this template takes Position and Icon from the bound item, so every
         /// item in the pin source must expose members with those names or the pin keeps its

@@ -12,6 +12,8 @@ namespace NorteVia.Views.Convenience
     {
         private sealed partial class fb
         {
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds one list row. Bindings without a source resolve against the row item, which
             /// is expected to expose Site and PreferredSite; bindings with a Root source read the

@@ -11,6 +11,8 @@ namespace NorteVia.Views.Convenience
         public SitePreferences()
         {
             InitializeComponent();
+            var rowTemplate = new fb { parentValues = new object[] { SitePreferenceList, this } };
+            SitePreferenceList.ItemTemplate = new DataTemplate(rowTemplate.LoadDataTemplate);
             // Blank title for the back button that returns to this page.
             NavigationPage.SetBackButtonTitle(this, string.Empty);
         }

@@ -19,6 +19,7 @@ namespace NorteVia.Views.Convenience
         public SiteSelection()
         {
             InitializeComponent();
+            NavigationPage.SetBackButtonTitle(this, string.Empty);
 
             // The factory runs once for each cell the list creates, so every cell gets its own set
             // of controls. Every Application.Current.Resources lookup below uses the indexer,

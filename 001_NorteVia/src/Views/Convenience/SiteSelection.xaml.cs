@@ -7,11 +7,18 @@ namespace NorteVia.Views.Convenience
 {
     public partial class SiteSelection : ContentPage
     {
-        public SiteSelection()
+        private bool _showMap;
+
+        /// <summary>
+        /// Whether the map is shown; set from MapsEnabled each time the page appears.
+        /// </summary>
+        public bool ShowMap
         {
-            InitializeComponent();
-            NavigationPage.SetBackButtonTitle(this, string.Empty);
+            get => _showMap;
+            set { _showMap = value; OnPropertyChanged(); }
         }
+
+        public bool MapsEnabled { get; set; } = true;
 
         /// <summary>
         /// Clearing the selection inside the handler fires ItemSelected again with a null item, so

@@ -30,7 +30,7 @@ namespace NorteVia.Views.ManageAccount
             SetValue(Prism.Mvvm.ViewModelLocator.AutowireViewModelProperty, true);
             Title = "ACCOUNT DELETION";
 
-            var radioButtonTemplate = new ControlTemplate(CreateRadioButtonTemplateContent);
+            var radioButtonTemplate = CreateRadioButtonTemplate();
             Resources.Add("RadioButtonTemplate", radioButtonTemplate);
             var radioButtonStyle = new Style(typeof(RadioButton));
             radioButtonStyle.Setters.Add(new Setter { Property = TemplatedView.ControlTemplateProperty, Value = radioButtonTemplate });
@@ -298,72 +298,5 @@ namespace NorteVia.Views.ManageAccount
             return radioButton;
         }
 
-        /// <summary>
-        /// CheckedChanged also fires when a button is unchecked, so this handler runs on both
-        /// transitions and sets the view model's option each time without reading e.Value.
-        /// </summary>
-        void AppPerformanceRadioButton_CheckedChanged(System.Object sender, Xamarin.Forms.CheckedChangedEventArgs e)
-        {
-            // A direct cast. It throws if BindingContext is not an AccountDeletionPageViewModel,
-            // including before Prism's autowiring has assigned one.
-            var viewModel = (ViewModels.ManageAccount.AccountDeletionPageViewModel)BindingContext;
-            viewModel.AccountDeletionOption = Option.user_created;
-        }
-
-        /// <summary>
-        /// Payment Errors and Loyalty points both map to the same Option value, so the view model
-        /// cannot tell those two reasons apart.
-        /// </summary>
-        void PaymentErrorsRadioButton_CheckedChanged(System.Object sender, Xamarin.Forms.CheckedChangedEventArgs e)
-        {
-            var viewModel = (ViewModels.ManageAccount.AccountDeletionPageViewModel)BindingContext;
-            viewModel.AccountDeletionOption = Option.auto_created;
-        }
-
-        void UserFriendlyRadioButton_CheckedChanged(System.Object sender, Xamarin.Forms.CheckedChangedEventArgs e)
-        {
-            var viewModel = (ViewModels.ManageAccount.AccountDeletionPageViewModel)BindingContext;
-            viewModel.AccountDeletionOption = Option.other;
-        }
-
-        void LoyaltyPointsAndTransactionsRadioButton_CheckedChanged(System.Object sender, Xamarin.Forms.CheckedChangedEventArgs e)
-        {
-            var viewModel = (ViewModels.ManageAccount.AccountDeletionPageViewModel)BindingContext;
-            viewModel.AccountDeletionOption = Option.auto_created;
-        }
-
-        void OtherRadioButton_CheckedChanged(System.Object sender, Xamarin.Forms.CheckedChangedEventArgs e)
-        {
-            var viewModel = (ViewModels.ManageAccount.AccountDeletionPageViewModel)BindingContext;
-            viewModel.AccountDeletionOption = Option.other;
-        }
-
-        /// <summary>
-        /// Shared by focus and unfocus on the feedback entry only. It always recolours
-        /// FeedbackEditorBorder, whichever sender raised it.
-        /// </summary>
-        void Entry_Focused(System.Object sender, Xamarin.Forms.FocusEventArgs e)
-        {
-            if (sender == null)
-            {
-                return;
-            }
-
-            // This overwrites the bound FeedbackEditorBorderColor locally, so the binding's value
-            // no longer shows until it changes again.
-            FeedbackEditorBorder.Border.Color = Xamarin.Forms.Color.FromHex("#00B0E9");
-            FeedbackEditorBorder.BackgroundColor = Xamarin.Forms.Color.FromHex("#1CB0E5");
-        }
-
-        void Entry_Unfocused(System.Object sender, Xamarin.Forms.FocusEventArgs e)
-        {
-            if (sender == null)
-            {
-                return;
-            }
-
-            FeedbackEditorBorder.Border.Color = Xamarin.Forms.Color.LightGray;
-            FeedbackEditorBorder.BackgroundColor = Xamarin.Forms.Color.Transparent;
-        }
     }
 }

@@ -11,6 +11,9 @@ namespace NorteVia.Views.Wallet
 {
     public partial class BeneficiarySelection : ContentPage
     {
+        private ContentPage ParentPage;
+        private ListView BeneficiaryList;
+
         /// <summary>
         /// Builds the page in code; requires the named converters in application resources, else
         /// cast or lookup fails.
@@ -226,9 +229,7 @@ namespace NorteVia.Views.Wallet
                 }
             });
 
-            var beneficiaryTemplateLoader = new ch { root = this };
-            var beneficiaryTemplate = new DataTemplate(beneficiaryTemplateLoader.LoadDataTemplate);
-            beneficiaryTemplateLoader.parentValues = new object[] { beneficiaryTemplate, beneficiaryList, grid, rootLayout, this };
+            var beneficiaryTemplate = new DataTemplate(CreateBeneficiaryCell);
             beneficiaryList.ItemTemplate = beneficiaryTemplate;
             grid.Children.Add(beneficiaryList);
 

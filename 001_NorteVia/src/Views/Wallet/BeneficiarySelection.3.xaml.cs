@@ -7,23 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views.Wallet
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BeneficiarySelection : ContentPage
     {
-        /// <summary>
-        /// Receives the page model through its constructor, so the container that builds the page
-        /// also picks the view model used as BindingContext.
-        /// </summary>
-        public BeneficiarySelection(BeneficiarySelectionPageModel beneficiarySelectionPageModel)
-        {
-            InitializeComponent();
-            // The card bindings below read BindingContext.FromPage from this page, so this
-            // assignment is the context they resolve against.
-            BindingContext = beneficiarySelectionPageModel;
-            // Hides the navigation bar for this page.
-            NavigationPage.SetHasNavigationBar(this, false);
-        }
-
         /// <summary>
         /// Checks the page's own resources first and then the application's.
         /// Application.Current.Resources[key] throws if the key is missing there as well, so every

@@ -11,6 +11,8 @@ namespace NorteVia.Views.Wallet
             InitializeComponent();
             // Pages pushed from here show a back arrow without text.
             NavigationPage.SetBackButtonTitle(this, string.Empty);
+            // Hides the navigation bar for this page.
+            NavigationPage.SetHasNavigationBar(this, false);
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views.Wallet.Beneficiaries
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BeneficiaryEdit : ContentPage
     {
         public BeneficiaryEdit()

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views.Wallet.FuelCard
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WalletFuelOnly : ContentPage
     {
         /// <summary>
@@ -18,7 +17,6 @@ namespace NorteVia.Views.Wallet.FuelCard
         /// </summary>
         private void InitializeComponent()
         {
-            Root = this;
             Resources = new ResourceDictionary
             {
                 { "itemTappedEventArgsConverter", new ItemTappedEventArgsConverter() }
@@ -205,18 +203,7 @@ namespace NorteVia.Views.Wallet.FuelCard
             transactionsList.SetBinding(VisualElement.IsVisibleProperty, new Binding("BindingContext.ShowListView", source: this));
             transactionsList.VerticalOptions = LayoutOptions.CenterAndExpand;
 
-            var transactionTemplateScope = new TransactionTemplateScope { root = this };
-            var transactionTemplate = new DataTemplate(transactionTemplateScope.LoadDataTemplate);
-            transactionTemplateScope.parentValues = new object[]
-            {
-                transactionTemplate,
-                transactionsList,
-                contentStack,
-                grid,
-                pageLayout,
-                this
-            };
-            transactionsList.ItemTemplate = transactionTemplate;
+            transactionsList.ItemTemplate = new DataTemplate(CreateTransactionCell);
 
             var listFooter = new StackLayout
             {

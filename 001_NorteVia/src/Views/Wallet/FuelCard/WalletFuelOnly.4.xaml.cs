@@ -6,14 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace NorteVia.Views.Wallet.FuelCard
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WalletFuelOnly : ContentPage
     {
-        public WalletFuelOnly()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Looks in the page's own resources first, then the application's. The application indexer
         /// throws if the key exists in neither.

@@ -4,6 +4,7 @@ using NorteVia.Core.Configuration;
 using NorteVia.Core.Models.Authentication;
 using IdentityModel.OidcClient;
 using LoginResult = NorteVia.Core.Models.Authentication.LoginResult;
+using LogoutResult = NorteVia.Core.Models.Authentication.LogoutResult;
 
 namespace NorteVia.Core.Services.Contracts.Authentication
 {
@@ -18,7 +19,7 @@ namespace NorteVia.Core.Services.Contracts.Authentication
         bool IsLoggedOut();
         Task StoreTokensAndUserInfoAsync(string accessTokenString, string refreshTokenString, string identityTokenString);
         Task<LoginResult> LoginAsync(bool includeBiometricsIfEnabled);
-        Task<LoginResult> LightLoginAsync(bool includeBiometricsIfEnabled, bool appShortcut);
+        Task<LoginResult> LightLoginAsync(bool includeBiometricsIfEnabled, bool appShortcut = false);
         Task<DynamicRegistrationResult> RegisterClientAsync();
         Task<string> DynamicRegistrationLoginAsync();
         Task<LoginResult> IdentityProviderLoginStepAsync();
@@ -37,6 +38,8 @@ namespace NorteVia.Core.Services.Contracts.Authentication
         void ResetStoredCredentials(bool clearDynamicRegistrationDetails = true);
         Task<bool> IsManuallyLoggedOutOrNeverLoggedInAsync();
         Task StoreLoginBypassSettingsAsync();
+        string AuthenticationStatus { get; }
+        Task<bool> IsRegisteredAsync(bool clearStoredCredentialsIfNotRegistered = false);
         /// <summary>
         /// Returns the OidcClient library's LoginResult, not the app's LoginResult aliased above.
         /// </summary>

@@ -15,11 +15,6 @@ namespace NorteVia.Views.Wallet.Loyalty.LoyaltyCardsControls
     [DesignTimeVisible(false)]
     public partial class RegisterLanvofenLoyaltyDialog : ContentView
     {
-        public RegisterLanvofenLoyaltyDialog()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the whole tree in code, so Application.Current.Resources must already hold
         /// ObjectIsNotNullConverter and InverseBoolConverter, or the indexer throws here. Every

@@ -4,6 +4,8 @@ using Xamarin.Forms.Internals;
 namespace NorteVia.Views {
 	public partial class TransactionHistoryDetail {
 		private sealed partial class TransactionItemTemplate {
+			internal object[] parentValues;
+
 			internal object LoadDataTemplate () {
 				var stackLayout = new StackLayout { Padding = new Thickness (0, 0, 0, 10), Spacing = 0 };
 				var nameScope = new NameScope ();
