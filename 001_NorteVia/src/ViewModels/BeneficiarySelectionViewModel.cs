@@ -13,6 +13,7 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.DataAccess.Repositories.Contracts;
 using Prism.Commands;
 using Prism.Navigation;
+using NavigationConstants = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels
 {
@@ -253,7 +254,7 @@ namespace NorteVia.ViewModels
           {
             { NavigationConstants.BeneficiaryEmail, selectedBeneficiary.Email}
           };
-          await _navigationService.NavigateAsync(NavigationConstants.FuelCardTopUpFriend, navigationParameters);
+          await _navigationService.NavigateAsync("FuelCardTopUpFriend", navigationParameters);
         }
         else if (FromPage == "1card")
         {
@@ -261,7 +262,7 @@ namespace NorteVia.ViewModels
           {
             { NavigationConstants.BeneficiaryEmail, selectedBeneficiary.Email}
           };
-          await _navigationService.NavigateAsync(NavigationConstants.ECardTopUpFriend, navigationParameters);
+          await _navigationService.NavigateAsync("ECardTopUpFriend", navigationParameters);
         }
       }
       _isNavigating = false;

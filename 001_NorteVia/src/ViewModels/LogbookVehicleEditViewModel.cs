@@ -289,7 +289,7 @@ namespace NorteVia.ViewModels
 
             await PostUpdatedVehicleAsync();
 
-            await NavigationService.GoBackAsync(new NavigationParameters
+            await NavigationService.GoBackAsync(new Prism.Navigation.NavigationParameters
             {
                 { "VehicleId", Vehicle.Id }
             });

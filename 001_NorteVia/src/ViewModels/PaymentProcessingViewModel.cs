@@ -29,6 +29,7 @@ using System;
 using System.Linq;
 using Xamarin.Essentials;
 using System.Resources;
+using NavigationParameterConstants = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels
 {
@@ -1063,8 +1064,8 @@ namespace NorteVia.ViewModels
 
             await NavigationService.NavigateAsync(errorPage, navigationParameters ?? new NavigationParameters
             {
-                { NavigationParameterConstants.Message, errorMessage },
-                { NavigationParameterConstants.Navigation, errorRetryPage }
+                { NavigationParameterConstants.ErrorMessage, errorMessage },
+                { NavigationParameterConstants.ErrorNavigation, errorRetryPage }
             });
         }
         #endregion

@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 using System.Collections.Generic;
 using NorteVia.Core.DTOs.Transaction;
 using System.Linq;
+using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels
 {
@@ -106,7 +107,7 @@ namespace NorteVia.ViewModels
 
             if (parametersFromSpinTheWheelFlow != null && parametersFromSpinTheWheelFlow.Any())
             {
-                _transactionReference = parametersFromSpinTheWheelFlow.GetValue<string>(NavigationParameterKeys.TransactionReferenceParameter);
+                _transactionReference = parametersFromSpinTheWheelFlow.GetValue<string>(NavigationParameterKeys.TransactionReference);
                 _submitClicked = parametersFromSpinTheWheelFlow.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForSubmit);
                 _nextTimeClicked = parametersFromSpinTheWheelFlow.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForNextTime);
                 _ratingSubmissionFailed = parametersFromSpinTheWheelFlow.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForFailure);
@@ -118,7 +119,7 @@ namespace NorteVia.ViewModels
             }
             else
             {
-                _transactionReference = parameters.GetValue<string>(NavigationParameterKeys.TransactionReferenceParameter);
+                _transactionReference = parameters.GetValue<string>(NavigationParameterKeys.TransactionReference);
                 _submitClicked = parameters.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForSubmit);
                 _nextTimeClicked = parameters.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForNextTime);
                 _ratingSubmissionFailed = parameters.GetValue<UserActivity>(NavigationParameterKeys.UserActivityForFailure);

@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Prism.Commands;
 using Prism.Navigation;
 using Xamarin.Forms;
+using NavigationConstants = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels.Wallet
 {

@@ -372,7 +372,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
             if (_isNavigating)
                 return;
             _isNavigating = true;
-            await _navigationService.NavigateAsync("BeneficiarySelection", new NavigationParameters { { "BeneficiaryType", BeneficiaryType.ECard } });
+            await _navigationService.NavigateAsync("BeneficiarySelection", new Prism.Navigation.NavigationParameters { { "BeneficiaryType", BeneficiaryType.ECard } });
             _isNavigating = false;
         }
 
