@@ -1,0 +1,31 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace NorteVia.Core.Converters
+{
+    /// <summary>
+    /// Shows an item's unit price; per litre when the item's category (the parameter label) is fuel.
+    /// </summary>
+    public class UnitPriceConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (value == null)
+                return string.Empty;
+            var price = System.Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString("0.00", CultureInfo.InvariantCulture);
+            return IsFuel(parameter) ? $"@ R {price}/l" : $"@ R {price}";
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+
+        private static bool IsFuel(object parameter)
+        {
+            var category = parameter is Label label ? label.Text : parameter?.ToString();
+            return string.Equals(category, "Fuel", StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}
