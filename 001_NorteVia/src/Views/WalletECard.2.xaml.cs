@@ -11,7 +11,7 @@ namespace NorteVia.Views
         /// and the amount on the right. The returned template is stateless, so every call gives an
         /// equivalent template.
         /// </summary>
-        private static DataTemplate CreateItemTemplate()
+        internal static DataTemplate CreateItemTemplate()
         {
             var dataTemplate = new DataTemplate(() =>
             {
