@@ -20,8 +20,6 @@ namespace NorteVia.Controls.CustomControls
             // after the property is set.
             Device.BeginInvokeOnMainThread(() =>
             {
-                // SetVisibility is not defined here, so it must come from the other part of this
-                // partial class.
                 item.SetVisibility(oldvalue, newvalue);
             });
         }
@@ -29,6 +27,24 @@ namespace NorteVia.Controls.CustomControls
         protected override void OnParentSet()
         {
             base.OnParentSet();
+        }
+
+        private Page _page;
+
+        /// <summary>
+        /// Shows or hides the item by adding it to, or removing it from, the toolbar of the page
+        /// it was first placed on.
+        /// </summary>
+        private void SetVisibility(object oldvalue, object newvalue)
+        {
+            _page = Parent as Page ?? _page;
+            if (_page == null)
+                return;
+            var isVisible = (bool)newvalue;
+            if (isVisible && !_page.ToolbarItems.Contains(this))
+                _page.ToolbarItems.Add(this);
+            else if (!isVisible)
+                _page.ToolbarItems.Remove(this);
         }
     }
 }
