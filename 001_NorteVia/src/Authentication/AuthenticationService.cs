@@ -19,6 +19,7 @@ using IdentityModel.OidcClient.Results;
 using Newtonsoft.Json;
 using Polly;
 using LoginResult = NorteVia.Core.Models.Authentication.LoginResult;
+using LogoutResult = NorteVia.Core.Models.Authentication.LogoutResult;
 using BiometricAuthenticationResultStatus = NorteVia.Core.Enums.Authentication.BiometricAuthenticationResultStatus;
 using BiometricLoginResultStatus = NorteVia.Common.Enums.Authentication.LoginResultStatus;
 using BiometricLogoutResultStatus = NorteVia.Common.Enums.Authentication.LogoutResultStatus;

@@ -20,6 +20,7 @@ using NorteVia.Core.Services.Contracts.Authentication;
 using Newtonsoft.Json;
 using IMasterPassService = NorteVia.Core.Services.Contracts.IMasterPassService;
 using NorteVia.Core.DTOs.MasterPass;
+using MasterPassError = NorteVia.Core.DTOs.MasterPass.MasterPassError;
 
 namespace NorteVia.ViewModels
 {

@@ -271,7 +271,7 @@ namespace NorteVia.ViewModels
         {
             VehiclesList = new List<PaymentVehicleSelection>();
 
-            IEnumerable<DashboardVehicle> vehicles = await _vehicleService.GetDashboardVehiclesAsync(userId: System.Guid.Empty, relation: UserVehicleRelation.Own);
+            IEnumerable<DashboardVehicle> vehicles = await _vehicleService.GetDashboardVehiclesAsync(userId: System.Guid.Empty, relation: UserVehicleRelation.Owner);
             IEnumerable<VehicleAssignment> assignments = await _userVehicleRepository.GetDriverAssignmentsByEmailAsync(Driver.DriverEmail);
 
             // With no owned vehicles, the view stays bound to the empty list set above rather than

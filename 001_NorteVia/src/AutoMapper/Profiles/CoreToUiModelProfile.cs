@@ -1,7 +1,7 @@
 using AutoMapper;
 using NorteVia.Core.Models;
-using NorteVia.ViewModels.Convenience.SiteSelectionViewModel;
-using NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
+using static NorteVia.ViewModels.Convenience.SiteSelectionViewModel;
+using static NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
 
 namespace NorteVia.AutoMapper.Profiles
 {

@@ -5,7 +5,7 @@ using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.DTOs.Stations;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.StationFinder;
-using NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
+using static NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
 
 namespace NorteVia.AutoMapper.Profiles
 {

@@ -18,7 +18,7 @@ namespace NorteVia.Core.Services
         /// <summary>
         /// Adds the helper's prefix to each station name before returning the list.
         /// </summary>
-        public async Task<IEnumerable<Station>> GetStationsByFacilityIdsAsync(IEnumerable<string> facilityIds)
+        public async Task<IEnumerable<Models.Station>> GetStationsByFacilityIdsAsync(IEnumerable<string> facilityIds)
         {
             var stations = await _stationRepository.GetStationsByFacilityIdsAsync(facilityIds);
             // The names are changed on the objects the repository returned, so the repository's
@@ -30,18 +30,18 @@ namespace NorteVia.Core.Services
             return stations;
         }
 
-        public async Task<IEnumerable<Station>> GetStationsAsync()
+        public async Task<IEnumerable<Models.Station>> GetStationsAsync()
         {
             // Unlike the method above, these names are returned without the prefix.
             return await _stationRepository.GetStationsAsync();
         }
 
-        public async Task<IEnumerable<Station>> GetStationsFromStationServiceClientAsync()
+        public async Task<IEnumerable<Models.Station>> GetStationsFromStationServiceClientAsync()
         {
             return await _stationRepository.GetStationsFromStationServiceClientAsync();
         }
 
-        public async Task InsertAllStationsAsync(IEnumerable<Station> stations)
+        public async Task InsertAllStationsAsync(IEnumerable<Models.Station> stations)
         {
             await _stationRepository.InsertAllAsync(stations);
         }

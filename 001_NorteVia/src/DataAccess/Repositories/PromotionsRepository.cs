@@ -27,7 +27,7 @@ namespace NorteVia.DataAccess.Repositories
 
         public async Task<IEnumerable<PromotionModel>> GetPromotionsAsync()
         {
-            var config = _configManager.Get(useLocalConfig: true);
+            var config = _configManager.Get(includeCloudConfig: false);
 
             var uriList = await _blobRepository.GetFileNamesInContainerAsync(ASSET_CONTAINER).ConfigureAwait(false);
             // A null or empty listing gives an empty sequence rather than null.

@@ -76,7 +76,7 @@ public class UserVehicleRepository : IUserVehicleRepository
     {
         // Only vehicles the current user owns are considered, so assignments to other owners'
         // vehicles are left out.
-        IEnumerable<DashboardVehicle> vehicles = await _vehicleRepository.GetDashboardVehiclesAsync(userId: Guid.Empty, userVehicleRelation: UserVehicleRelation.Owner);
+        IEnumerable<DashboardVehicle> vehicles = await _vehicleRepository.GetDashboardVehiclesAsync(userId: Guid.Empty, relation: UserVehicleRelation.Owner);
         // A null vehicle list becomes empty, which matches no rows.
         var vehicleIDs = vehicles?.Select(x => x.VehicleId) ?? Enumerable.Empty<Guid>();
 

@@ -63,7 +63,7 @@ namespace NorteVia.ViewModels.Convenience
             _eventAggregator = eventAggregator;
             _analyticsService = analyticsService;
             _mapper = mapper;
-            var configuration = configurationManager.Get(preferCached: true);
+            var configuration = configurationManager.Get();
             _featureService = featureService;
             _devTestingFeatureFlagsEnabled = configuration.DevTestingFeatureFlagsEnabled;
 

@@ -295,7 +295,7 @@ namespace NorteVia.ViewModels.Convenience
                 await HandlePermissions();
             }
 
-            _collectionRadius = _configManager.Get<ConsumerAppConfig>().CollectionRadius;
+            _collectionRadius = _configManager.Get().CollectionRadius;
 
             // On platforms without runtime permissions, HandlePermissions may already have loaded
             // sites. Loading here happens only if the list is still null or empty.

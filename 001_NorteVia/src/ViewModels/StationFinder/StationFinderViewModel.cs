@@ -7,7 +7,7 @@ using NorteVia.Core.Events.LifeCycle;
 using NorteVia.Core.Events.Permissions;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Interfaces;
-using NorteVia.Core.Maps.CustomMap;
+using static NorteVia.Core.Maps.CustomMap;
 using NorteVia.Core.Maps.Models;
 using NorteVia.Core.Models.Lubes.Request;
 using NorteVia.Core.Models.StationFinder;

@@ -1,4 +1,4 @@
-using NorteVia.Common.Constants.Secrets;
+using static NorteVia.Common.Constants.Secrets;
 using NorteVia.Common.Helpers;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;

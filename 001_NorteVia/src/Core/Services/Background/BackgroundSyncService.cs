@@ -52,7 +52,7 @@ namespace NorteVia.Core.Services.Background
             await SafelyRunAllTasks(transactionTask, vehicleTask, driverTask, lanvofenLoyaltyCardTask);
             // Runs only after the others finish; an exception here is not caught and propagates to
             // the caller.
-            await _transactionReversalSynchronizationService.SynchronizeTransactionReversalDataAsync(onlyFailedTransactions: true);
+            await _transactionReversalSynchronizationService.SynchronizeTransactionReversalDataAsync();
         }
 
         /// <summary>

@@ -14,19 +14,19 @@ namespace NorteVia.Core.Services.Contracts
 		/// </summary>
 		/// <param name="facilityIds">The list of station ids</param>
 		/// <returns>List of <c>Station</c></returns>
-		Task<IEnumerable<Station>> GetStationsByFacilityIdsAsync(IEnumerable<string> facilityIds);
+		Task<IEnumerable<Models.Station>> GetStationsByFacilityIdsAsync(IEnumerable<string> facilityIds);
 		/// <summary>
 		/// Gets all <c>IEnumerable</c> of <c>Station</c>
 		/// </summary>
 		/// <returns>List of <c>Station</c></returns>
-		Task<IEnumerable<Station>> GetStationsAsync();
+		Task<IEnumerable<Models.Station>> GetStationsAsync();
 		/// <summary>
 		/// Fetches from the remote station client rather than the local store.
 		/// </summary>
-		Task<IEnumerable<Station>> GetStationsFromStationServiceClientAsync();
+		Task<IEnumerable<Models.Station>> GetStationsFromStationServiceClientAsync();
 		/// <summary>
 		/// Writes the fetched list locally so GetStationsAsync can return it.
 		/// </summary>
-		Task InsertAllStationsAsync(IEnumerable<Station> stations);
+		Task InsertAllStationsAsync(IEnumerable<Models.Station> stations);
 	}
 }

@@ -12,7 +12,6 @@ using NorteVia.Core.Models.Loyalty.Response;
 using NorteVia.Core.Models.Loyalty.Request;
 using NorteVia.Core.Models.Transaction;
 using NorteVia.Core.Repositories.Contracts.Loyalty;
-using NorteVia.Core.Repositories.Contracts.Rewards;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Loyalty;
 using NorteVia.Common.Helpers;
