@@ -22,6 +22,7 @@ namespace NorteVia.Views.Convenience
             // 800, plus 100 padding gives 900, so the panel starts fully below the screen.
             _relativeScreenHeightWithPadding = mainDisplayInfo.Height / mainDisplayInfo.Density + SCREEN_HEIGHT_PADDING;
             EditCellNumberPanel.TranslationY = _relativeScreenHeightWithPadding;
+            BindableLayout.SetItemTemplate(BasketItemsList, new DataTemplate(LoadBasketItemTemplate));
 
             NavigationPage.SetBackButtonTitle(this, string.Empty);
         }

@@ -21,6 +21,9 @@ namespace NorteVia.Views.Convenience
         {
             InitializeComponent();
             NavigationPage.SetBackButtonTitle(this, string.Empty);
+            OptionsCarousel.ItemTemplate = CreateOptionItemTemplate();
+            CatalogueList.ItemTemplate = new DataTemplate(CreateCatalogueTemplate);
+            CategoriesList.ItemTemplate = CreateCategoryTemplate();
 
             // Setting SelectedItem to null raises SelectionChanged again with nothing selected;
             // clearing lets the same item be tapped twice in a row and fire each time.

@@ -8,6 +8,7 @@ namespace NorteVia.Views.Convenience
         public OrderDetails()
         {
             InitializeComponent();
+            BindableLayout.SetItemTemplate(ProductsList, CreateOrderItemTemplate());
             // An empty title hides the back button caption on the page pushed from this one.
             NavigationPage.SetBackButtonTitle(this, string.Empty);
         }

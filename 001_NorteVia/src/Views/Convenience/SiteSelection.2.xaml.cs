@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NorteVia.ApplicationSettingsInformation;
 using NorteVia.Controls.Maps;
 using NorteVia.Core.Cells;
 using NorteVia.Core.Effects;
@@ -10,6 +9,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using SiteListItem = NorteVia.ViewModels.Convenience.SiteSelectionViewModel.SiteUiModel;
 
 namespace NorteVia.Views.Convenience
 {
@@ -55,7 +55,7 @@ namespace NorteVia.Views.Convenience
                             };
                             // Each element of an item's Value collection is a key/value pair, and
                             // only its Key is shown.
-                            label.SetBinding(Label.TextProperty, new Binding(nameof(KeyValuePair<String, ConvenienceSiteType>.Key)));
+                            label.SetBinding(Label.TextProperty, new Binding(nameof(KeyValuePair<String, object>.Key)));
 
                             return label;
                         })
