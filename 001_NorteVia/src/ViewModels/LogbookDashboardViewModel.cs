@@ -1,5 +1,4 @@
 using NorteVia.Common.Helpers;
-using NorteVia.Controls.EnergyGauge;
 using NorteVia.Core;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.DTOs.Requests.Vehicles;
@@ -20,6 +19,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
+using LogbookEntry = NorteVia.Core.Models.LogbookEntry;
 
 namespace NorteVia.ViewModels
 {

@@ -7,7 +7,6 @@ using Prism.Navigation;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.ViewModels;
 using NorteVia.DataAccess.Entities;
-using NorteVia.Resources;
 
 namespace NorteVia.ViewModels
 {

@@ -1,5 +1,4 @@
 using NorteVia.Common.Enums.ECard;
-using NorteVia.Common.Models.Responses.QuickCollect;
 using NorteVia.Core.Resources;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Enums;

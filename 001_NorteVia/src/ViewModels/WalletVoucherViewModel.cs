@@ -8,6 +8,7 @@ using NorteVia.Core.Services.Contracts.Wallet.Vouchers;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services;
+using IVoucherService = NorteVia.Core.Services.Contracts.Wallet.Vouchers.IVoucherService;
 
 namespace NorteVia.ViewModels
 {

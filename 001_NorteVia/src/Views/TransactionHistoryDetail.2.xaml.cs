@@ -10,7 +10,6 @@ using Xamarin.Forms;
 using System.Linq;
 using NorteVia.Helpers;
 using Xamarin.Forms.Xaml;
-using XamarinHelpers = NorteVia.Helpers.Helpers;
 using Plugin.Fingerprint.Abstractions;
 using AutoMapper;
 using Prism.Mvvm;

@@ -9,7 +9,6 @@ using NorteVia.Core.DTOs.Transaction;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
-using NorteVia.Core.Utils.Extensions;
 using NorteVia.DataAccess.Entities;
 using NorteVia.DataAccess.Repositories.Contracts;
 

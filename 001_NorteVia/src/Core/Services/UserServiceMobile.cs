@@ -1,5 +1,4 @@
 using NorteVia.Common.Enums;
-using NorteVia.Common.Exceptions;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
@@ -7,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using NorteVia.Common.Utils;
 using NorteVia.Core.Services.Contracts.Authentication;
 
 

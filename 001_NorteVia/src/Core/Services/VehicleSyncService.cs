@@ -8,6 +8,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using ILogbookEntryRepository = NorteVia.DataAccess.Repositories.Contracts.ILogbookEntryRepository;
+using ITransactionRepository = NorteVia.DataAccess.Repositories.Contracts.ITransactionRepository;
 
 namespace NorteVia.Core.Services
 {

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
+using TransactionItem = NorteVia.DataAccess.Entities.TransactionItem;
 
 namespace NorteVia.DataAccess.Repositories;
 

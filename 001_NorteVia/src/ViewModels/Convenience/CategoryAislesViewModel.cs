@@ -1,4 +1,3 @@
-using NorteVia.Core.Mappers;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Services.Contracts;
 using Prism.Navigation;

@@ -1,7 +1,6 @@
 using AutoMapper;
 using NorteVia.Common.Enums.Convenience;
 using NorteVia.Common.Extensions;
-using NorteVia.Core.Configuration.Models;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.Permissions;

@@ -1,7 +1,6 @@
 using AutoMapper;
 using NorteVia.Core.DTOs.Banner.Requests;
 using NorteVia.Core.DTOs.Lubes;
-using NorteVia.Core.DTOs.StationService;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.LifeCycle;
 using NorteVia.Core.Events.Permissions;

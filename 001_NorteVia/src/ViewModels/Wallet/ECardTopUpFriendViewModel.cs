@@ -5,7 +5,6 @@ using NorteVia.Common.Helpers;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Enums;
-using NorteVia.Core.Extensions;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Resources;
 using NorteVia.Core.Services.Contracts;

@@ -1,4 +1,3 @@
-using NorteVia.Core.Controls;
 using NorteVia.Core.Convenience;
 using NorteVia.Helpers;
 using NorteVia.ViewModels.Competition;

@@ -1,18 +1,11 @@
-using NorteVia.AppSettings.Interface;
 using NorteVia.Controls.Controls;
-using NorteVia.Core.Constants;
 using NorteVia.Core.Effects;
-using NorteVia.Core.LanvofenGeo;
 using NorteVia.Core.Helpers;
-using NorteVia.Core.ViewModels.Convenience;
-using NorteVia.Core.VisibilityModels;
-using NorteVia.Services.Interface.Convenience;
 using LanvofenStationService.SDK.Abstraction;
 using FFImageLoading.Forms;
 using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Constants = NorteVia.ConvenienceService.Constants;
 
 namespace NorteVia.Views.Convenience
 {

@@ -1,7 +1,6 @@
 using NorteVia.Controls.Controls;
 using NorteVia.Core.Cells;
 using NorteVia.Core.Effects;
-using NorteVia.Core.ViewModels.Convenience;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;

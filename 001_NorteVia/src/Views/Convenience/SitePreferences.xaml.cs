@@ -1,4 +1,3 @@
-using NorteVia.Utilities.Constants.Enums;
 using NorteVia.ViewModels.Convenience;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

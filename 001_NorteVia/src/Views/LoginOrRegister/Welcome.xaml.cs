@@ -6,8 +6,6 @@ using NorteVia.Controls.Controls;
 using NorteVia.Core.Converters;
 using NorteVia.Core.Effects;
 using NorteVia.Core.ImageViews;
-using NorteVia.Core.PopUp;
-using NorteVia.Core.ViewModels.LoginOrRegister;
 using Prism.Mvvm;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -2,7 +2,6 @@ using NorteVia.Controls.Controls;
 using NorteVia.Core.Effects;
 using NorteVia.Core.Entries;
 using NorteVia.Core.Resources;
-using NorteVia.Models.AccountDeletion;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -45,7 +45,7 @@ namespace NorteVia.Core.Services.Banners
             _gameService = gameService;
         }
 
-        public async Task<IEnumerable<Banner>> GetUserBannersAsync(bool excludeInvalidBanners = true, bool excludeDismissedBanners = true)
+        public async Task<IEnumerable<Models.Banner.Banner>> GetUserBannersAsync(bool excludeInvalidBanners = true, bool excludeDismissedBanners = true)
         {
             try
             {
@@ -82,7 +82,7 @@ namespace NorteVia.Core.Services.Banners
             }
         }
 
-        public async Task PerformBannerNavigationAsync(Banner banner)
+        public async Task PerformBannerNavigationAsync(Models.Banner.Banner banner)
         {
             try
             {
@@ -154,7 +154,7 @@ namespace NorteVia.Core.Services.Banners
             }
         }
 
-        public async Task<Banner> GetMostRecentRunningBannerCompetitionAsync()
+        public async Task<Models.Banner.Banner> GetMostRecentRunningBannerCompetitionAsync()
         {
             try
             {

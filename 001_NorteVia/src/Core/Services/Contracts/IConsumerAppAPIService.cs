@@ -27,6 +27,8 @@ using System.IdentityModel.Tokens.Jwt;
 using NorteVia.Core.DTOs.Stations;
 using NorteVia.Core.Models.TransactionInfromationPayment;
 using NorteVia.Core.DTOs.Figment;
+using LogbookEntry = NorteVia.Core.Models.LogbookEntry;
+using ConvenienceTransactionReversal = NorteVia.Core.DTOs.Convenience.ConvenienceTransactionReversal;
 
 namespace NorteVia.Core.Services.Contracts
 {
@@ -90,7 +92,7 @@ namespace NorteVia.Core.Services.Contracts
         Task CreateOrUpdateTransactionReversalsAsync(IEnumerable<ConvenienceTransactionReversal> transactionReversals);
         Task<IEnumerable<Beneficiary>> GetBeneficiariesAsync(FilterBase beneficiaryFilter);
         Task CreateOrUpdateBeneficiariesAsync(IEnumerable<Beneficiary> beneficiaries);
-        Task<IEnumerable<Banner>> GetUserBannersAsync(GetRequest<BannerFilter> bannerFilterRequest);
+        Task<IEnumerable<Models.Banner.Banner>> GetUserBannersAsync(GetRequest<BannerFilter> bannerFilterRequest);
         Task CreateOrUpdateBannerInteractionsAsync(IEnumerable<BannerInteraction> banners);
         Task<IEnumerable<CompetitionEntryResult>> EnterCompetitionAsync(CompetitionEntryRequest competitionEntryRequest);
         Task<Core.Models.Competition.Competition> GetCompetitionByCompetitionIdAsync(Guid competitionId);

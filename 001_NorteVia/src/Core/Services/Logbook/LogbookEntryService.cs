@@ -7,6 +7,7 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Logbook;
 using NorteVia.DataAccess.Repositories.Contracts;
 using Newtonsoft.Json;
+using ILogbookEntryService = NorteVia.Core.Services.Contracts.Logbook.ILogbookEntryService;
 
 namespace NorteVia.Core.Services.Logbook
 {

@@ -10,7 +10,7 @@ using NorteVia.Core.Models;
 using NorteVia.Core.Models.Loyalty;
 using NorteVia.Core.Models.Loyalty.Response;
 using NorteVia.Core.Models.Loyalty.Request;
-using NorteVia.Core.Models.Transaction;
+using static NorteVia.Core.Models.Transaction;
 using NorteVia.Core.Repositories.Contracts.Loyalty;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Loyalty;

@@ -1,7 +1,6 @@
 using AutoMapper;
 using NorteVia.Core.DTOs.Banner.Requests;
 using NorteVia.Core.Enums;
-using NorteVia.Core.Extensions;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Lubes.Request;
 using NorteVia.Core.Models.StationFinder;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using NorteVia.Common.DTOs;
 using NorteVia.Common.Enums.ECard;
 using NorteVia.Common.Helpers;
 using NorteVia.Core.Models;

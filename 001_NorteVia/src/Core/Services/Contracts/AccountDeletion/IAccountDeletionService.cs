@@ -1,4 +1,3 @@
-using NorteVia.Core.Models.Accounts.DataProtection;
 using System.Threading.Tasks;
 
 namespace NorteVia.Core.Services.Contracts.AccountDeletion

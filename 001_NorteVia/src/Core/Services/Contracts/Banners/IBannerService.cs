@@ -12,9 +12,9 @@ namespace NorteVia.Core.Services.Contracts.Banners
         /// <summary>
         /// By default both invalid and dismissed banners are filtered out.
         /// </summary>
-        Task<IEnumerable<Banner>> GetUserBannersAsync(bool excludeInvalidBanners = true, bool excludeDismissedBanners = true);
+        Task<IEnumerable<Models.Banner.Banner>> GetUserBannersAsync(bool excludeInvalidBanners = true, bool excludeDismissedBanners = true);
 
-        Task PerformBannerNavigationAsync(Banner banner);
+        Task PerformBannerNavigationAsync(Models.Banner.Banner banner);
 
         /// <summary>
         /// Synchronous; the interaction is recorded for later syncing.
@@ -24,7 +24,7 @@ namespace NorteVia.Core.Services.Contracts.Banners
         /// <summary>
         /// Returns the newest banner tied to a running competition.
         /// </summary>
-        Task<Banner> GetMostRecentRunningBannerCompetitionAsync();
+        Task<Models.Banner.Banner> GetMostRecentRunningBannerCompetitionAsync();
 
     }
 }

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using NorteVia.Core.Repositories.Contracts;
+using IVoucherService = NorteVia.Core.Services.Contracts.Wallet.Vouchers.IVoucherService;
 
 namespace NorteVia.Core.Services.Wallet.Vouchers
 {
