@@ -15,7 +15,7 @@ namespace NorteVia.Authentication
         /// </summary>
         readonly string _redirectUri = "xamarinformsclients://callback";
 
-        public async Task<BrowserResult> InvokeAsync(BrowserOptions options)
+        public async Task<BrowserResult> InvokeAsync(BrowserOptions options, System.Threading.CancellationToken cancellationToken = default)
         {
             var authResult = await WebAuthenticator.AuthenticateAsync(
                     new System.Uri(options.StartUrl),

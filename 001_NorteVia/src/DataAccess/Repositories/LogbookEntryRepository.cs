@@ -64,6 +64,25 @@ namespace NorteVia.DataAccess.Repositories
 		}
 
 		/// <summary>
+		/// The vehicle's most recent non-deleted entry for this user, or null when it has none.
+		/// </summary>
+		public async Task<LogbookEntry> GetLatestLogbookEntryByVehicleIdAsync(Guid vehicleId)
+		{
+			var sql = @"
+				SELECT * 
+				FROM [LogbookEntryItem] 
+				WHERE [VehicleId] = ? AND 
+				[IsDeleted] = 0 AND
+				[UserEmail] = ?
+				ORDER BY [EntryDate] DESC
+				LIMIT 1";
+
+			var item = await _database.Context.FindWithQueryAsync<LogbookEntryItem>(sql, vehicleId, await _authenticationService.GetEmailAsync()).ConfigureAwait(false);
+
+			return item != null ? _mapper.Map<LogbookEntry>(item) : null;
+		}
+
+		/// <summary>
 		/// Returns the first non-deleted entry for this transaction and user, or null when none
 		/// matches.
 		/// </summary>
