@@ -108,6 +108,19 @@ namespace NorteVia.DataAccess.Repositories
 			return totalVendorsAddedOrUpdated;
 		}
 
+		/// <summary>
+		/// The user's stored loyalty vendors, found by user id.
+		/// </summary>
+		public async Task<IEnumerable<UserLoyaltyVendor>> GetUserLoyaltyVendorsAsync(Guid userId)
+		{
+			var userLoyaltyVendorItems = await _database.Context.QueryAsync<UserLoyaltyVendorsItem>(@"SELECT * 
+                        FROM [UserLoyaltyVendorsItem]
+                        WHERE [IsDeleted] = 0
+                        AND [UserId] = ?", userId).ConfigureAwait(false);
+
+			return _mapper.Map<IEnumerable<UserLoyaltyVendor>>(userLoyaltyVendorItems);
+		}
+
 		public async Task<IEnumerable<UserLoyaltyVendor>> GetUserLoyaltyVendorsAsync(string userEmail, DateTime? lastSyncDate)
 		{
 			// lastSyncDate.Value is read while building the string, so a null lastSyncDate throws

@@ -21,7 +21,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using XamarinConstants=NorteVia.Core.Constants;
 
 namespace NorteVia.ViewModels.Convenience
 {
