@@ -148,7 +148,7 @@ namespace NorteVia.ViewModels
         BeneficiaryType = parameters.GetValue<BeneficiaryType>(NavigationConstants.BeneficiaryType);
         // FromPage takes the enum description, and the top-up navigation later matches it against
         // literal strings.
-        FromPage = BeneficiaryType.GetDescription();
+        FromPage = EnumHelper.GetDescription(BeneficiaryType);
         RaisePropertyChanged(nameof(TopUpText));
       }
 

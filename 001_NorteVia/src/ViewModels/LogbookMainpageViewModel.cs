@@ -1,3 +1,4 @@
+using NorteVia.Views;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;

@@ -26,6 +26,7 @@ using NorteVia.Core.Enums;
 using NorteVia.Core.Enums.Performance;
 using NorteVia.Core.Resources;
 using System.Collections.Generic;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels
 {

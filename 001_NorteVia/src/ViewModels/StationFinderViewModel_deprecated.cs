@@ -23,6 +23,7 @@ using Prism.AppModel;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.Permissions;
 using NorteVia.Core.Events.LifeCycle;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels
 {

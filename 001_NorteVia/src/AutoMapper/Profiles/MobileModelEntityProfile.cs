@@ -13,6 +13,10 @@ using NorteVia.DataAccess.Entities.Convenience;
 using NorteVia.DataAccess.Entities.Loyalty;
 using NorteVia.Models;
 using NorteVia.ViewModels.Wallet.Beneficiaries;
+using Category = NorteVia.DataAccess.Entities.Convenience.Category;
+using Transaction = NorteVia.Core.Models.Transaction;
+using LogbookEntry = NorteVia.Core.Models.LogbookEntry;
+using ConvenienceTransactionReversal = NorteVia.Core.DTOs.Convenience.ConvenienceTransactionReversal;
 
 namespace NorteVia.AutoMapper.Profiles
 {

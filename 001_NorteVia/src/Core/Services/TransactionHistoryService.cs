@@ -43,7 +43,7 @@ namespace NorteVia.Core.Services
                     Amount = y.Key.Amount,
                     MerchantName = y.Key.MerchantName,
                     TransactionDate = y.Key.TransactionDate,
-                    PaymentOption = string.Join(", ", y.Select(z => $"{z.PaymentOptionId.GetDescription()} (R {z.PaymentAmount.ToString("0.00", CultureInfo.InvariantCulture)})"))
+                    PaymentOption = string.Join(", ", y.Select(z => $"{EnumHelper.GetDescription(z.PaymentOptionId)} (R {z.PaymentAmount.ToString("0.00", CultureInfo.InvariantCulture)})"))
                 });
 
             // The query is deferred and runs again on each enumeration of the result.

@@ -4,6 +4,7 @@ using NorteVia.Core.Services.Contracts.Authentication;
 using NorteVia.DataAccess.Database;
 using NorteVia.DataAccess.Entities;
 using NorteVia.DataAccess.Repositories.Contracts;
+using NorteVia.Common.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -113,7 +114,7 @@ namespace NorteVia.DataAccess.Repositories
 			var vehicleIds = await _database.Context.QueryAsync<UserVehicleItem>($@"
 				SELECT * FROM [UserVehicleItem] uv
 				WHERE uv.UserEmail = ?
-				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.IsOwner}", userEmail).ConfigureAwait(false);
+				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.Owner}", userEmail).ConfigureAwait(false);
 			// Builds a quoted SQL IN list, e.g. two ids give ('a', 'b'). With no owned vehicles it
 			// becomes (''), which matches no VehicleId, so the result is empty.
 			string vehicleIdsSqlList = "(" + "'" + string.Join("', '", vehicleIds.Select(t => t.VehicleId)) + "'" + ")";
@@ -148,7 +149,7 @@ namespace NorteVia.DataAccess.Repositories
 			var vehicleIds = await _database.Context.QueryAsync<UserVehicleItem>($@"
 				SELECT * FROM [UserVehicleItem] uv
 				WHERE uv.UserEmail = ?
-				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.IsOwner}", userEmail).ConfigureAwait(false);
+				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.Owner}", userEmail).ConfigureAwait(false);
 			// Same IN list as above; with no owned vehicles it is (''), the query returns no rows
 			// and the sum is 0.
 			string vehicleIdsSqlList = "(" + "'" + string.Join("', '", vehicleIds.Select(t => t.VehicleId)) + "'" + ")";

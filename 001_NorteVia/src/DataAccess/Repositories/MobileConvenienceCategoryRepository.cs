@@ -7,6 +7,7 @@ using NorteVia.DataAccess.Entities.Convenience;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Category = NorteVia.DataAccess.Entities.Convenience.Category;
 
 namespace NorteVia.DataAccess.Repositories
 {

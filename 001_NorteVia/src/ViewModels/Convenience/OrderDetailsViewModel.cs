@@ -21,6 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels.Convenience
 {
@@ -90,7 +91,7 @@ namespace NorteVia.ViewModels.Convenience
         {
             // Thumbnail URLs are built from the blob storage base URL and the SAS token, so both
             // are read once at construction.
-            Configuration configuration = configurationManager.Get(true);
+            Core.Configuration.Configuration configuration = configurationManager.Get(true);
             _productBlobStorageUrl = configuration.ProductBlobStorageUrl;
             _productImageSASToken = configuration.ConvenienceThumbnailProductImagesSASToken;
 

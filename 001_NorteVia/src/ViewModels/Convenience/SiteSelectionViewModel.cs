@@ -27,6 +27,7 @@ using System.Linq;
 using Xamarin.Forms.GoogleMaps;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels.Convenience
 {
