@@ -13,6 +13,7 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.DataAccess.Repositories.Contracts;
 using Prism.Commands;
 using Prism.Navigation;
+using NavigationConstants = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels
 {
@@ -147,7 +148,7 @@ namespace NorteVia.ViewModels
         BeneficiaryType = parameters.GetValue<BeneficiaryType>(NavigationConstants.BeneficiaryType);
         // FromPage takes the enum description, and the top-up navigation later matches it against
         // literal strings.
-        FromPage = BeneficiaryType.GetDescription();
+        FromPage = EnumHelper.GetDescription(BeneficiaryType);
         RaisePropertyChanged(nameof(TopUpText));
       }
 
@@ -253,7 +254,7 @@ namespace NorteVia.ViewModels
           {
             { NavigationConstants.BeneficiaryEmail, selectedBeneficiary.Email}
           };
-          await _navigationService.NavigateAsync(NavigationConstants.FuelCardTopUpFriend, navigationParameters);
+          await _navigationService.NavigateAsync("FuelCardTopUpFriend", navigationParameters);
         }
         else if (FromPage == "1card")
         {
@@ -261,7 +262,7 @@ namespace NorteVia.ViewModels
           {
             { NavigationConstants.BeneficiaryEmail, selectedBeneficiary.Email}
           };
-          await _navigationService.NavigateAsync(NavigationConstants.ECardTopUpFriend, navigationParameters);
+          await _navigationService.NavigateAsync("ECardTopUpFriend", navigationParameters);
         }
       }
       _isNavigating = false;

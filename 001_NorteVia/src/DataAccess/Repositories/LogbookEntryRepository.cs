@@ -4,6 +4,7 @@ using NorteVia.Core.Services.Contracts.Authentication;
 using NorteVia.DataAccess.Database;
 using NorteVia.DataAccess.Entities;
 using NorteVia.DataAccess.Repositories.Contracts;
+using NorteVia.Common.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -64,6 +65,25 @@ namespace NorteVia.DataAccess.Repositories
 		}
 
 		/// <summary>
+		/// The vehicle's most recent non-deleted entry for this user, or null when it has none.
+		/// </summary>
+		public async Task<LogbookEntry> GetLatestLogbookEntryByVehicleIdAsync(Guid vehicleId)
+		{
+			var sql = @"
+				SELECT * 
+				FROM [LogbookEntryItem] 
+				WHERE [VehicleId] = ? AND 
+				[IsDeleted] = 0 AND
+				[UserEmail] = ?
+				ORDER BY [EntryDate] DESC
+				LIMIT 1";
+
+			var item = await _database.Context.FindWithQueryAsync<LogbookEntryItem>(sql, vehicleId, await _authenticationService.GetEmailAsync()).ConfigureAwait(false);
+
+			return item != null ? _mapper.Map<LogbookEntry>(item) : null;
+		}
+
+		/// <summary>
 		/// Returns the first non-deleted entry for this transaction and user, or null when none
 		/// matches.
 		/// </summary>
@@ -94,7 +114,7 @@ namespace NorteVia.DataAccess.Repositories
 			var vehicleIds = await _database.Context.QueryAsync<UserVehicleItem>($@"
 				SELECT * FROM [UserVehicleItem] uv
 				WHERE uv.UserEmail = ?
-				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.IsOwner}", userEmail).ConfigureAwait(false);
+				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.Owner}", userEmail).ConfigureAwait(false);
 			// Builds a quoted SQL IN list, e.g. two ids give ('a', 'b'). With no owned vehicles it
 			// becomes (''), which matches no VehicleId, so the result is empty.
 			string vehicleIdsSqlList = "(" + "'" + string.Join("', '", vehicleIds.Select(t => t.VehicleId)) + "'" + ")";
@@ -129,7 +149,7 @@ namespace NorteVia.DataAccess.Repositories
 			var vehicleIds = await _database.Context.QueryAsync<UserVehicleItem>($@"
 				SELECT * FROM [UserVehicleItem] uv
 				WHERE uv.UserEmail = ?
-				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.IsOwner}", userEmail).ConfigureAwait(false);
+				AND uv.UserVehicleRelationId = {(int)UserVehicleRelation.Owner}", userEmail).ConfigureAwait(false);
 			// Same IN list as above; with no owned vehicles it is (''), the query returns no rows
 			// and the sum is 0.
 			string vehicleIdsSqlList = "(" + "'" + string.Join("', '", vehicleIds.Select(t => t.VehicleId)) + "'" + ")";

@@ -1,13 +1,12 @@
 using AutoMapper;
 using NorteVia.Core.DTOs.Banner.Requests;
 using NorteVia.Core.DTOs.Lubes;
-using NorteVia.Core.DTOs.StationService;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.LifeCycle;
 using NorteVia.Core.Events.Permissions;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Interfaces;
-using NorteVia.Core.Maps.CustomMap;
+using static NorteVia.Core.Maps.CustomMap;
 using NorteVia.Core.Maps.Models;
 using NorteVia.Core.Models.Lubes.Request;
 using NorteVia.Core.Models.StationFinder;

@@ -1,29 +1,16 @@
-using NorteVia.AppSettings.Interface;
 using NorteVia.Controls.Controls;
-using NorteVia.Core.Constants;
 using NorteVia.Core.Effects;
-using NorteVia.Core.LanvofenGeo;
 using NorteVia.Core.Helpers;
-using NorteVia.Core.ViewModels.Convenience;
-using NorteVia.Core.VisibilityModels;
-using NorteVia.Services.Interface.Convenience;
 using LanvofenStationService.SDK.Abstraction;
 using FFImageLoading.Forms;
 using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Constants = NorteVia.ConvenienceService.Constants;
 
 namespace NorteVia.Views.Convenience
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Checkout : ContentPage
     {
-        public Checkout()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Looks up a resource on this page first, then on the application, so a page-level key
         /// hides an app-level one with the same name. Returns null when neither has the key.

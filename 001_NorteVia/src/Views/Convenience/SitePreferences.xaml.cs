@@ -1,4 +1,3 @@
-using NorteVia.Utilities.Constants.Enums;
 using NorteVia.ViewModels.Convenience;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -11,6 +10,8 @@ namespace NorteVia.Views.Convenience
         public SitePreferences()
         {
             InitializeComponent();
+            var rowTemplate = new fb { parentValues = new object[] { SitePreferenceList, this } };
+            SitePreferenceList.ItemTemplate = new DataTemplate(rowTemplate.LoadDataTemplate);
             // Blank title for the back button that returns to this page.
             NavigationPage.SetBackButtonTitle(this, string.Empty);
         }
