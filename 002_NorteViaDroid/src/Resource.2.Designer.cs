@@ -3,7 +3,6 @@
 namespace NorteVia.Droid {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		public partial class Drawable {
 			
@@ -2238,6 +2237,9 @@ namespace NorteVia.Droid {
 			
 			/// <summary>Drawable resource ID.</summary>
 			public const int icoXWhite = 2131231580;
+			
+			/// <summary>Drawable resource ID.</summary>
+			public const int lanvofen_logo_header = 2131231723;
 			
 			/// <summary>Drawable resource ID.</summary>
 			public const int liblite_btn_default = 2131231581;

@@ -6,7 +6,6 @@ namespace NorteVia.Droid {
 	/// <summary>
 	/// Helper classes for exposing resources to libraries as constant values
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		
 		public partial class Style {

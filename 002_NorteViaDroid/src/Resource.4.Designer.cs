@@ -4,7 +4,6 @@ namespace NorteVia.Droid {
 	
 	
 	/// <summary>Fallback per l&#39;accesso statico alle risorse generate automaticamente</summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		
 		/// <summary>Classi helper per garantire l&#39;accesso statico alle risorse generate automaticamente per i temi e i relativi attributi</summary>

@@ -37,7 +37,9 @@ namespace Android.OS
 
 	public sealed class Bundle : Java.Lang.Object
 	{
+		public Bundle () { }
 		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public void PutString (string key, string value) { }
 	}
 
 	public class Handler : Java.Lang.Object
@@ -55,13 +57,26 @@ namespace Android.Content
 {
 	public abstract class Context : Java.Lang.Object
 	{
+		protected Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual Android.Content.Res.AssetManager Assets => null;
 	}
 
 	public class Intent : Java.Lang.Object
 	{
+		public Intent (Context packageContext, Type type) { }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual string DataString => null;
+		public virtual Intent AddFlags (ActivityFlags flags) => this;
+		public virtual Intent PutExtra (string name, string value) => this;
+		public virtual Intent PutExtra (string name, double value) => this;
+		public virtual int GetIntExtra (string name, int defaultValue) => defaultValue;
+		public virtual string GetStringExtra (string name) => null;
+		public virtual bool GetBooleanExtra (string name, bool defaultValue) => defaultValue;
 	}
+
+	[Flags]
+	public enum ActivityFlags { SingleTop = 0x20000000 }
 
 	public abstract class BroadcastReceiver : Java.Lang.Object
 	{
@@ -152,11 +167,20 @@ namespace Android.Views
 {
 	public class View : Java.Lang.Object
 	{
+		public View (Android.Content.Context context) { }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
+		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+
+		public interface IOnClickListener : IJavaObject, IJavaPeerable
+		{
+			void OnClick (View v);
+		}
 	}
 
 	public abstract class ViewGroup : View
 	{
+		protected ViewGroup (Android.Content.Context context) : base (context) { }
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -166,10 +190,10 @@ namespace Android.Content.Res
 	public sealed class Configuration : Java.Lang.Object
 	{
 		internal Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public float FontScale => 0;
 	}
 }
 
 // Namespaces the parts import but take no type from; a namespace exists only through a type in it.
 namespace Android.Hardware.Display { static class NamespaceMarker { } }
 namespace Android.Widget { static class NamespaceMarker { } }
-namespace Android.App { static class NamespaceMarker { } }

@@ -8,6 +8,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android.AppCompat;
 using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(NorteVia.Views.CustomNavBarNavigationPage), typeof(NorteVia.Droid.Renderers.NavigationBarRenderer))]
+
 namespace NorteVia.Droid.Renderers
 {
     public class NavigationBarRenderer : NavigationPageRenderer, View.IOnClickListener
@@ -46,7 +48,7 @@ namespace NorteVia.Droid.Renderers
             UpdateToolbarInstance();
         }
 
-        protected override void OnConfigurationChanged(Configuration newConfig)
+        protected override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
         {
             base.OnConfigurationChanged(newConfig);
             UpdateToolbarInstance();

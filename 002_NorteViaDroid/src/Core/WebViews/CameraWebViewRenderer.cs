@@ -4,6 +4,8 @@ using Android.Webkit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(NorteVia.Core.Webviews.CameraWebView), typeof(NorteVia.Droid.Core.WebViews.CameraWebViewRenderer))]
+
 namespace NorteVia.Droid.Core.WebViews
 {
     public class CameraWebViewRenderer : WebViewRenderer

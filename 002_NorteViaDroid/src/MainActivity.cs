@@ -1,0 +1,69 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using NorteVia.Core.Configuration.Contracts;
+using NorteVia.Core.Services.Contracts;
+using NorteVia.Droid.Services.MasterPass;
+using Plugin.CurrentActivity;
+using Prism.Events;
+using Prism.Ioc;
+using Xamarin.Forms.Platform.Android;
+
+namespace NorteVia.Droid
+{
+    /// <summary>
+    /// The app's one activity (declared in AndroidManifest.xml): starts Xamarin.Forms and the shared App
+    /// with the Droid services, keeps the services the push services read, and hands the MasterPass
+    /// results and app links on.
+    /// </summary>
+    public class MainActivity : FormsAppCompatActivity
+    {
+        public const string CHANNEL_ID = "nortevia_notifications";
+        private const int MasterPassRequestCode = 101;
+
+        public static IFeatureService FeatureService { get; private set; }
+        public static IAnalyticsService AnalyticsService { get; private set; }
+        public static IConfigurationManager ConfigManager { get; private set; }
+        public static ISecretManager SecretManager { get; private set; }
+
+        private App _app;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            CrossCurrentActivity.Current.Init(this, savedInstanceState);
+            NotificationManager.FromContext(this).CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "NorteVia", NotificationImportance.Default));
+
+            _app = new App(new AndroidInitializer());
+            FeatureService = _app.Container.Resolve<IFeatureService>();
+            AnalyticsService = _app.Container.Resolve<IAnalyticsService>();
+            ConfigManager = _app.Container.Resolve<IConfigurationManager>();
+            SecretManager = _app.Container.Resolve<ISecretManager>();
+            LoadApplication(_app);
+            SendAppLink(Intent);
+        }
+
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            SendAppLink(intent);
+        }
+
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == MasterPassRequestCode)
+            {
+                new MasterPassEventHandler(_app.Container.Resolve<IEventAggregator>(), _app.Container.Resolve<IPreferences>())
+                    .HandleEvent((int)resultCode, data);
+            }
+        }
+
+        private void SendAppLink(Intent intent)
+        {
+            if (!string.IsNullOrEmpty(intent?.DataString))
+                _app.SendOnAppLinkRequestReceived(new System.Uri(intent.DataString));
+        }
+    }
+}
