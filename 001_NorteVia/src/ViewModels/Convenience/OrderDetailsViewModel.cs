@@ -9,9 +9,7 @@ using NorteVia.Core.Helpers;
 using NorteVia.Core.Helpers.Convenience;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
-using NorteVia.Core.Models.Convenience.Responses.OrderStatuses;
 using NorteVia.Core.Services.Contracts;
-using NorteVia.Extensions.MySispp;
 using Newtonsoft.Json;
 using MoreLinq;
 using PhoneNumbers;
@@ -23,7 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using XamarinConstants=NorteVia.Core.Constants;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels.Convenience
 {
@@ -93,7 +91,7 @@ namespace NorteVia.ViewModels.Convenience
         {
             // Thumbnail URLs are built from the blob storage base URL and the SAS token, so both
             // are read once at construction.
-            Configuration configuration = configurationManager.Get(true);
+            Core.Configuration.Configuration configuration = configurationManager.Get(true);
             _productBlobStorageUrl = configuration.ProductBlobStorageUrl;
             _productImageSASToken = configuration.ConvenienceThumbnailProductImagesSASToken;
 

@@ -1,7 +1,6 @@
 using AutoMapper;
 using NorteVia.Common.Enums.Convenience;
 using NorteVia.Common.Extensions;
-using NorteVia.Core.Configuration.Models;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.Permissions;
@@ -28,6 +27,7 @@ using System.Linq;
 using Xamarin.Forms.GoogleMaps;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 
 namespace NorteVia.ViewModels.Convenience
 {
@@ -295,7 +295,7 @@ namespace NorteVia.ViewModels.Convenience
                 await HandlePermissions();
             }
 
-            _collectionRadius = _configManager.Get<ConsumerAppConfig>().CollectionRadius;
+            _collectionRadius = _configManager.Get().CollectionRadius;
 
             // On platforms without runtime permissions, HandlePermissions may already have loaded
             // sites. Loading here happens only if the list is still null or empty.

@@ -1,7 +1,6 @@
 using NorteVia.Controls.Controls;
 using NorteVia.Core.Cells;
 using NorteVia.Core.Effects;
-using NorteVia.Core.ViewModels.Convenience;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
@@ -12,6 +11,8 @@ namespace NorteVia.Views.Convenience
     {
         private sealed partial class fb
         {
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds one list row. Bindings without a source resolve against the row item, which
             /// is expected to expose Site and PreferredSite; bindings with a Root source read the
