@@ -295,7 +295,7 @@ namespace NorteVia.ViewModels
                     // still outstanding.
                     paymentResult.AmountPaid = paymentResult.AmountPaid ?? paymentAmount;
                     paymentResult.AmountRemaining = transactionInformation?.Amount;
-                    _analyticsService.TrackEvent(UserActivity.PaymentProcessing_PaymentFailed,
+                    _analyticsService.TrackEvent(UserActivity.PaymentProcessing_PerformPayment_Payment_Unsuccessful,
                                                  new Dictionary<string, string>
                                                  {
                                                      {"Reference", transactionInformation?.Reference },
@@ -314,7 +314,7 @@ namespace NorteVia.ViewModels
             }
             catch (Exception e)
             {
-                _analyticsService.TrackEvent(UserActivity.PaymentProcessing_Payment_ExceptionThrown,
+                _analyticsService.TrackEvent(UserActivity.PaymentProcessing_PerformPayment_Payment_Error,
                                              new Dictionary<string, string>
                                              {
                                                  {"ExceptionType", e.GetType().FullName },
@@ -803,7 +803,7 @@ namespace NorteVia.ViewModels
             }
             catch (Exception e)
             {
-                _analyticsService.TrackEvent(UserActivity.PaymentProcessing_TipAnAttendant_Payment_Or_Post_Payment_Failure,
+                _analyticsService.TrackEvent(UserActivity.TipAnAttendant_PaymentProcessing_PostPayment_Failed,
                                              new Dictionary<string, string>
                                              {
                                                      {"ExceptionType", e.GetType().FullName },
@@ -890,7 +890,7 @@ namespace NorteVia.ViewModels
                         Issuer = loyaltySelection.Issuer,
                         Alias = loyaltySelection.Title
                     });
-                    _analyticsService.TrackEvent(UserActivity.PaymentProcessing_LoyaltyEarn_Added_To_Queue,
+                    _analyticsService.TrackEvent(UserActivity.PaymentProcessing_LoyaltyEarn_Add_To_Queue_Success,
                                                  new Dictionary<string, string>
                                                  {
                                                  { "TransactionRRN", transaction?.RRN },

@@ -86,7 +86,7 @@ namespace NorteVia.Core.Services.Banners
         {
             try
             {
-                _analyticsService.TrackEvent(UserActivity.BannerService_BannerNavigationPerformed, new Dictionary<string, string>
+                _analyticsService.TrackEvent(UserActivity.BannerService_PerformBannerNavigation, new Dictionary<string, string>
                 {
                     {"NavigationPath", banner?.NavigationPath ?? string.Empty},
                     {"NavigationParameters", banner?.NavigationParameters ?? string.Empty},
@@ -122,7 +122,7 @@ namespace NorteVia.Core.Services.Banners
             }
             catch (Exception ex)
             {
-                _analyticsService.TrackEvent(UserActivity.BannerService_BannerNavigationFailed, new Dictionary<string, string>
+                _analyticsService.TrackEvent(UserActivity.BannerService_PerformBannerNavigation_Failed, new Dictionary<string, string>
                 {
                     {"ExceptionType", ex.GetType().FullName },
                     {"ErrorMessage", ex.Message },
