@@ -1,6 +1,6 @@
 using AutoMapper;
 using NorteVia.Core.Models;
-using static NorteVia.ViewModels.Convenience.SiteSelectionViewModel;
+using NorteVia.ViewModels.Convenience;
 using static NorteVia.ViewModels.StationFinder.StationFinderControls.StationOfferingFilterViewModel;
 
 namespace NorteVia.AutoMapper.Profiles

@@ -195,7 +195,7 @@ namespace NorteVia.Core.Services
                     Id = Guid.NewGuid(),
                     TransactionId = transaction.Id,
                     Token = transactionRequest.LoyaltyCardToken.Value.ToString(),
-                    Amount = transactionRequest.Amount.GetValueOrDefault(),
+                    Amount = transactionRequest.Amount,
                     Issuer = transactionRequest.LoyaltyCardIssuer,
                     Type = transactionRequest.LoyaltyCardType,
                     DidSucceed = transactionRequest.LoyaltyEarnSuccessful,
