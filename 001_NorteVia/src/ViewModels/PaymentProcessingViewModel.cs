@@ -699,7 +699,7 @@ namespace NorteVia.ViewModels
             {
                 TransactionId = _orderStateService.GetTransactionId(),
                 ServiceType = transactionType == TransactionType.ClickAndCollect
-                    ? Common.Enums.Convenience.ServiceType.ClickAndCollect
+                    ? Common.Enums.Convenience.ServiceType.Collection
                     : Common.Enums.Convenience.ServiceType.StraightToBay,
                 StoreOrderDetails = convenienceCheckoutInfo,
                 DeliveryOrderDetails = _orderStateService.GetDeliveryOrderDetails(),

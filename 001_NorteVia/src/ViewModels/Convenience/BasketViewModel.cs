@@ -124,7 +124,7 @@ namespace NorteVia.ViewModels.Convenience
             CatalogueTitle = ConvenienceStateService.GetSelectedCatalogue()?.Name;
             // For CAC the card shows the station name. Otherwise it shows the site's address. Each
             // case falls back to its own placeholder text when no site is selected.
-            StationName = _serviceType == ServiceType.CAC ? currentSite?.StationName ?? "No site selected" : currentSite?.Address ?? "No address available";
+            StationName = _serviceType == ServiceType.Collection ? currentSite?.StationName ?? "No site selected" : currentSite?.Address ?? "No address available";
         }
 
         public async Task NavigateToCheckout()
@@ -169,7 +169,7 @@ namespace NorteVia.ViewModels.Convenience
             var basketCount = ConvenienceStateService.BasketSize;
 
             // Any service type other than CAC, including null, takes the delivery-address branch.
-            if (_serviceType == ServiceType.CAC)
+            if (_serviceType == ServiceType.Collection)
             {
                 PopUpTitle = StringResources.Convenience_Change_Collection_Site;
                 PopUpMessage = StringResources.Convenience_Clear_Basket;

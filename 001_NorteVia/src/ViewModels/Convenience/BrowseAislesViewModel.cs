@@ -199,7 +199,7 @@ namespace NorteVia.ViewModels.Convenience
 
 			// Any service type other than ClickAndCollect, including none selected, takes the
 			// delivery address path.
-			if (_serviceType == ServiceType.ClickAndCollect)
+			if (_serviceType == ServiceType.Collection)
 			{
 				PopUpTitle = StringResources.Convenience_Change_Collection_Site;
 				PopUpMessage = StringResources.Convenience_Clear_Basket;
@@ -275,7 +275,7 @@ namespace NorteVia.ViewModels.Convenience
 
 			// Collect shows the station name and delivery shows the address, each with its own
 			// fallback text when no site is selected.
-			StationName = _serviceType == ServiceType.ClickAndCollect ? currentSite?.StationName ?? "No site selected" : currentSite?.Address ?? "No address available" ;
+			StationName = _serviceType == ServiceType.Collection ? currentSite?.StationName ?? "No site selected" : currentSite?.Address ?? "No address available" ;
 			CatalogueTitle = ConvenienceStateService.GetSelectedCatalogue()?.Name;
 
 

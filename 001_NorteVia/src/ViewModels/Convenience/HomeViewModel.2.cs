@@ -360,12 +360,12 @@ namespace NorteVia.ViewModels.Convenience
 
                 // Only show catalogues that applies to the selected service type
                 currentSite.Catalogues = currentSite.Catalogues.Where(x => x.ServiceType == _serviceType ||
-                                                                           x.ServiceType == ServiceType.None)
+                                                                           x.ServiceType == ServiceType.CollectionDelivery)
                     .ToList();
 
                 // Delivery needs a DeliverySiteId on the site. Without one the page stops before a
                 // catalogue is chosen and offers site selection instead.
-                if (_serviceType == ServiceType.DeliverToAddress && currentSite.DeliverySiteId == null)
+                if (_serviceType == ServiceType.Delivery && currentSite.DeliverySiteId == null)
                 {
                     ErrorPopUpProceedCommand = ProceedToSiteSelectionCommand;
                     DisplayErrorPopUp(StringResources.ConvenienceHome_NoDrivers_Title,
@@ -480,7 +480,7 @@ namespace NorteVia.ViewModels.Convenience
 
             // For delivery, the address is shown. Otherwise the station name is shown. A fixed
             // fallback text is used when the site or the value is missing.
-            StationName = ConvenienceStateService.GetSelectedServiceType() == ServiceType.DeliverToAddress
+            StationName = ConvenienceStateService.GetSelectedServiceType() == ServiceType.Delivery
                 ? selectedSite?.Address ?? "No address available"
                 : selectedSite?.StationName ?? "No site selected";
             
@@ -515,7 +515,7 @@ namespace NorteVia.ViewModels.Convenience
             var basketCount = ConvenienceStateService.BasketSize;
             // Both branches set the popup text and the target path. Proceed later reuses that
             // target path.
-            if (_serviceType == ServiceType.ReserveAndCollect)
+            if (_serviceType == ServiceType.Collection)
             {
                 PopUpTitle = StringResources.Convenience_Change_Collection_Site;
                 PopUpMessage = StringResources.Convenience_Clear_Basket;

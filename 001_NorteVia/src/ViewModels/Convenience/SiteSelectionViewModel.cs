@@ -942,9 +942,41 @@ namespace NorteVia.ViewModels.Convenience
             public string ServiceTypeColor { get; set; }
         }
 
-        public class SiteUiModel : Site
+        public class SiteUiModel : Site, System.ComponentModel.INotifyPropertyChanged
         {
             private ObservableCollection<string> _rentalIconsList;
+            private ObservableCollection<StationUnit> _rentalsList;
+            private bool _isLoadingRentals;
+            private bool _rentalsFailedToLoad;
+
+            public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+            /// <summary>
+            /// The site's facilities and rental units, filled by LoadSiteRentals.
+            /// </summary>
+            public ObservableCollection<StationUnit> RentalsList
+            {
+                get { return _rentalsList; }
+                set { _rentalsList = value; OnPropertyChanged(nameof(RentalsList)); }
+            }
+
+            public bool IsLoadingRentals
+            {
+                get { return _isLoadingRentals; }
+                set { _isLoadingRentals = value; OnPropertyChanged(nameof(IsLoadingRentals)); }
+            }
+
+            public bool RentalsFailedToLoad
+            {
+                get { return _rentalsFailedToLoad; }
+                set { _rentalsFailedToLoad = value; OnPropertyChanged(nameof(RentalsFailedToLoad)); }
+            }
+
+            protected void OnPropertyChanged(string propertyName)
+            {
+                PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+
             public List<ServiceTypeUiModel> DisplaySiteServiceTypes
             {
                 get
@@ -955,7 +987,7 @@ namespace NorteVia.ViewModels.Convenience
 
                     // CollectionAndDelivery sites get both the Collect and the Deliver badges. The
                     // list is rebuilt on every read.
-                    if (SiteServiceTypes.Contains(ServiceType.Collection) || SiteServiceTypes.Contains(ServiceType.CollectionAndDelivery))
+                    if (SiteServiceTypes.Contains(ServiceType.Collection) || SiteServiceTypes.Contains(ServiceType.CollectionDelivery))
                     {
                         list.Add(new ServiceTypeUiModel
                         {
@@ -963,7 +995,7 @@ namespace NorteVia.ViewModels.Convenience
                             ServiceTypeColor = "#04CCB8",
                         });
                     }
-                    if (SiteServiceTypes.Contains(ServiceType.Delivery) || SiteServiceTypes.Contains(ServiceType.CollectionAndDelivery))
+                    if (SiteServiceTypes.Contains(ServiceType.Delivery) || SiteServiceTypes.Contains(ServiceType.CollectionDelivery))
                     {
                         list.Add(new ServiceTypeUiModel
                         {
