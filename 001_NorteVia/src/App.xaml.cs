@@ -6,6 +6,7 @@ using NorteVia.Core.Events.MasterPass;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Authentication;
 using NorteVia.Core.Repositories.Contracts;
+using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Authentication;
@@ -587,7 +588,7 @@ namespace NorteVia
         private async Task ShowOrHideConnectivityErrorPage()
         {
             var currentPage = PageUtilities.GetCurrentPage(MainPage).GetType();
-            var hasConnectivity = _connectivityService.GetNetworkStatus() != NetworkState.None;
+            var hasConnectivity = _connectivityService.GetNetworkStatus() != ConnectionStatus.NoConnection;
 
             // Ensure we don't overlay a fullscreen screen such as the login screen with the connectivity error page.
             if (!hasConnectivity &&

@@ -284,7 +284,7 @@ namespace Servers
                         var used = store.Users.Values.SelectMany(u => u.TryGetValue("competitionEntries", out var l) ? l : new()).Any(e => e.Str("UniqueEntryCode") == code);
                         var max = competition.Get("MaxNumberOfEntriesAllowedPerUser") == null ? int.MaxValue : (int)competition.Dec("MaxNumberOfEntriesAllowedPerUser");
                         if (!(competition.Date("ValidFromUtc") <= now && now <= competition.Date("ValidToUtc")) || entries.Count(e => e.Str("CompetitionId") == competition.Str("Id")) >= max) result = "CompetitionNotActive";
-                        else if (!competition.Get("EntryCodes").AsArray().Any(x => x.ToString() == code)) result = "CodeNotFound";
+                        else if (!competition.Get("EntryCodes").AsArray().Any(x => x.ToString() == code)) result = "InvalidCode";
                         else if (used) result = "CodeAlreadyUsed";
                         else
                         {
@@ -293,7 +293,7 @@ namespace Servers
                                 ["Id"] = Guid.NewGuid().ToString(), ["CompetitionId"] = competition.Str("Id"), ["CompetitionName"] = competition.Str("Name"),
                                 ["UniqueEntryCode"] = code, ["CreatedDate"] = now, ["IsDeleted"] = false,
                             }, x => x.Str("Id"));
-                            result = "Completed";
+                            result = "CompetitionEnteredSuccessfully";
                         }
                     }
                     return new JsonObject { ["UniqueEntryCode"] = code, ["EntryResult"] = result };

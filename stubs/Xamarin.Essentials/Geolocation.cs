@@ -79,6 +79,10 @@ namespace Xamarin.Essentials
         Granted
     }
 
+    public class FeatureNotSupportedException : NotSupportedException
+    {
+    }
+
     public class PermissionException : UnauthorizedAccessException
     {
         public PermissionException(string message) : base(message)

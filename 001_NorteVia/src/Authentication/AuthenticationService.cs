@@ -225,7 +225,7 @@ namespace NorteVia.Authentication
             {
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.NoConnection,
+                    Status = BiometricLoginResultStatus.NoConnectionLoginFailed,
                     Description = "Login failed - device is not connected to the internet"
                 };
             }
@@ -234,7 +234,7 @@ namespace NorteVia.Authentication
 
             // Biometrics only run after a successful identity provider step. Any other result is
             // returned unchanged.
-            if (includeBiometricsIfEnabled && identityProviderLoginResult?.Status == BiometricLoginResultStatus.Success)
+            if (includeBiometricsIfEnabled && identityProviderLoginResult?.Status == BiometricLoginResultStatus.Succeeded)
             {
                 var biometricsIsEnabled = await _biometricsService.IsBiometricsEnabledForCurrentUserAsync();
                 // When no buffer preference is stored, the configuration's default is used.
@@ -261,7 +261,7 @@ namespace NorteVia.Authentication
             {
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.NotLoggedIn,
+                    Status = BiometricLoginResultStatus.IsManuallyLoggedOutOrNeverLoggedIn,
                     Description = "Light login failed - the user is manually logged out or never logged in"
                 };
             }
@@ -272,7 +272,7 @@ namespace NorteVia.Authentication
             {
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.NoConnection,
+                    Status = BiometricLoginResultStatus.NoConnectionLoginFailed,
                     Description = "Light login failed - device is not connected to the internet"
                 };
             }            
@@ -299,7 +299,7 @@ namespace NorteVia.Authentication
             {
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.Success,
+                    Status = BiometricLoginResultStatus.Succeeded,
                     Description = "Light login successful - biometrics weren't required"
                 };
             }
@@ -367,7 +367,7 @@ namespace NorteVia.Authentication
                     // removed above.
                     return new LogoutResult
                     {
-                        Status = BiometricLogoutResultStatus.Error,
+                        Status = BiometricLogoutResultStatus.IdentityProviderLogoutFailed,
                         ErrorType = ex.GetType().Name,
                         ErrorMessage = ex.Message
                     };
@@ -377,7 +377,7 @@ namespace NorteVia.Authentication
 
                 return new LogoutResult
                 {
-                    Status = BiometricLogoutResultStatus.Success
+                    Status = BiometricLogoutResultStatus.Succeeded
                 };
             }
             catch (Exception ex)
@@ -387,7 +387,7 @@ namespace NorteVia.Authentication
                 AuthenticationStatus = $"Logout error.{Environment.NewLine}The user is logged out of the app, but the browser may not have successfully logged out.";
                 return new LogoutResult
                 {
-                    Status = BiometricLogoutResultStatus.Error,
+                    Status = BiometricLogoutResultStatus.IdentityProviderLogoutFailed,
                     ErrorType = ex.GetType().Name,
                     ErrorMessage = ex.Message
                 };
@@ -416,7 +416,7 @@ namespace NorteVia.Authentication
                     AuthenticationStatus = "Login failed at registering client";
                     return new LoginResult
                     {
-                        Status = BiometricLoginResultStatus.Error,
+                        Status = BiometricLoginResultStatus.IdentityProviderDynamicRegistrationFailed,
                         ErrorType = dynamicRegistrationResult.ErrorType,
                         Description = dynamicRegistrationResult.ErrorMessage
                     };
@@ -431,7 +431,7 @@ namespace NorteVia.Authentication
                 AuthenticationStatus = "Access token is still valid";
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.Success,
+                    Status = BiometricLoginResultStatus.Succeeded,
                     Description = AuthenticationStatus
                 };
             }
@@ -448,7 +448,7 @@ namespace NorteVia.Authentication
 
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.Success,
+                    Status = BiometricLoginResultStatus.Succeeded,
                     Description = AuthenticationStatus
                 };
             }
@@ -458,7 +458,7 @@ namespace NorteVia.Authentication
 
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.IdentityProviderFailed,
+                    Status = BiometricLoginResultStatus.IdentityProviderLoginFailed,
                     ErrorType = ex.GetType().Name,
                     Description = ex.Message
                 };
@@ -528,7 +528,7 @@ namespace NorteVia.Authentication
 
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.Success,
+                    Status = BiometricLoginResultStatus.Succeeded,
                     Description = AuthenticationStatus
                 };
             }
@@ -542,7 +542,7 @@ namespace NorteVia.Authentication
 
                 return new LoginResult
                 {
-                    Status = BiometricLoginResultStatus.Success,
+                    Status = BiometricLoginResultStatus.Succeeded,
                     Description = AuthenticationStatus
                 };
             }
@@ -564,7 +564,7 @@ namespace NorteVia.Authentication
 
                         return new LoginResult
                         {
-                            Status = BiometricLoginResultStatus.FailedSecurityReasons,
+                            Status = BiometricLoginResultStatus.BiometricsFailedWithTooManyAttempts,
                             Description = AuthenticationStatus
                         };
                     case BiometricAuthenticationResultStatus.FailedWithUnavailable:
@@ -572,7 +572,7 @@ namespace NorteVia.Authentication
 
                         return new LoginResult
                         {
-                            Status = BiometricLoginResultStatus.FailedDeviceReasons,
+                            Status = BiometricLoginResultStatus.BiometricsFailedWithUnavailable,
                             Description = AuthenticationStatus
                         };
                     case BiometricAuthenticationResultStatus.FailedWithUnknownError:
@@ -580,7 +580,7 @@ namespace NorteVia.Authentication
 
                         return new LoginResult
                         {
-                            Status = BiometricLoginResultStatus.FailedWithError,
+                            Status = BiometricLoginResultStatus.BiometricsFailed,
                             Description = AuthenticationStatus
                         };
                     // Covers every other non-success status, including cancellation.
@@ -589,7 +589,7 @@ namespace NorteVia.Authentication
 
                         return new LoginResult
                         {
-                            Status = BiometricLoginResultStatus.FailedWithError,
+                            Status = BiometricLoginResultStatus.BiometricsFailed,
                             Description = AuthenticationStatus
                         };
                 }
@@ -601,7 +601,7 @@ namespace NorteVia.Authentication
 
             return new LoginResult
             {
-                Status = BiometricLoginResultStatus.Success,
+                Status = BiometricLoginResultStatus.Succeeded,
                 Description = AuthenticationStatus
             };
         }

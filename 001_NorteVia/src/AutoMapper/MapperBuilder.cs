@@ -21,6 +21,8 @@ namespace NorteVia.AutoMapper
         {
             var config = new MapperConfiguration(cfg =>
             {
+                // AutoMapper 10 otherwise maps from LINQ extension methods, which fails on .NET 7 and later.
+                cfg.ShouldMapMethod = _ => false;
                 // Add automapper profiles here
                 cfg.AddProfile<MobileModelEntityProfile>();
                 // Every profile must be registered here, or maps it declares are unknown at

@@ -13,6 +13,7 @@ using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Response;
 using NorteVia.Core.Models.PageConfigurations.Payment;
 using NorteVia.Core.Models.TransactionInfromationPayment;
+using TransactionStatus = NorteVia.Core.DTOs.Figment.TransactionStatus;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Convenience;
 using NorteVia.Core.Services.Contracts.Loyalty;
@@ -160,7 +161,7 @@ namespace NorteVia.ViewModels
             PaymentResult paymentResult = new PaymentResult();
 
             //Scan and Pay Payment
-            if (_transactionInformation.TransactionType != TransactionType.TipAttendant)
+            if (_transactionInformation.TransactionType != TransactionType.TipAnAttendant)
             {
                 paymentResult = await PerformPaymentAsync(_transactionInformation, _paymentOption,
                                                          _loyaltySelection, _voucher, _eCard, _paymentAmount,
@@ -451,7 +452,7 @@ namespace NorteVia.ViewModels
                 #region Click and Collect and DTDelivery
 
                 case TransactionType.ClickAndCollect:
-                case TransactionType.Delivery:
+                case TransactionType.ClickAndDeliver:
                     await PerformConveniencePostPaymentProcessingAsync(transaction, paymentOptionType, paymentResult,
                                                                        transaction.TransactionType.Value);
                     break;
@@ -459,7 +460,7 @@ namespace NorteVia.ViewModels
                 #region TOP UP ECARD
 
                 case TransactionType.EFuelTopUp:
-                case TransactionType.ECardTopUp:
+                case TransactionType.TopUpECard:
                 case TransactionType.ECardCancel:
                 case TransactionType.EFuelCancel:
                     await PerformTopUpEcardPostPaymentProcessingAsync(transaction, logbookVehicle, paymentOptionType,
@@ -468,7 +469,7 @@ namespace NorteVia.ViewModels
                 #endregion
 
                 #region TIP AN ATTENDANT
-                case TransactionType.TipAttendant:
+                case TransactionType.TipAnAttendant:
                     await PerformTipAnAttendantPostPaymentProcessingAsync(transaction, paymentOptionType, paymentResult);
                     break;
                 #endregion
@@ -498,7 +499,7 @@ namespace NorteVia.ViewModels
                 var transactionCreateRequest = TransactionHelper.BuildTransactionCreateRequest(transaction, paymentResult, logbookVehicle, paymentOptionType);
                 // The transaction is recorded whether or not payment succeeded. The status tells
                 // the two cases apart, so failed attempts stay traceable.
-                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Success : PaymentStatus.Failed;
+                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Succeeded : PaymentStatus.Failed;
 
                 await PersistTransactionInformationAsync(transactionCreateRequest);
 
@@ -540,7 +541,7 @@ namespace NorteVia.ViewModels
                 // selection they stay unset, and only an analytics event records that no card was
                 // chosen.
                 var transactionCreateRequest = TransactionHelper.BuildTransactionCreateRequest(transaction, paymentResult, logbookVehicle, paymentOptionType);
-                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Success : PaymentStatus.Failed;
+                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Succeeded : PaymentStatus.Failed;
 
                 //add loyalty selection if available
                 if (loyaltySelection != null)
@@ -587,7 +588,7 @@ namespace NorteVia.ViewModels
 
                 // This always navigates as ScanandPay, even when the default branch received some
                 // other transaction type.
-                await PerformPostPaymentNavigation(TransactionType.ScanandPay, paymentResult, paymentOptionType);
+                await PerformPostPaymentNavigation(TransactionType.ScanAndPay, paymentResult, paymentOptionType);
             }
             catch (Exception e)
             {
@@ -604,7 +605,7 @@ namespace NorteVia.ViewModels
                                                 });
                 // A post-payment failure tells the user to check with the attendant, because
                 // payment may already have gone through when persistence or navigation threw.
-                await PaymentErrorNavigationAsync(TransactionType.ScanandPay, ERRORCHECKWITHATTENDANT);
+                await PaymentErrorNavigationAsync(TransactionType.ScanAndPay, ERRORCHECKWITHATTENDANT);
             }
         }
 
@@ -692,7 +693,7 @@ namespace NorteVia.ViewModels
             // finalise request. The backend can then match the payment to the order.
             transactionCreateRequest.Id = _orderStateService.GetTransactionId();
             transactionCreateRequest.PaymentStatus =
-                paymentResult.IsSuccessful ? PaymentStatus.Success : PaymentStatus.Failed;
+                paymentResult.IsSuccessful ? PaymentStatus.Succeeded : PaymentStatus.Failed;
 
             var convenienceCheckoutInfo = BuildStoreOrder(transaction.RRN, paymentResult?.FigmentEftData);
             var finalizeOrderRequest = new FinalizeOrderRequest
@@ -794,12 +795,12 @@ namespace NorteVia.ViewModels
             {
                 var transactionCreateRequest = TransactionHelper.BuildTransactionCreateRequest(transaction,
                         paymentResult, null, paymentOptionType);
-                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Success : PaymentStatus.Failed;
+                transactionCreateRequest.PaymentStatus = paymentResult.IsSuccessful ? PaymentStatus.Succeeded : PaymentStatus.Failed;
                 // The transaction is persisted before navigation. The tip outcome came from the
                 // navigation flag rather than a card payment call.
                 await PersistTransactionInformationAsync(transactionCreateRequest);
 
-                await PerformPostPaymentNavigation(TransactionType.TipAttendant, paymentResult, paymentOptionType);
+                await PerformPostPaymentNavigation(TransactionType.TipAnAttendant, paymentResult, paymentOptionType);
             }
             catch (Exception e)
             {
@@ -813,7 +814,7 @@ namespace NorteVia.ViewModels
                                                      {"TipAmount", transaction?.Amount.ToString() },
                                                      {"PaymentResultSuccessful", paymentResult.IsSuccessful.ToString() }
                                              });
-                await PaymentErrorNavigationAsync(TransactionType.TipAttendant, ERRORCHECKWITHATTENDANT);
+                await PaymentErrorNavigationAsync(TransactionType.TipAnAttendant, ERRORCHECKWITHATTENDANT);
             }
         }
 
@@ -934,7 +935,7 @@ namespace NorteVia.ViewModels
             switch (transactionType)
             {
                 case TransactionType.ClickAndCollect:
-                case TransactionType.Delivery:
+                case TransactionType.ClickAndDeliver:
                     successPage = "/FlyoutPageView/NavigationPage/DashboardView/SiteSelection/Home/OrderTracking";
                     break;
                 case TransactionType.ECardCancel:
@@ -943,7 +944,7 @@ namespace NorteVia.ViewModels
                 case TransactionType.EFuelCancel:
                     successPage = "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletFuelOnly";
                     break;
-                case TransactionType.ECardTopUp:
+                case TransactionType.TopUpECard:
                     successPage = isBankCardFinalPaymentOptionType ?
                         "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletECard/TransactionHistory" :
                         "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletECard";
@@ -953,7 +954,7 @@ namespace NorteVia.ViewModels
                         "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletFuelOnly/TransactionHistory" :
                         "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletFuelOnly";
                     break;
-                case TransactionType.TipAttendant:
+                case TransactionType.TipAnAttendant:
                     successPage = "/PaymentResult";
                     // The tip success page replaces the default parameters entirely. The rating
                     // page is offered only when a transaction to rate was passed in, and otherwise
@@ -1015,13 +1016,13 @@ namespace NorteVia.ViewModels
                 case TransactionType.ClickAndCollect:
                     errorRetryPage = "/FlyoutPageView/NavigationPage/DashboardView/SiteSelection/Home/Basket/Checkout";
                     break;
-                case TransactionType.Delivery:
+                case TransactionType.ClickAndDeliver:
                     errorRetryPage = "/FlyoutPageView/NavigationPage/DashboardView/AddressSelectionMap/SiteSelection/Home/Basket/Checkout";
                     break;
                 case TransactionType.ECardCancel:
                     errorRetryPage = "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletECard/Wallet1CardTopUp";
                     break;
-                case TransactionType.ECardTopUp:
+                case TransactionType.TopUpECard:
                     errorRetryPage = "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletECard";
                     break;
                 case TransactionType.EFuelCancel:
@@ -1030,7 +1031,7 @@ namespace NorteVia.ViewModels
                 case TransactionType.EFuelTopUp:
                     errorRetryPage = "/FlyoutPageView/NavigationPage/DashboardView/WalletDashboard/WalletFuelOnly";
                     break;
-                case TransactionType.TipAttendant:
+                case TransactionType.TipAnAttendant:
                     errorPage = "/PaymentResult";
                     navigationParameters = new NavigationParameters
                     {
@@ -1046,7 +1047,7 @@ namespace NorteVia.ViewModels
                             }
                         },
                         { "PrimaryButtonClickNavParams", new NavigationParameters{
-                                    { "TransactionType", TransactionType.TipAttendant },
+                                    { "TransactionType", TransactionType.TipAnAttendant },
                                     { "TransactionToRateInformation", _transactionToRateInformation }
                                 }
                         }

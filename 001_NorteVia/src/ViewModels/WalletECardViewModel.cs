@@ -357,7 +357,7 @@ namespace NorteVia.ViewModels
             _isNavigating = true;
             // Opens beneficiary selection for another user as the top-up target.
             await _navigationService.NavigateAsync("BeneficiarySelection",
-                new NavigationParameters { { "BeneficiaryType", BeneficiaryType.User } });
+                new NavigationParameters { { "BeneficiaryType", BeneficiaryType.OneCard } });
             _isNavigating = false;
         }
     }

@@ -14,6 +14,21 @@ namespace NorteVia.Common.Enums
         TopUpFuelCardFriend,
         TipAnAttendant,
         SwitchConvenienceShop,
-        SwitchConvenienceDelivery
+        SwitchConvenienceDelivery,
+        Basket,
+        FoodAndBeverages,
+        u2a,
+        CarWash,
+        FuelOrder,
+        ProductOnlyOrder,
+        BookingFeeOnly,
+        ECardCancel,
+        EFuelCancel,
+        EFuelTopUp,
+        FuelOrConvenience,
+        OffsitePurchase,
+        ECardFuel,
+        FuelCardTopUp,
+        WalletTopUp,
     }
 }

@@ -120,6 +120,7 @@ namespace NorteVia.Common.Enums
         /// </summary>
         Aeon,
         BAIC,
-        Haval
+        Haval,
+        NotSet,
     }
 }

@@ -44,6 +44,7 @@ namespace NorteVia.Common.Enums
         /// <summary>
         /// Append new types after Truck so the numbers already in use stay the same.
         /// </summary>
-        Truck
+        Truck,
+        NotSet,
     }
 }

@@ -15,6 +15,14 @@ namespace NorteVia.Common.Enums
         Voucher,
         Default,
         Card,
-        Fuel
+        Fuel,
+        CustomerVoucher,
+        VirtualWallet,
+        FigmentDiscount,
+        TopUp,
+        SingleUse,
+        FuelWallet,
+        GiftCardWallet,
+        NoWallet,
     }
 }

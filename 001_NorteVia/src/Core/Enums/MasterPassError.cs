@@ -12,6 +12,8 @@ namespace NorteVia.Core.Enums
         InvalidCodeParameter,
         InvalidApiKeyParameter,
         SecureCodeNotSupported,
-        PaymentFailed
+        PaymentFailed,
+        Other,
+        InvalidTransactionCode
     }
 }

@@ -36,6 +36,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
+using LogbookEntry = NorteVia.Core.Models.LogbookEntry;
 
 namespace NorteVia.Core.Services
 {

@@ -145,8 +145,8 @@ namespace NorteVia.Core.Services
                 await Task.WhenAll(transactionTask, transactionItemsTask, transactionLoyaltiesTask).ConfigureAwait(false);
 
                 var transaction = _mapper.Map<Models.Transaction>(transactionTask.Result);
-                // Every sent transaction is marked complete, whatever its stored status.
-                transaction.StatusId = Common.Enums.TransactionStatus.Complete;
+                // Every sent transaction is marked succeeded, whatever its stored status.
+                transaction.StatusId = Common.Enums.TransactionStatus.Succeeded;
 
                 var transactionItems = transactionItemsTask.Result;
 

@@ -54,7 +54,7 @@ namespace NorteVia.Core.Services
                 var login = new Login()
                 {
                     LoginDate = DateTime.UtcNow,
-                    PlatformType = Device.RuntimePlatform == Device.Android ? MobileDevicePlatform.Android : MobileDevicePlatform.Ios,
+                    PlatformType = Device.RuntimePlatform == Device.Android ? MobileDevicePlatform.Android : MobileDevicePlatform.iOS,
                     DeviceToken = await _secretManager.GetStringSecretAsync("DeviceToken") ?? string.Empty,
                 };
 				await _consumerAppAPIService.PostLoginAsync(login);

@@ -1,6 +1,7 @@
 using AutoMapper;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Repositories.Contracts;
+using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services.Contracts;
 using System;
 using System.Collections.Generic;

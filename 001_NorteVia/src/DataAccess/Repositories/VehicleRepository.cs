@@ -10,6 +10,7 @@ using NorteVia.DataAccess.Database;
 using NorteVia.DataAccess.Entities;
 using NorteVia.Core.Models;
 using NorteVia.Core.Repositories.Contracts;
+using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Services.Contracts.Authentication;
 

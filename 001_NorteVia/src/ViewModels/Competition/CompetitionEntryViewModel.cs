@@ -218,7 +218,7 @@ namespace NorteVia.ViewModels.Competition
 
                     // A new blank row is added only after a completed entry; any other result
                     // keeps the same row so the user can correct the code and submit again.
-                    if (record.EntryResult == Common.Enums.Competition.EntryResult.Completed)
+                    if (record.EntryResult == Common.Enums.Competition.EntryResult.CompetitionEnteredSuccessfully)
                     {
                         AddNewEntry();
                     }
@@ -254,7 +254,7 @@ namespace NorteVia.ViewModels.Competition
         {
             switch (result.EntryResult)
             {
-                case Common.Enums.Competition.EntryResult.Completed:
+                case Common.Enums.Competition.EntryResult.CompetitionEnteredSuccessfully:
                     // The row is marked submitted only on a completed result, which lets the view
                     // tell accepted codes from rejected ones.
                     latestEntry.IsSubmitted = true;
@@ -271,7 +271,7 @@ namespace NorteVia.ViewModels.Competition
                     latestEntry.DisplayError = true;
                     latestEntry.ErrorText = StringResources.CompetitionEntryNotActiveResult;
                     break;
-                case Common.Enums.Competition.EntryResult.CodeNotFound:
+                case Common.Enums.Competition.EntryResult.InvalidCode:
                     latestEntry.IsSubmitted = false;
                     latestEntry.DisplayError = true;
                     latestEntry.ErrorText = StringResources.CompetitionEntryInvalidCodeResult;

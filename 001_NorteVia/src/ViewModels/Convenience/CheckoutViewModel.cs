@@ -88,7 +88,7 @@ namespace NorteVia.ViewModels.Convenience
         private string _manuallyAddedName;
         private string _phoneNumber;
         private string _manuallyAddedphoneNumber;
-        private string _selectedDeliveryOption = DropOffType.MeetAtDoor.ToString();
+        private string _selectedDeliveryOption = DropOffType.Door.ToString();
         private string _siteTypeTitle;
         private string _catalogueTitle;
         private string _displayedDriverTip;
@@ -580,7 +580,7 @@ namespace NorteVia.ViewModels.Convenience
                 HasPreviouslyAcceptedUberTerms = _preferences.Get("HasAcceptedUberTerms", false);
                 // Sets Meet At Door as the default drop-off. It also sends the delivery option
                 // analytics event once per initialization.
-                SetDeliveryOptionSelected(DropOffType.MeetAtDoor.ToString());
+                SetDeliveryOptionSelected(DropOffType.Door.ToString());
             }
             else
             {
@@ -884,7 +884,7 @@ namespace NorteVia.ViewModels.Convenience
 
         /// <summary>
         /// The case labels must match the DropOffType names, since Initialize passes
-        /// DropOffType.MeetAtDoor.ToString(). An unknown string still updates
+        /// DropOffType.Door.ToString(). An unknown string still updates
         /// SelectedDeliveryOption and is tracked, but keeps the previous enum value.
         /// </summary>
         private void SetDeliveryOptionSelected(string deliveryOptionSelected)
@@ -894,13 +894,13 @@ namespace NorteVia.ViewModels.Convenience
             switch (deliveryOptionSelected)
             {
                 case "MeetAtDoor":
-                    _deliveryOptionSelected = DropOffType.MeetAtDoor;
+                    _deliveryOptionSelected = DropOffType.Door;
                     break;
                 case "LeaveAtDoor":
                     _deliveryOptionSelected = DropOffType.LeaveAtDoor;
                     break;
                 case "MeetOutside":
-                    _deliveryOptionSelected = DropOffType.MeetOutside;
+                    _deliveryOptionSelected = DropOffType.Curbside;
                     break;
             }
 
@@ -1001,7 +1001,7 @@ namespace NorteVia.ViewModels.Convenience
                 Pickup = deliveryEstimateRequest.Pickup,
                 OrderSummary = deliveryEstimateRequest.OrderSummary,
 
-                DropOff = new Models.Convenience.Delivery.DropOff
+                DropOff = new Core.Models.Convenience.Delivery.DropOff
                 {
                     Address = deliveryEstimateRequest.DropOffAddress,
 

@@ -1,3 +1,4 @@
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 using AutoMapper;
 using NorteVia.Core.DTOs.Banner.Requests;
 using NorteVia.Core.DTOs.Lubes;

@@ -6,6 +6,7 @@ using NorteVia.Controls.Controls;
 using NorteVia.Core.Converters;
 using NorteVia.Core.Effects;
 using NorteVia.Core.ImageViews;
+using NorteVia.ViewModels.LoginOrRegister;
 using Prism.Mvvm;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -4,6 +4,7 @@ namespace NorteVia.Common.Enums.Convenience
     {
         Collection,
         Delivery,
-        CollectionDelivery
+        CollectionDelivery,
+        StraightToBay,
     };
 }

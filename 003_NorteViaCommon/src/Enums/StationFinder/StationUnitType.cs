@@ -3,6 +3,7 @@ namespace NorteVia.Common.Enums.StationFinder
     public enum StationUnitType
     {
         Facility,
-        RentalUnit
+        RentalUnit,
+        App,
     }
 }

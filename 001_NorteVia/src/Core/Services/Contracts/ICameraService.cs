@@ -19,6 +19,6 @@ namespace NorteVia.Core.Services.Contracts
         /// Returns the photo stream together with a PopupConfig. The caller owns the stream and
         /// should dispose of it. compressionQuality is passed on to the capture.
         /// </summary>
-        Task<(Stream imageStream, PopupConfig popupConfig)> OpenCameraToTakePhotoAsync(CameraDevice cameraDevice, PhotoSize photoSize, int compressionQuality);
+        Task<(Stream imageStream, PopupConfig popupConfig)> OpenCameraToTakePhotoAsync(CameraDevice cameraDevice = CameraDevice.Rear, PhotoSize photoSize = PhotoSize.Full, int compressionQuality = 100);
     }
 }

@@ -68,13 +68,13 @@ namespace NorteVia.Core.Services.Convenience
 
                 return new InitializeOrderResponse
                 {
-                    ResponseCode = InitializeOrderResponse.InitializeOrderResponseCodes.BackendError
+                    ResponseCode = InitializeOrderResponse.InitializeOrderResponseCodes.ErrorCallingApi
                 };
             }
 
             // Local saving happens only on Success; a failed or refused order leaves nothing
             // stored.
-            if (response.ResponseCode == InitializeOrderResponse.InitializeOrderResponseCodes.Success)
+            if (response.ResponseCode == InitializeOrderResponse.InitializeOrderResponseCodes.InitializedSuccessfully)
             {
                 await _transactionRepository.SaveTransactionAsync(response.Transaction);
                 // ToList is null-propagated because the reply may carry no items; the helper
@@ -104,12 +104,12 @@ namespace NorteVia.Core.Services.Convenience
             }
             catch (Exception ex)
             {
-                response = new FinalizeOrderResponse { ResponseCode = FinalizeOrderResponseCodes.BackendError };
+                response = new FinalizeOrderResponse { ResponseCode = FinalizeOrderResponseCodes.ErrorCallingApi };
 
                 await _reversalService.PersistTransactionReversalAsync(new ConvenienceTransactionReversalItem
                 {
                     TransactionId = finalizeOrderRequest.TransactionId,
-                    ReversalStatusId = (int)Enums.Convenience.ReversalStatusType.Queued,
+                    ReversalStatusId = (int)Common.Enums.Convenience.ReversalStatus.ToBeReversed,
                     ReversalReasonMessage = $"Error calling the FinalizeOrderAsync API"
                 });
 

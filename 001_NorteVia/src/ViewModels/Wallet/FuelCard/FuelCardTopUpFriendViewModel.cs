@@ -381,10 +381,10 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                 // The wallet top-up is created before the transaction is generated, and the
                 // transaction uses its reference; a null top-up still reaches the second call with
                 // a null reference, and only afterwards are both results checked.
-                var walletTopUp = await _ecardService.WalletTopUp(topUpAmountInCents: topUpAmountInCents, walletType: WalletType.fuelCard, beneficiaryEmail: BeneficiaryEmail);
+                var walletTopUp = await _ecardService.WalletTopUp(topUpAmountInCents, WalletType.FuelCard, BeneficiaryEmail);
 
                 var transactionInformation =
-                    await _ecardService.GenerateTopUpECardTransaction(reference: walletTopUp?.Reference,
+                    await _ecardService.GenerateTopUpECardTransaction(walletTopUp?.Reference,
                         TransactionType.ECardFuel);
 
                 if (walletTopUp == null || transactionInformation == null)

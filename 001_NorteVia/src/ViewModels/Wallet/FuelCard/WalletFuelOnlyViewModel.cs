@@ -263,7 +263,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                     Skip = _skip,
                     Take = _take,
                     Email = email,
-                    FigmentTransactionType = FigmentTransactionType.FuelCard
+                    FigmentTransactionType = FigmentTransactionType.FuelOnlyCard
                 });
                 // Advances only after a successful fetch, so a failed page is requested again with
                 // the same skip. With take 10 the offsets go 0, 10, 20.
@@ -372,7 +372,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
             if (_isNavigating)
                 return;
             _isNavigating = true;
-            await _navigationService.NavigateAsync("BeneficiarySelection", new Prism.Navigation.NavigationParameters { { "BeneficiaryType", BeneficiaryType.ECard } });
+            await _navigationService.NavigateAsync("BeneficiarySelection", new Prism.Navigation.NavigationParameters { { "BeneficiaryType", BeneficiaryType.FuelOnlyCard } });
             _isNavigating = false;
         }
 
