@@ -4,10 +4,16 @@ using System.Linq;
 using System.Threading.Tasks;
 using LaunchDarkly.Sdk.Client;
 using NorteVia.Core.Repositories.Contracts;
+using NorteVia.Core.Services.Contracts;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.ViewModels.Wallet.Loyalty;
+using NorteVia.ViewModels.Wallet.Loyalty.LoyaltyBrandsControls;
 using NorteVia.Views;
+using NorteVia.Views.Wallet.Loyalty;
+using NorteVia.Views.Wallet.Loyalty.LoyaltyBrandsControls;
+using Servers;
 using Phone;
 using Prism.Ioc;
 using Xamarin.Essentials;
@@ -19,10 +25,16 @@ namespace NorteVia.Tests.Jobs
     [Collection("App on the phone")]
     public class LoyaltyJobTests
     {
+        readonly ServersFixture _servers;
+
+        public LoyaltyJobTests(ServersFixture servers) => _servers = servers;
+
         /// <summary>Starts the app on a new phone, signs in and opens the wallet from the menu.</summary>
         internal static HostRunner SignedInAtWallet()
         {
             ServersFixture.NewPhone();
+            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
             PhoneState.DialogsShown.Clear();
             Preferences.Set("UserHasAcceptedTerms", true);
             var runner = new HostRunner();
@@ -36,14 +48,15 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        /// <summary>Runs body with the flags file's values, with one flag set to value.</summary>
-        static void WithFlag(string flag, bool value, Action body)
+        /// <summary>Runs body with the flags file's values, the named flags switched on or off.</summary>
+        internal static void WithFlags(Action body, params (string Flag, bool Value)[] changes)
         {
             var original = LdClient.FlagsFilePath;
-            var path = Path.Combine(PhoneState.DataFolder, "flags.json");
+            var path = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".flags.json");
             var flags = System.Text.Json.Nodes.JsonNode.Parse(File.ReadAllText(original)).AsObject();
-            flags[flag] = value;
-            Directory.CreateDirectory(PhoneState.DataFolder);
+            foreach (var (flag, value) in changes)
+                flags[flag] = value;
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, flags.ToJsonString());
             LdClient.FlagsFilePath = path;
             try { body(); }
@@ -55,70 +68,212 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D12_LoyaltyCardsV1_AddListEditDelete()
         {
-            ServersFixture.NewPhone();
-            WithFlag("wallet-loyalty-v-2", false, () =>
+            WithFlags(() =>
             {
                 var runner = SignedInAtWallet();
                 var wallet = Vm<WalletDashboardViewModel>(runner);
                 runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
                 var list = Vm<WalletLoyaltyViewModel>(runner);
-                runner.Run(() => list.ItemTappedAsync(list.CardList.Single()));
+                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
 
                 var add = Vm<WalletLoyaltyAddViewModel>(runner);
                 add.CardName = "My card";
-                add.CardNumber = "6009 8765 0000 2222";
+                add.CardNumber = "6001 7777 8888 9999";
                 runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
 
                 Assert.IsType<WalletLoyalty>(runner.TopPage);
-                var card = Assert.Single(list.CardList.Skip(1));
-                Assert.Equal("My card", card.Title);
+                // Cards already at the loyalty provider for this user may be listed too.
+                var card = list.CardList.Single(c => c.Title == "My card");
 
                 runner.Run(() => list.ItemTappedAsync(card));
                 var edit = Vm<WalletLoyaltyEditViewModel>(runner);
                 edit.SelectedCard.Title = "Renamed";
                 runner.Run(() => { edit.UpdateCommand.Execute(); return Task.CompletedTask; });
-                Assert.Equal("Renamed", Assert.Single(list.CardList.Skip(1)).Title);
+                card = list.CardList.Single(c => c.CardNumber == card.CardNumber);
+                Assert.Equal("Renamed", card.Title);
 
-                runner.Run(() => list.ItemTappedAsync(list.CardList[1]));
+                runner.Run(() => list.ItemTappedAsync(card));
                 edit = Vm<WalletLoyaltyEditViewModel>(runner);
                 PhoneState.DialogAnswers.Enqueue("Delete");
                 runner.Run(() => { edit.DeleteCommand.Execute(); return Task.CompletedTask; });
                 Assert.IsType<WalletLoyalty>(runner.TopPage);
-                Assert.Single(list.CardList);
-            });
+                Assert.DoesNotContain(list.CardList, c => c.CardNumber == card.CardNumber);
+            }, ("wallet-loyalty-v-2", false));
         }
 
         [Fact]
         public void D12_ScannedCardNumberIsFilledIn_InvalidAndDuplicateNumbersShowAPopup()
         {
-            ServersFixture.NewPhone();
-            WithFlag("wallet-loyalty-v-2", false, () =>
+            WithFlags(() =>
             {
                 var runner = SignedInAtWallet();
                 var wallet = Vm<WalletDashboardViewModel>(runner);
                 runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
                 var list = Vm<WalletLoyaltyViewModel>(runner);
-                runner.Run(() => list.ItemTappedAsync(list.CardList.Single()));
+                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
                 var add = Vm<WalletLoyaltyAddViewModel>(runner);
 
-                PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("LOYALTY\n6009 8765 0000 2222\nVALID THRU 12/30");
+                PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("LOYALTY\n6001 7777 8888 9999\nVALID THRU 12/30");
                 try { runner.Run(() => { add.ScanImageCommand.Execute(); return Task.CompletedTask; }); }
                 finally { PhoneState.CameraPicture = null; }
-                Assert.Equal("6009876500002222", add.CardNumber);
+                Assert.Equal("6001777788889999", add.CardNumber);
 
                 add.CardNumber = "12345";
                 runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
                 Assert.True(add.Popup.IsVisible);
                 Assert.Equal("Invalid card", add.Popup.Title);
 
-                add.CardNumber = "6009876500002222";
+                add.CardNumber = "6001777788889999";
                 runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
-                runner.Run(() => list.ItemTappedAsync(list.CardList[0]));
+                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
                 add = Vm<WalletLoyaltyAddViewModel>(runner);
-                add.CardNumber = "6009876500002222";
+                add.CardNumber = "6001777788889999";
                 runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
                 Assert.Equal("Card already added", add.Popup.Title);
-            });
+            }, ("wallet-loyalty-v-2", false));
+        }
+
+        /// <summary>Signs in and opens Loyalty points v2 from the wallet.</summary>
+        static (HostRunner, LoyaltyPointsViewModel) AtLoyaltyPoints()
+        {
+            var runner = SignedInAtWallet();
+            var wallet = Vm<WalletDashboardViewModel>(runner);
+            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "LoyaltyPoints")));
+            Assert.IsType<LoyaltyPoints>(runner.TopPage);
+            return (runner, Vm<LoyaltyPointsViewModel>(runner));
+        }
+
+        static void Tap(HostRunner runner, System.Windows.Input.ICommand command, object parameter = null)
+            => runner.Run(() => { command.Execute(parameter); return Task.CompletedTask; });
+
+        [Fact]
+        public void D13_LoyaltyPointsCardsTab_ScanAddEditDelete()
+        {
+            var (runner, loyalty) = AtLoyaltyPoints();
+            // Cards already at the loyalty provider for this user may be listed too.
+            const string Masked = "6001********9999";
+            Assert.DoesNotContain(loyalty.LoyaltyCards, c => c.CardNumber == Masked);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("6001 7777 8888 9999");
+            try { Tap(runner, loyalty.ScanCardCommand); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.True(loyalty.AddOrEditLoyaltyCardDialogVisible);
+            Assert.True(loyalty.LoyaltyAddCardButtonEnabled);
+            loyalty.CardName = "Points";
+            Tap(runner, loyalty.AddOrEditCardModalUi.PrimaryButtonCommand);
+            var card = loyalty.LoyaltyCards.Single(c => c.CardNumber == Masked);
+            Assert.Equal("Points", card.Name);
+            Assert.False(loyalty.AddOrEditLoyaltyCardDialogVisible);
+
+            Tap(runner, loyalty.OpenAddOrEditCardDialogCommand, card);
+            loyalty.CardName = "Renamed";
+            Tap(runner, loyalty.AddOrEditCardModalUi.PrimaryButtonCommand);
+            Assert.Equal("Renamed", loyalty.LoyaltyCards.Single(c => c.CardNumber == Masked).Name);
+            Tap(runner, loyalty.Popup.SubmitCommand);
+
+            Tap(runner, loyalty.OpenAddOrEditCardDialogCommand, loyalty.LoyaltyCards.Single(c => c.CardNumber == Masked));
+            Tap(runner, loyalty.AddOrEditCardModalUi.SecondaryButtonCommand);
+            Assert.True(loyalty.Popup.IsVisible);
+            Tap(runner, loyalty.Popup.SubmitCommand);
+            Assert.DoesNotContain(loyalty.LoyaltyCards, c => c.CardNumber == Masked);
+            Assert.True(runner.App.Container.Resolve<ILoyaltyCardRepository>().GetLoyaltyCardByCardNumberAsync(card.CardNumber).Result.IsDeleted);
+        }
+
+        [Fact]
+        public void D13_InvalidNumberKeepsAddOff_DuplicateShowsError_ScanWithoutNumberOrCameraShowsPopup()
+        {
+            var (runner, loyalty) = AtLoyaltyPoints();
+
+            Tap(runner, loyalty.OpenAddOrEditCardDialogCommand);
+            loyalty.CardNumber = "1234";
+            Assert.False(loyalty.LoyaltyAddCardButtonEnabled);
+            loyalty.CardNumber = "6001777788889999";
+            Tap(runner, loyalty.AddOrEditCardModalUi.PrimaryButtonCommand);
+            Tap(runner, loyalty.OpenAddOrEditCardDialogCommand);
+            loyalty.CardNumber = "6001777788889999";
+            Tap(runner, loyalty.AddOrEditCardModalUi.PrimaryButtonCommand);
+            Assert.True(loyalty.ShouldDisplayErrorMessage);
+            Assert.Equal("This card has already been added.", loyalty.ErrorMessage);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("NO NUMBER HERE");
+            try { Tap(runner, loyalty.ScanCardCommand); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.True(loyalty.Popup.IsVisible);
+            Tap(runner, loyalty.Popup.SubmitCommand);
+
+            PhoneState.DeniedPermissions.Add("Camera");
+            try { Tap(runner, loyalty.ScanCardCommand); }
+            finally { PhoneState.DeniedPermissions.Remove("Camera"); }
+            Assert.True(loyalty.Popup.IsVisible);
+        }
+
+        [Fact]
+        public void D14_RegisterForLanvofenLoyalty()
+        {
+            WithFlags(() =>
+            {
+                var (runner, loyalty) = AtLoyaltyPoints();
+                var lanvofen = loyalty.LanvofenLoyaltyUi;
+                Assert.True(lanvofen.LanvofenLoyaltyFeatureIsEnabled);
+
+                Tap(runner, lanvofen.OpenRegisterDialogCommand);
+                Assert.True(lanvofen.RegisterDialogIsVisible);
+                Tap(runner, lanvofen.ViewTermsCommand);
+                Assert.Contains(PhoneState.Requests, r => r.EndsWith("/pages/loyalty-terms"));
+
+                lanvofen.UsersTitle = "Ms";
+                lanvofen.UsersName = "Thandi";
+                lanvofen.UsersSurname = "Mokoena";
+                lanvofen.SelectedIdType = lanvofen.IdTypes[0];
+                lanvofen.UsersIdNumber = "9001010000080";
+                lanvofen.UsersCellnumber = "0821234567";
+                Tap(runner, lanvofen.RegisterCommand);
+                Assert.Equal("Please accept the Terms & Conditions", lanvofen.ValidationError);
+                Assert.True(lanvofen.RegisterDialogIsVisible);
+
+                lanvofen.UserHasAcceptedTermsAndConditions = true;
+                Tap(runner, lanvofen.RegisterCommand);
+                Assert.False(lanvofen.RegisterDialogIsVisible);
+                Assert.True(lanvofen.UserIsRegisteredForLanvofenLoyalty);
+                var card = loyalty.LoyaltyCards.Single(c => c.Issuer == "Lanvofen" && c.CardNumber == null);
+                Assert.False(card.IsEditable);
+            }, ("lanvofen-loyalty-under-construction", true));
+        }
+
+        [Fact]
+        public void D15_LinkMyPhoneNumberToPartnerBrands()
+        {
+            WithFlags(() =>
+            {
+                var (runner, loyalty) = AtLoyaltyPoints();
+                Tap(runner, loyalty.ViewLoyaltyBrandsCommand);
+                Assert.True(loyalty.LoyaltyBrandsSelected);
+                Assert.Equal(2, loyalty.LoyaltyVendors.Count);
+
+                Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "82123");
+                Assert.Equal("Enter the 9 digits of your number after +27", loyalty.RegisterPhoneNumberResultMessage);
+
+                Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "821234567");
+                Assert.True(loyalty.PhoneNumberHasBeenRegistered);
+                Assert.Equal("Updated", loyalty.RegisterPhoneNumberResultMessage);
+
+                var brands = Assert.IsType<LoyaltyBrandsCardViewModel>(Descendants(runner.TopPage).OfType<LoyaltyBrandsCard>().Single().BindingContext);
+                Assert.All(brands.UserLoyaltyVendors, v => Assert.Equal("821234567", v.UserIdForVendor));
+
+                var email = runner.App.Container.Resolve<IUserManager>().GetEmailAsync().Result;
+                var sent = ServersApp.StoreOf(_servers.Servers).List(email, "userLoyaltyVendors");
+                Assert.All(sent, v => Assert.Equal("+27821234567", v["UserIdForVendor"].ToString()));
+            }, ("loyalty-vendors-under-construction", true));
+        }
+
+        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var descendant in Descendants(child))
+                    yield return descendant;
+            }
         }
     }
 }
