@@ -266,6 +266,98 @@ namespace NorteVia.Tests.Jobs
             }, ("loyalty-vendors-under-construction", true));
         }
 
+        /// <summary>A voucher the payment provider has issued, not yet in anybody's wallet.</summary>
+        string NewVoucher(decimal value)
+        {
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var number = store.NewNumber();
+            store.Vouchers[number] = new System.Text.Json.Nodes.JsonObject
+            {
+                ["VoucherNumber"] = number, ["Token"] = long.Parse(store.NewNumber()), ["VoucherType"] = "Voucher", ["VoucherValue"] = value, ["Balance"] = value,
+                ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddDays(30), ["Status"] = "Valid",
+            };
+            return number;
+        }
+
+        /// <summary>Signs in and opens the voucher wallet (no menu entry leads there).</summary>
+        static (HostRunner, WalletVoucherViewModel) AtVouchers()
+        {
+            var runner = SignedInAtWallet();
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("WalletVoucher"));
+            return (runner, Vm<WalletVoucherViewModel>(runner));
+        }
+
+        static void AddVoucher(HostRunner runner, WalletVoucherViewModel vouchers, string number)
+        {
+            runner.Run(() => vouchers.ItemTappedEvent(vouchers.VoucherList.Single(v => v.Navigation == "WalletVoucherAdd")));
+            var add = Vm<WalletVoucherAddViewModel>(runner);
+            add.VoucherNumber = number;
+            Tap(runner, add.AddVoucherCommand);
+        }
+
+        [Fact]
+        public void D16_VouchersShowTheirBalanceFromTheProvider()
+        {
+            var number = NewVoucher(150m);
+            var (runner, vouchers) = AtVouchers();
+            AddVoucher(runner, vouchers, number);
+            Assert.Equal(150m, vouchers.VoucherList.Single(v => v.VoucherNumber == number).Balance);
+
+            ServersApp.StoreOf(_servers.Servers).Vouchers[number]["Balance"] = 40m;
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("WalletVoucher"));
+            vouchers = Vm<WalletVoucherViewModel>(runner);
+            Assert.Equal(40m, vouchers.VoucherList.Single(v => v.VoucherNumber == number).Balance);
+        }
+
+        [Fact]
+        public void D16_BalancesThatCannotBeRefreshedShowAnAlert()
+        {
+            var number = NewVoucher(80m);
+            var (runner, vouchers) = AtVouchers();
+            AddVoucher(runner, vouchers, number);
+
+            ServersApp.StoreOf(_servers.Servers).Vouchers.Remove(number);
+            runner.Run(() => vouchers.LoadVouchersAsync());
+            Assert.Contains("Alert: Unable to refresh your voucher balances", PhoneState.DialogsShown);
+            Assert.Equal(80m, vouchers.VoucherList.Single(v => v.VoucherNumber == number).Balance);
+        }
+
+        [Fact]
+        public void D17_AddAVoucher()
+        {
+            var number = NewVoucher(75m);
+            var (runner, vouchers) = AtVouchers();
+            AddVoucher(runner, vouchers, number);
+
+            Assert.IsType<WalletVoucher>(runner.TopPage);
+            Assert.True(ServersApp.StoreOf(_servers.Servers).Vouchers[number]["Registered"].GetValue<bool>());
+            var stored = runner.App.Container.Resolve<NorteVia.Core.Services.Contracts.IVoucherService>().GetVoucherByVoucherNumberAsync(number).Result;
+            Assert.Equal(75m, stored.Balance);
+        }
+
+        [Fact]
+        public void D17_InvalidUnknownAndDuplicateVouchersShowAnError()
+        {
+            var number = NewVoucher(20m);
+            var (runner, vouchers) = AtVouchers();
+            AddVoucher(runner, vouchers, "12AB");
+            var add = Vm<WalletVoucherAddViewModel>(runner);
+            Assert.Equal("This voucher number is not valid.", add.ErrorMessage);
+
+            // A number the provider never issued is refused by it.
+            add.VoucherNumber = "9999999999";
+            add.ErrorMessage = null;
+            Tap(runner, add.AddVoucherCommand);
+            Assert.True(add.ShouldDisplayErrorMessage);
+            Assert.Equal("This voucher number is not valid.", add.ErrorMessage);
+
+            add.VoucherNumber = number;
+            Tap(runner, add.AddVoucherCommand);
+            AddVoucher(runner, vouchers, number);
+            Assert.Equal("This voucher has already been added.", Vm<WalletVoucherAddViewModel>(runner).ErrorMessage);
+        }
+
         static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
         {
             foreach (var child in ((IElementController)element).LogicalChildren)
