@@ -2,6 +2,7 @@ using AutoMapper;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.DTOs.Requests;
+using NorteVia.Core.DTOs.Requests.Vehicles;
 using NorteVia.Core.DTOs.Stations;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.StationFinder;
@@ -22,6 +23,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Logbook
             CreateMap<DashboardVehicle, PaymentVehicleSelection>();
+            CreateMap<VehicleWithDetail, VehicleWithDetailCreateRequest>();
 
             CreateMap<Core.DTOs.Logbook.LogbookEntry, Core.Models.LogbookEntry>()
                 .ForMember(dest => dest.IsDeleted, opt => opt.MapFrom(src => false));
