@@ -1,5 +1,5 @@
 // Seeds the promotions container ("assets") of the azurite blob emulator with the pictures under
-// promotions/, once azurite answers. Azurite itself serves the blobs.
+// promotions/, in the folder the app lists (promotions/consumerapp/), once azurite answers. Azurite itself serves the blobs.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -23,7 +23,7 @@ namespace Servers
                 {
                     await container.CreateIfNotExistsAsync(BlobContainerPublicAccessType.Blob, null, null);
                     foreach (var file in Directory.GetFiles(folder))
-                        await container.GetBlockBlobReference(Path.GetFileName(file)).UploadFromFileAsync(file);
+                        await container.GetBlockBlobReference("promotions/consumerapp/" + Path.GetFileName(file)).UploadFromFileAsync(file);
                     return;
                 }
                 catch (Exception) { await Task.Delay(1000); }

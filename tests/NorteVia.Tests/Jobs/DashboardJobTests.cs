@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using LaunchDarkly.Sdk.Client;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.Views;
+using Phone;
+using Servers;
+using Promotions = NorteVia.Views.Promotions;
+using WalletDashboard = NorteVia.Views.WalletDashboard;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    /// <summary>Starts the app on a new phone, with extra feature flags, and signs in to the dashboard.</summary>
+    public sealed class SignedInApp : IDisposable
+    {
+        private static readonly string DefaultFlagsFile = LdClient.FlagsFilePath;
+
+        public HostRunner Runner { get; } = new HostRunner();
+
+        public SignedInApp(params (string Flag, bool On)[] flags)
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            PhoneState.Requests.Clear();
+            var values = JsonSerializer.Deserialize<Dictionary<string, bool>>(File.ReadAllText(DefaultFlagsFile));
+            foreach (var (flag, on) in flags)
+                values[flag] = on;
+            Directory.CreateDirectory(PhoneState.DataFolder);
+            LdClient.FlagsFilePath = Path.Combine(PhoneState.DataFolder, "flags.json");
+            File.WriteAllText(LdClient.FlagsFilePath, JsonSerializer.Serialize(values));
+
+            Preferences.Set("UserHasAcceptedTerms", true);
+            Runner.Start();
+            var signIn = (AuthenticationPageViewModel)Runner.TopPage.BindingContext;
+            Run(() => signIn.LoginOrRegisterCommand.Execute());
+        }
+
+        public Page TopPage => Runner.TopPage;
+
+        public DashboardViewModel Dashboard => (DashboardViewModel)TopPage.BindingContext;
+
+        public void Run(Action tap) => Runner.Run(() => { tap(); return Task.CompletedTask; });
+
+        public void Back() => Runner.Run(() => TopPage.Navigation.PopAsync());
+
+        public void Dispose()
+        {
+            LdClient.FlagsFilePath = DefaultFlagsFile;
+            PhoneState.DialogAnswers.Clear();
+        }
+    }
+
+    /// <summary>
+    /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started with npx when
+    /// nothing answers there, and seeded with the servers' promotion pictures.
+    /// </summary>
+    public sealed class Azurite : IDisposable
+    {
+        private readonly Process _process;
+
+        public Azurite()
+        {
+            if (!Answers())
+            {
+                var folder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "azurite");
+                _process = Process.Start(new ProcessStartInfo("npx", $"--yes azurite@3.37.0 --blobHost 127.0.0.1 --blobPort 10000 --location {folder} --silent --skipApiVersionCheck")
+                {
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                });
+                Assert.True(SpinWait.SpinUntil(Answers, TimeSpan.FromMinutes(3)), "azurite did not start on 127.0.0.1:10000");
+            }
+            Servers.Promotions.SeedAsync(Servers.Promotions.DevelopmentStorage).GetAwaiter().GetResult();
+        }
+
+        private static bool Answers()
+        {
+            try
+            {
+                using var client = new TcpClient();
+                client.Connect("127.0.0.1", 10000);
+                return true;
+            }
+            catch (SocketException)
+            {
+                Thread.Sleep(500);
+                return false;
+            }
+        }
+
+        public void Dispose()
+        {
+            if (_process != null && !_process.HasExited)
+                _process.Kill(entireProcessTree: true);
+        }
+    }
+
+    [Collection("App on the phone")]
+    public class DashboardJobTests
+    {
+        private readonly ServersFixture _servers;
+
+        public DashboardJobTests(ServersFixture servers) => _servers = servers;
+
+        [Fact]
+        public void B1_DashboardShowsBalancesAndEmail()
+        {
+            using var app = new SignedInApp();
+
+            Assert.IsType<DashboardView>(app.TopPage);
+            Assert.Equal("1card: R 0.00", app.Dashboard.OneCardBalanceToDisplay);
+            Assert.Equal("1card fuel: R 500.00", app.Dashboard.OneCardFuelBalanceToDisplay);
+            Assert.Equal("thandi.mokoena@example.com", app.Dashboard.UserEmailToDisplay);
+        }
+
+        [Fact]
+        public void B2_BackOnTheDashboardClosesTheApp()
+        {
+            // The tiles' pages are opened in their own jobs (E1, C1, I1, M1, F1).
+            using var app = new SignedInApp();
+
+            app.Run(() => app.TopPage.SendBackButtonPressed());
+
+            Assert.Contains("close", PhoneState.Requests);
+        }
+
+        [Fact]
+        public void B3_BannersShowOpenAndDismiss()
+        {
+            using var app = new SignedInApp(("banners", true));
+            var dashboard = app.Dashboard;
+
+            Assert.True(dashboard.HasActiveBanners);
+            var promotion = dashboard.Banners.Single(b => b.Banner.PrimaryDescription == "Fuel up and win");
+            Assert.DoesNotContain(dashboard.Banners, b => b.Banner.PrimaryDescription.Contains("over"));
+
+            app.Run(() => dashboard.BannerNavigationCommand.Execute(promotion));
+            Assert.IsType<Promotions>(app.TopPage);
+            app.Back();
+
+            app.Run(() => dashboard.DismissBannerCommand.Execute(promotion));
+            Assert.True(promotion.IsDismissed);
+            // The interaction is sent without waiting for the answer.
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var interactions = store.List("thandi.mokoena@example.com", "bannerInteractions");
+            Assert.True(SpinWait.SpinUntil(() => { lock (store.Lock) return interactions.Any(i => i.Str("BannerId") == promotion.Banner.Id.ToString() && i.Bool("IsDismissed")); }, 5000));
+        }
+
+        [Fact]
+        public void B3_ACompetitionBannerCannotBeDismissed()
+        {
+            using var app = new SignedInApp(("banners", true));
+            var competition = app.Dashboard.Banners.Single(b => !b.Banner.IsDismissibleByUser);
+
+            app.Run(() => app.Dashboard.DismissBannerCommand.Execute(competition));
+
+            Assert.False(competition.IsDismissed);
+        }
+
+        [Fact]
+        public void B4_MasterPassPreRegistration()
+        {
+            using var app = new SignedInApp();
+            Assert.True(app.Dashboard.MasterpassRegistrationPopUpIsVisible);
+
+            app.Run(() => app.Dashboard.MasterpassPopUpOKClickedCommand.Execute());
+
+            Assert.False(app.Dashboard.MasterpassRegistrationPopUpIsVisible);
+            Assert.Contains("masterpass: register", PhoneState.Requests);
+            Assert.True(Preferences.Get("UserHasCompletedMasterPassRegistration", false));
+        }
+
+        [Fact]
+        public void B4_LaterClosesThePopUpWithoutRegistering()
+        {
+            using var app = new SignedInApp();
+
+            app.Run(() => app.Dashboard.MasterpassPopUpLaterClickedCommand.Execute());
+
+            Assert.False(app.Dashboard.MasterpassRegistrationPopUpIsVisible);
+            Assert.DoesNotContain("masterpass: register", PhoneState.Requests);
+        }
+
+        [Fact]
+        public void B5_SideMenuOpensWalletAndProfile()
+        {
+            using var app = new SignedInApp();
+            var menu = (FlyoutPageViewModel)((FlyoutPage)app.Runner.App.MainPage).BindingContext;
+
+            Assert.Equal("Thandi Mokoena", menu.FullName);
+            var wallet = menu.MenuItems.Single(i => i.ItemText == "WALLET");
+            app.Run(() => menu.ItemTappedCommand.Execute(wallet));
+            Assert.IsType<WalletDashboard>(app.TopPage);
+
+            app.Run(() => menu.NavigateToUserProfileCommand.Execute());
+            Assert.IsType<UserProfile>(app.TopPage);
+        }
+
+        [Fact]
+        public void B6_SessionRecordingIsAskedOnce()
+        {
+            PhoneState.DialogAnswers.Enqueue("Branolor pop up submit button text");
+            using var app = new SignedInApp(("branolor-enabled", true));
+
+            Assert.Contains(PhoneState.DialogsShown, d => d.StartsWith("Branolor pop up title"));
+            Assert.Equal("true", SecureStorage.GetAsync("BranolorEnabled").Result);
+            Assert.Equal("true", SecureStorage.GetAsync("BranolorPopupHasBeenShown").Result);
+        }
+
+        [Fact]
+        public void I1_PromotionsShowTheStoredPictures()
+        {
+            using var azurite = new Azurite();
+            using var app = new SignedInApp();
+
+            app.Run(() => app.Dashboard.ShowPromotionsPageCommand.Execute());
+
+            var promotions = Assert.IsType<PromotionsViewModel>(Assert.IsType<Promotions>(app.TopPage).BindingContext);
+            Assert.True(promotions.ShowPromotions);
+            var picture = Assert.Single(promotions.PromotionsList);
+            Assert.EndsWith("/fuel-up-and-win.png", picture.ImageUrl);
+            using var http = new HttpClient();
+            Assert.True(http.GetAsync(picture.ImageUrl).Result.IsSuccessStatusCode);
+        }
+    }
+}
