@@ -18,6 +18,7 @@ namespace NorteVia.AutoMapper.Profiles
             CreateMap<PrivateLabelCardResult, LoyaltyCard>();
             CreateMap<VoucherRegistrationResult, Voucher>();
             CreateMap<TransactionItemRequest, TransactionItem>();
+            CreateMap<BasketItem, TransactionItem>();
             #endregion
 
             #region Logbook

@@ -1,0 +1,331 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using NorteVia.Common.Enums;
+using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.Services.Contracts;
+using NorteVia.DataAccess.Repositories.Contracts;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.ViewModels.Payment;
+using NorteVia.Views;
+using NorteVia.Views.LoginOrRegister;
+using LaunchDarkly.Sdk.Client;
+using Phone;
+using Prism.Ioc;
+using Prism.Navigation;
+using Servers;
+using Xamarin.Essentials;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    /// <summary>Jobs E5-E14: paying a scanned sale, its result, tips, ratings and feedback.</summary>
+    [Collection("App on the phone")]
+    public class PaymentJobTests
+    {
+        const string User = "thandi.mokoena@example.com";
+        readonly Store _store;
+
+        public PaymentJobTests(ServersFixture servers) => _store = ServersApp.StoreOf(servers.Servers);
+
+        /// <summary>A signed-in user on the dashboard.</summary>
+        static HostRunner SignedIn()
+        {
+            ServersFixture.NewPhone();
+            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
+            PhoneState.CardDeclined = false;
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            return runner;
+        }
+
+        /// <summary>The till rings up a sale; its 10-digit reference is the QR code.</summary>
+        string NewSale(decimal amount) => Fdl.Create(_store, new JsonObject
+        {
+            ["Amount"] = amount, ["SiteId"] = "ST001", ["MerchantName"] = "NorteVia Rosebank",
+            ["Basket"] = new JsonArray(new JsonObject { ["Name"] = "Unleaded 95", ["Category"] = "Petrol", ["Quantity"] = 1, ["TotalPriceIncludingTax"] = amount, ["Amount"] = amount }),
+        }).Str("Reference");
+
+        static T Resolve<T>(HostRunner runner) => runner.App.Container.Resolve<T>();
+
+        static T Await<T>(HostRunner runner, Func<Task<T>> call)
+        {
+            T result = default;
+            runner.Run(async () => result = await call());
+            return result;
+        }
+
+        /// <summary>What ScanQR hands the payment pages after a scan: the server's transaction, typed FuelOrConvenience.</summary>
+        static TransactionInformation Scanned(HostRunner runner, string reference)
+        {
+            var information = Await(runner, () => Resolve<IConsumerAppAPIService>(runner).GetTransactionInformationAsync(reference));
+            information.TransactionType = TransactionType.FuelOrConvenience;
+            return information;
+        }
+
+        /// <summary>Opens a page from the one on top, as the app's own relative navigation does.</summary>
+        static void Open(HostRunner runner, string page, NavigationParameters parameters = null)
+            => runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync(page, parameters ?? new NavigationParameters()));
+
+        static void Tap(HostRunner runner, System.Windows.Input.ICommand command)
+            => runner.Run(() => { command.Execute(null); return Task.CompletedTask; });
+
+        /// <summary>Opens the scanned sale on a payment page.</summary>
+        static void Pay(HostRunner runner, string page, string reference)
+            => Open(runner, page, new NavigationParameters { { "TransactionInformation", Scanned(runner, reference) } });
+
+        /// <summary>The user's 1card wallet, registered by the app, with money on it at the payment provider.</summary>
+        JsonObject Fund1Card(HostRunner runner, decimal balance)
+        {
+            var card = Await(runner, () => Resolve<IECardService>(runner).GetOrRegisterAsync("Wallet", string.Empty));
+            var account = _store.Cards[card.Token.ToString()];
+            account["Balance"] = balance;
+            return account;
+        }
+
+        JsonObject Recorded(string reference) => _store.List(User, "transactions").FirstOrDefault(t => t.Get("Transaction").Str("Reference") == reference);
+
+        PaymentResultViewModel ShowsSuccess(HostRunner runner)
+        {
+            Assert.True(runner.TopPage is NorteVia.Views.Payment.PaymentResult, runner.DescribeTopPage() + Environment.NewLine + string.Join(Environment.NewLine, Microsoft.AppCenter.Analytics.Analytics.TrackedEvents.Where(e => e.Properties != null && e.Properties.ContainsKey("ExceptionMessage")).Select(e => e.Name + ": " + e.Properties["ExceptionMessage"] + " " + (e.Properties.TryGetValue("TransactionCreateRequest", out var r) ? r : ""))));
+            return Assert.IsType<PaymentResultViewModel>(runner.TopPage.BindingContext);
+        }
+
+        [Fact]
+        public void E5_PayByBankCardViaMasterPass()
+        {
+            var runner = SignedIn();
+            var sale = NewSale(80m);
+
+            Pay(runner, "BankCardPayment", sale);
+
+            Assert.Contains($"masterpass: checkout {sale}", PhoneState.Requests);
+            ShowsSuccess(runner);
+            Assert.Equal("Succeeded", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
+        }
+
+        [Fact]
+        public void E5_DeclinedCardShowsTheError()
+        {
+            var runner = SignedIn();
+            var sale = NewSale(80m);
+            PhoneState.CardDeclined = true;
+
+            Pay(runner, "BankCardPayment", sale);
+            PhoneState.CardDeclined = false;
+
+            Assert.IsType<Error>(runner.TopPage);
+            Assert.Equal("Failed", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
+        }
+
+        [Fact]
+        public void E6_PayWithThe1CardBalance()
+        {
+            var runner = SignedIn();
+            var card = Fund1Card(runner, 200m);
+            var sale = NewSale(80m);
+
+            Pay(runner, "PaymentECard", sale);
+            var page = Assert.IsType<PaymentECardViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal(200m, page.Balance);
+            Assert.Equal("80.00", page.PaymentAmount);
+            Tap(runner, page.PayWithECardCommand);
+
+            ShowsSuccess(runner);
+            Assert.Equal("Paid", _store.Transactions[sale].Str("Status"));
+            Assert.Equal(120m, card.Dec("Balance"));
+        }
+
+        [Fact]
+        public void E6_AmountAbove1CardBalanceIsRefused()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 50m);
+            var sale = NewSale(80m);
+
+            Pay(runner, "PaymentECard", sale);
+            var page = Assert.IsType<PaymentECardViewModel>(runner.TopPage.BindingContext);
+            page.PaymentAmount = "70";
+            Tap(runner, page.PayWithECardCommand);
+
+            Assert.Equal("Your 1card balance is too low for this amount", page.ErrorText);
+            Assert.IsType<PaymentECard>(runner.TopPage);
+            Assert.Equal("Pending", _store.Transactions[sale].Str("Status"));
+        }
+
+        [Fact]
+        public void E7_PayWith1CardFuelAndBankCardForTheRest()
+        {
+            var runner = SignedIn();
+            var fuelCard = _store.Cards["5100000001"];
+            fuelCard["Balance"] = 30m;
+            var sale = NewSale(80m);
+
+            Pay(runner, "PaymentFuelCard", sale);
+            var page = Assert.IsType<PaymentFuelCardViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal("30.00", page.PaymentAmount);
+            Tap(runner, page.PayWithFuelCardCommand);
+            Assert.True(page.ConfirmPopupIsVisible);
+            Tap(runner, page.ConfirmPopupCommand);
+
+            Assert.Equal(0m, fuelCard.Dec("Balance"));
+            Assert.Contains($"masterpass: checkout {sale}", PhoneState.Requests);
+            ShowsSuccess(runner);
+        }
+
+        [Fact]
+        public void E7_EmptyFuelCardSaysSo()
+        {
+            var runner = SignedIn();
+            _store.Cards["5100000001"]["Balance"] = 0m;
+
+            Pay(runner, "PaymentFuelCard", NewSale(80m));
+
+            var page = Assert.IsType<PaymentFuelCardViewModel>(runner.TopPage.BindingContext);
+            Assert.True(page.PopUpMessageIsVisible);
+            Assert.Equal("No 1card fuel balance", page.PopUpErrorTitle);
+        }
+
+        [Fact]
+        public void E8_PayWithAVoucher()
+        {
+            var runner = SignedIn();
+            var number = _store.NewNumber();
+            _store.Vouchers[number] = new JsonObject
+            {
+                ["VoucherNumber"] = number, ["Token"] = long.Parse(_store.NewNumber()), ["VoucherType"] = "Voucher", ["VoucherValue"] = 100m, ["Balance"] = 100m,
+                ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddYears(1), ["Status"] = "Valid", ["WalletType"] = "Voucher",
+            };
+            Await(runner, () => Resolve<NorteVia.Core.Services.Contracts.IVoucherService>(runner).CreateAsync(number));
+            var sale = NewSale(80m);
+
+            Pay(runner, "PaymentVoucherSelection", sale);
+            var page = Assert.IsType<PaymentVoucherSelectionViewModel>(runner.TopPage.BindingContext);
+            var voucher = Assert.Single(page.VoucherList, v => v.VoucherNumber == number);
+            runner.Run(() => { page.VoucherItemTappedCommand.Execute(voucher); return Task.CompletedTask; });
+
+            ShowsSuccess(runner);
+            Assert.Equal(20m, _store.Vouchers[number].Dec("Balance"));
+            Assert.Equal("Paid", _store.Transactions[sale].Str("Status"));
+        }
+
+        [Fact]
+        public void E9_CompleteAndRecordThePayment()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 100m);
+            var sale = NewSale(60m);
+
+            Pay(runner, "PaymentECard", sale);
+            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+
+            ShowsSuccess(runner);
+            Assert.Equal("Succeeded", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
+            var stored = Await(runner, () => Resolve<ITransactionRepository>(runner).GetTransactionsAsync());
+            Assert.Contains(stored, t => t.Reference == sale);
+        }
+
+        [Fact]
+        public void E9_ServerErrorOnPaymentShowsTheErrorPage()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 100m);
+            var sale = NewSale(60m);
+            Pay(runner, "PaymentECard", sale);
+            _store.Transactions.Remove(sale);
+
+            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+
+            Assert.IsType<Error>(runner.TopPage);
+        }
+
+        [Fact]
+        public void E10_PaymentResultOkOpensRating()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 100m);
+            var sale = NewSale(60m);
+            Pay(runner, "PaymentECard", sale);
+            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+            var result = ShowsSuccess(runner);
+            Assert.Equal(60m, result.PageConfiguration.AmountPaid);
+
+            Tap(runner, result.PrimaryButtonCommand);
+
+            Assert.IsType<Rating>(runner.TopPage);
+        }
+
+        [Fact]
+        public void E12_RateTheStationAfterPaying()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 100m);
+            var sale = NewSale(60m);
+            Pay(runner, "PaymentECard", sale);
+            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+            Tap(runner, ShowsSuccess(runner).PrimaryButtonCommand);
+            var rating = Assert.IsType<RatingViewModel>(runner.TopPage.BindingContext);
+
+            rating.SliderValue = 4;
+            rating.CommentText = "Quick service";
+            Tap(runner, rating.SubmitCommand);
+
+            Assert.Contains(_store.List(User, "ratings"), r => r.Str("Reference") == sale && r.Str("Value") == "4" && r.Str("Description") == "Quick service");
+            Assert.Contains(_store.List(User, "transactionRatings"), r => r.Str("TransactionReference") == sale);
+            Assert.IsType<DashboardView>(runner.TopPage);
+        }
+
+        [Fact]
+        public void E13_GiveGeneralFeedback()
+        {
+            var flags = LdClient.FlagsFilePath;
+            var withFeedback = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "flags-feedback.json");
+            var values = JsonNode.Parse(File.ReadAllText(flags)).AsObject();
+            values["give-us-feedback-v-1-enabled"] = true;
+            Directory.CreateDirectory(Path.GetDirectoryName(withFeedback));
+            File.WriteAllText(withFeedback, values.ToJsonString());
+            LdClient.FlagsFilePath = withFeedback;
+            HostRunner runner;
+            try { runner = SignedIn(); }
+            finally { LdClient.FlagsFilePath = flags; }
+            var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
+            var feedback = menu.MenuItems.Single(i => i.UserActivity == NorteVia.Core.Enums.UserActivity.NavigateToGiveUsFeedback);
+            Assert.True(feedback.FeatureEnabled);
+
+            runner.Run(() => { menu.ItemTappedCommand.Execute(feedback); return Task.CompletedTask; });
+            var rating = Assert.IsType<RatingViewModel>(runner.TopPage.BindingContext);
+            rating.SliderValue = 5;
+            rating.CommentText = "Love the app";
+            Tap(runner, rating.SubmitCommand);
+
+            Assert.Contains(_store.List(User, "ratings"), r => r.Str("Description") == "Love the app" && r.Str("Value") == "5");
+            Assert.IsType<DashboardView>(runner.TopPage);
+        }
+
+        [Fact]
+        public void E14_LegacyResultPages()
+        {
+            var runner = SignedIn();
+            var sale = NewSale(45m);
+
+            Open(runner, "Success", new NavigationParameters { { "TransactionInformation", Scanned(runner, sale) }, { "TransactionAmount", 45m } });
+            var success = Assert.IsType<SuccessViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal(45m, success.TransactionAmount);
+            Tap(runner, success.OKCommand);
+            Assert.IsType<Rating>(runner.TopPage);
+
+            Open(runner, "PaymentSuccessful");
+            Assert.Equal("PAYMENT SUCCESSFUL", runner.TopPage.Title);
+            Open(runner, "PaymentFailed");
+            Assert.Equal("PAYMENT FAILED", runner.TopPage.Title);
+        }
+    }
+}
