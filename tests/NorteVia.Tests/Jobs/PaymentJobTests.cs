@@ -11,6 +11,7 @@ using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Payment;
+using NorteVia.ViewModels.TipAnAttendant;
 using NorteVia.Views;
 using NorteVia.Views.LoginOrRegister;
 using LaunchDarkly.Sdk.Client;
@@ -218,6 +219,18 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void E8_NoVoucherSaysSo()
+        {
+            var runner = SignedIn();
+
+            Pay(runner, "PaymentVoucherSelection", NewSale(80m));
+
+            var page = Assert.IsType<PaymentVoucherSelectionViewModel>(runner.TopPage.BindingContext);
+            Assert.True(page.ShowNoItems);
+            Assert.False(page.ShowList);
+        }
+
+        [Fact]
         public void E9_CompleteAndRecordThePayment()
         {
             var runner = SignedIn();
@@ -261,6 +274,41 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, result.PrimaryButtonCommand);
 
             Assert.IsType<Rating>(runner.TopPage);
+        }
+
+        [Fact]
+        public void E11_TipAForecourtAttendant()
+        {
+            var runner = SignedIn();
+            var attendant = _store.NewNumber();
+
+            // What ScanQR does with a tip QR (the scanner page itself is E1's).
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync(
+                "/FlyoutPageView/NavigationPage/DashboardView/PaymentTipAnAttendant", new NavigationParameters { { "QRCode", attendant }, { "TransactionToRateInformation", null } }));
+            var page = Assert.IsType<PaymentTipAnAttendantViewModel>(runner.TopPage.BindingContext);
+            page.AmountToTip = "R 20";
+            Tap(runner, page.TipAttendantCommand);
+
+            Assert.Contains($"masterpass: tip 20 {attendant}", PhoneState.Requests);
+            var result = ShowsSuccess(runner);
+            Assert.Equal(20m, result.PageConfiguration.AmountPaid);
+            Assert.Equal("Succeeded", Recorded(attendant).Get("Transaction").Str("PaymentStatus"));
+        }
+
+        [Fact]
+        public void E11_TipWithoutAnAttendantCodeIsRefused()
+        {
+            var runner = SignedIn();
+            Open(runner, "PaymentTipAnAttendant");
+            var page = Assert.IsType<PaymentTipAnAttendantViewModel>(runner.TopPage.BindingContext);
+            page.AmountToTip = "R 20";
+
+            Tap(runner, page.TipAttendantCommand);
+
+            Assert.True(page.PopUpMessageIsVisible);
+            Assert.False(string.IsNullOrEmpty(page.PopUpErrorMessage));
+            Tap(runner, page.ProceedCommand);
+            Assert.IsType<DashboardView>(runner.TopPage);
         }
 
         [Fact]
