@@ -147,6 +147,15 @@ namespace Servers
                     var c = s.Get("PhysicalAddress").Get("Coordinates");
                     var near = at == null || Json.Distance(at.Dbl("Latitude") ?? 0, at.Dbl("Longitude") ?? 0, c.Dbl("Latitude") ?? 0, c.Dbl("Longitude") ?? 0) <= (at.Dbl("Distance") ?? 0) * 1000;
                     return near && (serviceType == null || s.Get("SiteServiceTypes").AsArray().Any(t => t.ToString() == serviceType));
+                }).Select(s =>
+                {
+                    // The lookup reports each site's station name, one-line address and distance (km) from the point asked about.
+                    var site = s.DeepClone().AsObject();
+                    var a = s.Get("PhysicalAddress"); var c = a.Get("Coordinates");
+                    site["StationName"] = s.Str("SiteName");
+                    site["Address"] = string.Join(", ", new[] { a.Str("AddressLine1"), a.Str("AddressLine2"), a.Str("AddressLine3") }.Where(x => !string.IsNullOrEmpty(x)));
+                    site["Distance"] = at == null ? 0 : Math.Round(Json.Distance(at.Dbl("Latitude") ?? 0, at.Dbl("Longitude") ?? 0, c.Dbl("Latitude") ?? 0, c.Dbl("Longitude") ?? 0) / 1000, 1);
+                    return site;
                 }).ToList();
             });
             api.MapPost("/convenience/delivery/estimates", async (HttpRequest r) =>

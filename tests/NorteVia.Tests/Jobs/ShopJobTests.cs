@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using LaunchDarkly.Sdk.Client;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.Convenience;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.Views;
+using NorteVia.Views.Convenience;
+using Phone;
+using Xamarin.Essentials;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace NorteVia.Tests.Jobs
+{
+    /// <summary>The convenience shop (jobs F1-F17), from the dashboard on.</summary>
+    [Collection("App on the phone")]
+    public class ShopJobTests
+    {
+        readonly ITestOutputHelper _output;
+        readonly Servers.Store _store;
+
+        public ShopJobTests(ServersFixture servers, ITestOutputHelper output)
+        {
+            _output = output;
+            _store = Servers.ServersApp.StoreOf(servers.Servers);
+        }
+
+        const string Email = "thandi.mokoena@example.com";
+
+        /// <summary>A signed-in phone on the dashboard, the shop's flags on.</summary>
+        static HostRunner SignedInOnDashboard()
+        {
+            ServersFixture.NewPhone();
+            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
+            var flags = Path.Combine(PhoneState.DataFolder, "flags.json");
+            Directory.CreateDirectory(PhoneState.DataFolder);
+            File.WriteAllText(flags, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json"))
+                .TrimEnd().TrimEnd('}') + ", \"convenience-enabled\": true, \"convenience-click-and-deliver-enabled-under-construction\": true }");
+            LdClient.FlagsFilePath = flags;
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            return runner;
+        }
+
+        static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
+
+        static T Resolve<T>(HostRunner runner) => (T)runner.App.Container.Resolve(typeof(T));
+
+        static void Tap(HostRunner runner, Action tap) => runner.Run(() => { tap(); return Task.CompletedTask; });
+
+        /// <summary>From the dashboard into the shop, choosing collection or delivery.</summary>
+        static HostRunner InTheShop(string automationId)
+        {
+            var runner = SignedInOnDashboard();
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == automationId)));
+            return runner;
+        }
+
+        void Show(HostRunner runner)
+        {
+            _output.WriteLine(runner.DescribeTopPage());
+            _output.WriteLine(runner.DescribeBindings());
+            _output.WriteLine(string.Join(Environment.NewLine, PhoneState.DialogsShown));
+        }
+
+        [Fact]
+        public void F1_CollectionOrDelivery()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            Show(runner);
+            Assert.IsType<SiteSelection>(runner.TopPage);
+
+            runner = InTheShop("btnClickAndDeliver");
+            Show(runner);
+            Assert.IsType<AddressSelectionMap>(runner.TopPage);
+        }
+    
+        /// <summary>Collection: the sites near the phone, the nearest first; tapping one opens its confirm page.</summary>
+        [Fact]
+        public void F2_PickASiteNearMe()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Show(runner);
+
+            Assert.Equal(new[] { "NorteVia Sandton", "NorteVia Rosebank" }, sites.FilteredSiteList.Select(s => s.StationName));
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList[1]));
+
+            var confirm = Vm<SiteConfirmAndSaveViewModel>(runner);
+            Assert.Equal("NorteVia Rosebank", confirm.StationName);
+        }
+
+        /// <summary>The site saved as WORK lands in the phone's store; the next visit offers it.</summary>
+        [Fact]
+        public void F3_SaveAFavouriteSite()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList[0]));
+            var confirm = Vm<SiteConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.SaveSiteOptionSelectedCommand.Execute(confirm.SaveSiteOptions.Single(o => o.Name == "WORK")));
+            Tap(runner, () => confirm.ContinueCommand.Execute());
+            Show(runner);
+            Assert.IsType<Home>(runner.TopPage);
+
+            Tap(runner, () => Resolve<Prism.Navigation.INavigationService>(runner).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndCollect")));
+            Assert.IsType<SitePreferences>(runner.TopPage);
+            var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllPreferredSitesAsync().Result);
+            Assert.Equal(("WORK", "ST002"), (saved.SiteAlias, saved.SiteId));
+        }
+
+        /// <summary>No subscription yet: the notify-me pop-up, then the subscription is sent for the phone's spot.</summary>
+        [Fact]
+        public void F4_NotifyMeWhenCollectionComesToMyArea()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.ShowNotifyMePopUpCommand.Execute());
+            Assert.True(sites.PopUp.IsVisible);
+            Tap(runner, () => ((System.Windows.Input.ICommand)sites.PopUp.SubmitCommand).Execute(null));
+
+            Assert.Equal("Alert.AlertGreen.png", sites.PopUp.Image);
+            var subscription = Assert.Single(_store.List(Email, "notifyMe"));
+            Assert.Equal(PhoneState.Latitude, subscription["Latitude"].GetValue<double>());
+        }
+    }
+}
