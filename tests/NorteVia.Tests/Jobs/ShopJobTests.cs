@@ -136,5 +136,65 @@ namespace NorteVia.Tests.Jobs
             var subscription = Assert.Single(_store.List(Email, "notifyMe"));
             Assert.Equal(PhoneState.Latitude, subscription["Latitude"].GetValue<double>());
         }
+    
+        /// <summary>Delivery: a place found by search moves the pin and becomes the address to confirm.</summary>
+        [Fact]
+        public void F5_PickADeliveryAddressBySearch()
+        {
+            var runner = InTheShop("btnClickAndDeliver");
+            var map = Vm<AddressSelectionMapViewModel>(runner);
+            Assert.False(map.SetLocationButtonEnabled);
+
+            var prediction = map.GoogleClient.GetPlacesFromGoogleAPIAsync("Oxford").Result.First();
+            Tap(runner, () => map.PredictionSelectedCommand.Execute(prediction));
+            Assert.Equal(-26.1452, map.SelectedLocation.Latitude);
+            Assert.True(map.SetLocationButtonEnabled);
+            Tap(runner, () => map.SetMyLocationCommand.Execute());
+
+            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
+            Assert.StartsWith("1 Oxford Road", confirm.Address);
+        }
+
+        static HostRunner OnAddressConfirm()
+        {
+            var runner = InTheShop("btnClickAndDeliver");
+            var map = Vm<AddressSelectionMapViewModel>(runner);
+            var prediction = map.GoogleClient.GetPlacesFromGoogleAPIAsync("Oxford").Result.First();
+            Tap(runner, () => map.PredictionSelectedCommand.Execute(prediction));
+            Tap(runner, () => map.SetMyLocationCommand.Execute());
+            return runner;
+        }
+
+        /// <summary>The address saved as HOME lands in the phone's store; the sites delivering there follow.</summary>
+        [Fact]
+        public void F6_SaveADeliveryAddress()
+        {
+            var runner = OnAddressConfirm();
+            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.SaveAddressOptionSelectedCommand.Execute(confirm.SaveAddressOptions.Single(o => o.Name == "HOME")));
+            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
+            Show(runner);
+
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Assert.Equal("NorteVia Rosebank", Assert.Single(sites.FilteredSiteList).StationName);
+            var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllDeliveryAddressesAsync().Result);
+            Assert.Equal("HOME", saved.AddressAlias);
+        }
+
+        /// <summary>Continue with no name picked shows the pop-up; OTHER without a name marks the entry; nothing is saved.</summary>
+        [Fact]
+        public void F6_SaveWithoutAName_IsRefused()
+        {
+            var runner = OnAddressConfirm();
+            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
+            Assert.True(confirm.PopUpMessageIsVisible);
+
+            Tap(runner, () => confirm.SaveAddressOptionSelectedCommand.Execute(confirm.SaveAddressOptions.Single(o => o.Name == "OTHER")));
+            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
+            Assert.Equal(Xamarin.Forms.Color.FromHex("#ED1852"), confirm.EntryBorderColor);
+            Assert.IsType<AddressConfirmAndSave>(runner.TopPage);
+            Assert.Empty(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllDeliveryAddressesAsync().Result);
+        }
     }
 }
