@@ -196,5 +196,31 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<AddressConfirmAndSave>(runner.TopPage);
             Assert.Empty(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllDeliveryAddressesAsync().Result);
         }
+    
+        /// <summary>Collection at a site, straight on to its shop home.</summary>
+        static HostRunner AtTheShopHome()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList.Single(s => s.SiteId == "ST001")));
+            Tap(runner, () => Vm<SiteConfirmAndSaveViewModel>(runner).SaveLaterCommand.Execute());
+            return runner;
+        }
+
+        /// <summary>The shop home names the site and shows the aisles fetched into the phone's store.</summary>
+        [Fact]
+        public void F7_ShopHome()
+        {
+            var runner = AtTheShopHome();
+            Show(runner);
+            var home = Vm<HomeViewModel>(runner);
+            Assert.Equal("NorteVia Rosebank", home.StationName);
+            Assert.Equal(new[] { "Cold drinks", "Hot food", "Snacks" }, home.Categories.Select(c => c.Title).OrderBy(t => t));
+
+            Tap(runner, () => home.NavigateToBasketCommand.Execute());
+            Assert.Contains("Basket Empty: Your basket is currently empty. Add products before viewing basket.", PhoneState.DialogsShown);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories[1]));
+            Assert.IsType<SubcategoryAisles>(runner.TopPage);
+        }
     }
 }

@@ -280,6 +280,7 @@ namespace NorteVia.ViewModels.Convenience
 
 
 			var parentCategories = await _mobileConvenienceCategoryService.GetParentCategoriesFromSqlLiteAsync();
+			Categories = parentCategories == null ? null : new List<PredefinedCategory>(parentCategories);
 		}
 
 		public void Cancel()

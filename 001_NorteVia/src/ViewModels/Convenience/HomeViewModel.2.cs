@@ -120,6 +120,7 @@ namespace NorteVia.ViewModels.Convenience
             ProceedToDashboardCommand = new DelegateCommand(async () => await ProceedToDashboard());
             ProceedToSiteSelectionCommand = new DelegateCommand(async () => await ProceedToSiteSelection());
             BannerClickedCommand = new DelegateCommand(async () => await BannerClickedAsync());
+            RetryLoadingCategoriesCommand = new DelegateCommand(async () => await LoadCategoriesAsync());
         }
 
         public IConvenienceStateService ConvenienceStateService { get; }
@@ -379,7 +380,32 @@ namespace NorteVia.ViewModels.Convenience
                 SetupProductSearchBar();
                 
                 ActivityIndicatorIsVisibleForCatalogues = false;
+
+                await LoadCategoriesAsync();
             }
+        }
+
+        /// <summary>
+        /// Brings the phone's categories up to date from the API (changes since the last sync),
+        /// then shows the parent categories stored in sqlite.
+        /// </summary>
+        public async Task LoadCategoriesAsync()
+        {
+            ActivityIndicatorIsVisibleForCategories = true;
+            ShowCategoriesErrorLayout = false;
+            try
+            {
+                await _mobileConvenienceCategoryService.UpdateCategoriesAsync(await GetLastSyncedDateFromPreferences());
+                Categories = (await _mobileConvenienceCategoryService.GetParentCategoriesFromSqlLiteAsync())?.ToList();
+                ShowListOfCategories = Categories != null && Categories.Any();
+                ShowCategoriesEmptyLayout = !ShowListOfCategories;
+            }
+            catch (Exception)
+            {
+                ShowListOfCategories = false;
+                ShowCategoriesErrorLayout = true;
+            }
+            ActivityIndicatorIsVisibleForCategories = false;
         }
         
         public async Task<ConvenienceCategoryFilter> GetLastSyncedDateFromPreferences()
