@@ -34,6 +34,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Stations
             CreateMap<StationFinderFilter, StationFilter>();
+            CreateMap<StationFinderFilter, Core.Models.Lubes.Request.LubeResellerFilter>();
 
             #endregion;
         }

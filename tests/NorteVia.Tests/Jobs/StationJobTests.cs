@@ -1,0 +1,189 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using LaunchDarkly.Sdk.Client;
+using NorteVia.Core.Maps.Models;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.ViewModels.StationFinder;
+using NorteVia.ViewModels.StationFinder.StationFinderControls;
+using Phone;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    [Collection("App on the phone")]
+    public class StationJobTests
+    {
+        /// <summary>Signs in on a new phone and taps the dashboard's station finder tile; the v2 finder flag is on unless asked otherwise.</summary>
+        private static HostRunner OpenStationFinder(bool finderV2 = true, bool googleServices = false)
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            PhoneState.Requests.Clear();
+            Preferences.Set("UserHasAcceptedTerms", true);
+            Preferences.Set("UserHasGoogleServices", googleServices);
+            var flags = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json")));
+            flags["station-finder-v-2"] = finderV2;
+            LdClient.FlagsFilePath = Path.Combine(PhoneState.DataFolder, "flags.json");
+            Directory.CreateDirectory(PhoneState.DataFolder);
+            File.WriteAllText(LdClient.FlagsFilePath, flags.ToJsonString());
+
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            var dashboard = Assert.IsType<DashboardViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { dashboard.ShowStationFinderPageCommand.Execute(); return Task.CompletedTask; });
+            LdClient.FlagsFilePath = Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json");
+            return runner;
+        }
+
+        private static T RegionView<T>(Page page) where T : class
+            => page.LogicalChildren.Count == 0 ? null : Descendants(page).Select(e => e.BindingContext as T).FirstOrDefault(c => c != null);
+
+        private static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in element.LogicalChildren)
+            {
+                yield return child;
+                foreach (var grandChild in Descendants(child))
+                    yield return grandChild;
+            }
+        }
+
+        private static T Find<T>(Page page, string automationId) where T : Element
+            => Descendants(page).OfType<T>().First(e => automationId == null || e.AutomationId == automationId);
+
+        private static void Search(HostRunner runner, string text)
+        {
+            var searchBar = Find<SearchBar>(runner.TopPage, "StationSearchBar");
+            runner.Run(async () =>
+            {
+                searchBar.Text = text;
+                ((ISearchBarController)searchBar).OnSearchButtonPressed();
+                await Task.Delay(1500);
+            });
+        }
+
+        [Fact]
+        public void C1_StationsNearMeOnAMap()
+        {
+            var runner = OpenStationFinder();
+
+            Assert.IsType<NorteVia.Views.StationFinder.StationFinder>(runner.TopPage);
+            var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
+            Assert.Equal(PhoneState.Latitude, finder.UserPosition.Latitude);
+            Assert.Equal(new[] { "LANVOFEN NorteVia Rosebank", "LANVOFEN NorteVia Sandton" }, finder.FilteredMapItems.OfType<StationPin>().Select(x => x.Name));
+            Assert.Equal(2, finder.FilteredMapItems.OfType<LubeResellerPin>().Count());
+            Assert.False(finder.IsLoading);
+        }
+
+        [Fact]
+        public void C2_SearchStationsAndLubeResellers()
+        {
+            var runner = OpenStationFinder();
+            var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
+            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+
+            Search(runner, "Sandton");
+
+            Assert.True(finder.IsResultListOpen);
+            Assert.Equal(new[] { "NorteVia Sandton" }, results.LubesOrStationsList.Select(x => x.Name));
+
+            finder.CurrentStationFinderFilter = new NorteVia.Core.Models.StationFinder.StationFinderFilter { IsLubesResellerFilterActive = true };
+            Search(runner, "Foreshore");
+
+            Assert.Equal(new[] { "FORESHORE AUTO" }, results.LubesOrStationsList.Select(x => x.Name));
+        }
+
+        [Fact]
+        public void C2_NothingFoundShowsTheBannerAndStationsNearYou()
+        {
+            var runner = OpenStationFinder();
+            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+
+            Search(runner, "Nowhere");
+
+            Assert.True(results.ShowFailureBanner);
+            Assert.Empty(results.LubesOrStationsList);
+            Assert.True(results.ShowLubesOrStationsNearYou);
+            Assert.Equal("NorteVia Sandton", results.LubesOrStationsNearYouList.First().Name);
+        }
+
+        [Fact]
+        public void C3_FilterStationsByOffering()
+        {
+            var runner = OpenStationFinder();
+            var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
+            var filter = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
+            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+
+            runner.Run(() => { ((IButtonController)Find<Button>(runner.TopPage, "FilterButton")).SendClicked(); return Task.CompletedTask; });
+            Assert.True(finder.IsFilterListOpen);
+            Assert.Equal(new[] { "SHOP", "ATM", "CARWASH", "WIMPY" }, filter.StationOfferingItems.Select(x => x.Id));
+
+            runner.Run(() =>
+            {
+                filter.SelectStationOffering.Execute(filter.StationOfferingItems.Single(x => x.Id == "CARWASH"));
+                filter.ApplyFiltersCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.False(finder.IsFilterListOpen);
+            Assert.Equal(new[] { "CARWASH" }, finder.CurrentStationFinderFilter.StationOfferingIds);
+
+            Search(runner, "");
+            Assert.Equal(new[] { "NorteVia Sandton" }, results.LubesOrStationsList.Select(x => x.Name));
+
+            runner.Run(() => { filter.ClearAllCommand.Execute(); return Task.CompletedTask; });
+            Assert.DoesNotContain(filter.StationOfferingItems, x => x.IsSelected);
+        }
+
+        [Fact]
+        public void C4_SwitchPinsBetweenStationsAndLubeResellers()
+        {
+            var runner = OpenStationFinder();
+            var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
+            var filter = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
+
+            runner.Run(() =>
+            {
+                filter.SelectProductsSectionItem.Execute(filter.ProductsSectionItems.First());
+                filter.ApplyFiltersCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.All(finder.FilteredMapItems, x => Assert.IsType<LubeResellerPin>(x));
+            Assert.Equal(2, finder.FilteredMapItems.Count);
+
+            runner.Run(() => { filter.ClearAllCommand.Execute(); filter.ApplyFiltersCommand.Execute(); return Task.CompletedTask; });
+            Assert.All(finder.FilteredMapItems, x => Assert.IsType<StationPin>(x));
+
+            runner.Run(() => { finder.FilterPinsCommand.Execute("5"); return Task.CompletedTask; });
+            Assert.Equal(new[] { "LANVOFEN NorteVia Rosebank", "LANVOFEN NorteVia Sandton", "Rosebank Motor Spares" }, finder.FilteredMapItems.Select(x => x.Name).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void C5_GetDirectionsToAStation()
+        {
+            var runner = OpenStationFinder(googleServices: true);
+            var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
+            var sandton = finder.FilteredMapItems.First(x => x.Name.EndsWith("Sandton"));
+
+            runner.Run(() =>
+            {
+                finder.PinTapped(null, finder.IsLocationEnabled, sandton);
+                ((IButtonController)Find<Button>(runner.TopPage, "BottomButton")).SendClicked();
+                return Task.CompletedTask;
+            });
+
+            Assert.True(finder.ShowMapItemDetailsCard);
+            Assert.Equal(0, finder.DistanceBetweenPoints.Value, 3);
+            Assert.Contains(PhoneState.Requests, r => r.Contains("geo:-26.1076,28.0567?q=-26.1076,28.0567"));
+        }
+    }
+}
