@@ -74,7 +74,7 @@ namespace NorteVia.Views
             _isClicked = false;
         }
 
-        public async void OnPinClicked(object sender, InfoWindowClickedEventArgs args)
+        public async void OnPinClicked(object sender, PinClickedEventArgs args)
         {
             if (_prevPinSelected && !_displayingDetail)
             {

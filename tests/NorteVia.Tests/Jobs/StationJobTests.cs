@@ -185,5 +185,27 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(0, finder.DistanceBetweenPoints.Value, 3);
             Assert.Contains(PhoneState.Requests, r => r.Contains("geo:-26.1076,28.0567?q=-26.1076,28.0567"));
         }
+    
+        [Fact]
+        public void C6_LegacyFinderShowsAStationsFacilities()
+        {
+            var runner = OpenStationFinder(finderV2: false);
+
+            Assert.IsType<NorteVia.Views.StationFinder_deprecated>(runner.TopPage);
+            var finder = (StationFinderViewModel_deprecated)runner.TopPage.BindingContext;
+            Assert.Equal(new[] { "LANVOFEN NorteVia Rosebank", "LANVOFEN NorteVia Sandton" }, finder.FilteredStations.Select(x => x.Name));
+
+            var map = Descendants(runner.TopPage).OfType<Xamarin.Forms.GoogleMaps.Map>().First();
+            runner.Run(async () =>
+            {
+                map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST001"));
+                await Task.Delay(1000);
+            });
+
+            Assert.Equal("LANVOFEN NorteVia Rosebank", finder.SelectedPinLabel);
+            Assert.False(finder.LoadingFacilities);
+            Assert.Equal(new[] { "icoWimpy.png" }, finder.RentalsList);
+            Assert.Equal("Restaurant", finder.RentalsDetailList.Single().Name);
+        }
     }
 }
