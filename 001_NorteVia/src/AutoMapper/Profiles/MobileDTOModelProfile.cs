@@ -37,6 +37,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Stations
             CreateMap<StationFinderFilter, StationFilter>();
+            CreateMap<StationFinderFilter, Core.Models.Lubes.Request.LubeResellerFilter>();
 
             #endregion;
         }
