@@ -20,6 +20,10 @@ namespace NorteVia.AutoMapper.Profiles
             CreateMap<LanvofenStationService.SDK.Models.StationRentalUnit, StationRentalUnit>()
                 .ReverseMap();
 
+            // A station's own lists hold the base types; each is filled with its station-bound kind.
+            CreateMap<LanvofenStationService.SDK.Models.StationFacility, Facility>().As<StationFacility>();
+            CreateMap<LanvofenStationService.SDK.Models.StationRentalUnit, RentalUnit>().As<StationRentalUnit>();
+
             CreateMap<LanvofenStationService.SDK.Models.Region, Region>()
                 .ReverseMap();
 
