@@ -29,8 +29,8 @@ namespace NorteVia.Tests.Jobs
 
         public LoyaltyJobTests(ServersFixture servers) => _servers = servers;
 
-        /// <summary>Starts the app on a new phone, signs in and opens the wallet from the menu.</summary>
-        internal static HostRunner SignedInAtWallet()
+        /// <summary>Starts the app on a new phone and signs in: the dashboard shows.</summary>
+        internal static HostRunner SignedInAtDashboard()
         {
             ServersFixture.NewPhone();
             // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
@@ -41,6 +41,14 @@ namespace NorteVia.Tests.Jobs
             runner.Start();
             var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
             runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            Assert.IsType<DashboardView>(runner.TopPage);
+            return runner;
+        }
+
+        /// <summary>Signs in on a new phone and opens the wallet from the menu.</summary>
+        internal static HostRunner SignedInAtWallet()
+        {
+            var runner = SignedInAtDashboard();
 
             var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
             runner.Run(() => menu.HandleMenuItemTappedAsync(menu.MenuItems.Single(i => i.AutomationId == "menuWallet")));
