@@ -153,7 +153,12 @@ namespace NorteVia.Tests.Jobs
                     Assert.False(scan.ShowQR);
                     Assert.Contains("Turn the Camera on", scan.ErrorText);
                 }
-                finally { PhoneState.DeniedPermissions.Remove("Camera"); }
+                finally
+                {
+                    PhoneState.DeniedPermissions.Remove("Camera");
+                    // Leaves the scanner, so its camera stops.
+                    runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
+                }
             }, ("tip-an-attendant-v-2-enabled", false));
         }
 
