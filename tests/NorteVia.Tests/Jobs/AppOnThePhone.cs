@@ -27,6 +27,8 @@ namespace NorteVia.Tests.Jobs
         public static void NewPhone()
         {
             PhoneState.DataFolder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N"));
+            // The app's sqlite database lives in the local data folder: one per phone.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
         }
 
         public void Dispose() => Servers.StopAsync().GetAwaiter().GetResult();
