@@ -27,6 +27,8 @@ namespace NorteVia.Tests.Jobs
         public static void NewPhone()
         {
             PhoneState.DataFolder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N"));
+            // The app's local data folder (where its sqlite file goes) is the phone's too.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
         }
 
         public void Dispose() => Servers.StopAsync().GetAwaiter().GetResult();

@@ -248,7 +248,7 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<DashboardView>(runner.TopPage);
         }
 
-        [Fact(Skip = "the prompt is not shown yet: the user already has a Lanvofen loyalty card after the first dashboard")]
+        [Fact]
         public void A8_MasterPassRegistrationPromptsForALoyaltyCard_Once()
         {
             var runner = StartAndSignIn();
@@ -289,7 +289,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(Store.List(PhoneAccount, "vehicles"), v => v.Get("Vehicle").Str("Id") == vehicleId.ToString());
         }
 
-        [Fact(Skip = "runs through A8's prompt")]
+        [Fact]
         public void N2_FeatureFlagsPickTheLoyaltyPath()
         {
             var flagsFile = LdClient.FlagsFilePath;
