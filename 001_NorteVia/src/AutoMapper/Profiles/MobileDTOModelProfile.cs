@@ -19,6 +19,7 @@ namespace NorteVia.AutoMapper.Profiles
             CreateMap<PrivateLabelCardResult, LoyaltyCard>();
             CreateMap<VoucherRegistrationResult, Voucher>();
             CreateMap<TransactionItemRequest, TransactionItem>();
+            CreateMap<BasketItem, TransactionItem>();
             #endregion
 
             #region Logbook
@@ -36,6 +37,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Stations
             CreateMap<StationFinderFilter, StationFilter>();
+            CreateMap<StationFinderFilter, Core.Models.Lubes.Request.LubeResellerFilter>();
 
             #endregion;
         }
