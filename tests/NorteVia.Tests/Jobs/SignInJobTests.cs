@@ -330,6 +330,32 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void N3_WithTheKeyVaultDown_TheNextStartUsesTheCachedConfiguration()
+        {
+            var configuration = new ConfigurationManager(null, null, null).Get(false);
+            configuration.CloudSettingsLoaded = false;
+            NewPhone();
+            new HostRunner().Start();
+
+            configuration.CloudSettingsLoaded = false;
+            configuration.ConsumerAppApiBaseUrl = null;
+            var keyVaultUrl = configuration.KeyVaultUrl;
+            configuration.KeyVaultUrl = "http://127.0.0.1:9/keyvault";
+            try
+            {
+                var restarted = new HostRunner();
+                restarted.Start();
+
+                Assert.Equal(_servers.Servers.Urls.First() + "/consumerapp", configuration.ConsumerAppApiBaseUrl);
+                Assert.IsType<AuthenticationPage>(restarted.TopPage);
+            }
+            finally
+            {
+                configuration.KeyVaultUrl = keyVaultUrl;
+            }
+        }
+
+        [Fact]
         public void N4_TappedCommandsAndSignInAreTracked()
         {
             lock (Analytics.TrackedEvents)
