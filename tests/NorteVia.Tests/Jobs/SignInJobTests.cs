@@ -248,7 +248,7 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<DashboardView>(runner.TopPage);
         }
 
-        [Fact(Skip = "the prompt is not shown yet: the user already has a Lanvofen loyalty card after the first dashboard")]
+        [Fact]
         public void A8_MasterPassRegistrationPromptsForALoyaltyCard_Once()
         {
             var runner = StartAndSignIn();
@@ -289,7 +289,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(Store.List(PhoneAccount, "vehicles"), v => v.Get("Vehicle").Str("Id") == vehicleId.ToString());
         }
 
-        [Fact(Skip = "runs through A8's prompt")]
+        [Fact]
         public void N2_FeatureFlagsPickTheLoyaltyPath()
         {
             var flagsFile = LdClient.FlagsFilePath;
@@ -327,6 +327,32 @@ namespace NorteVia.Tests.Jobs
             var baseUrl = _servers.Servers.Urls.First();
             Assert.Equal(baseUrl + "/consumerapp", configuration.ConsumerAppApiBaseUrl);
             Assert.Contains(baseUrl + "/identity", Secret("CachedCloudConfig"));
+        }
+
+        [Fact]
+        public void N3_WithTheKeyVaultDown_TheNextStartUsesTheCachedConfiguration()
+        {
+            var configuration = new ConfigurationManager(null, null, null).Get(false);
+            configuration.CloudSettingsLoaded = false;
+            NewPhone();
+            new HostRunner().Start();
+
+            configuration.CloudSettingsLoaded = false;
+            configuration.ConsumerAppApiBaseUrl = null;
+            var keyVaultUrl = configuration.KeyVaultUrl;
+            configuration.KeyVaultUrl = "http://127.0.0.1:9/keyvault";
+            try
+            {
+                var restarted = new HostRunner();
+                restarted.Start();
+
+                Assert.Equal(_servers.Servers.Urls.First() + "/consumerapp", configuration.ConsumerAppApiBaseUrl);
+                Assert.IsType<AuthenticationPage>(restarted.TopPage);
+            }
+            finally
+            {
+                configuration.KeyVaultUrl = keyVaultUrl;
+            }
         }
 
         [Fact]
