@@ -118,6 +118,8 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void B1_DashboardShowsBalancesAndEmail()
         {
+            // Payment tests spend from the same card on the shared servers.
+            ServersApp.StoreOf(_servers.Servers).Cards["5100000001"]["Balance"] = 500m;
             using var app = new SignedInApp();
 
             Assert.IsType<DashboardView>(app.TopPage);
