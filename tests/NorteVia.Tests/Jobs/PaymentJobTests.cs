@@ -277,6 +277,22 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void E10_SaleOverTheSpinTheWheelAmountOffersTheWheel()
+        {
+            var runner = SignedIn();
+            Fund1Card(runner, 200m);
+            var sale = NewSale(150m);
+            Pay(runner, "PaymentECard", sale);
+            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+            var result = ShowsSuccess(runner);
+            Assert.EndsWith("/Rating/Quickees", result.PageConfiguration.PrimaryButtonNavigationPath);
+
+            Tap(runner, result.SecondaryButtonCommand);
+
+            Assert.IsType<Rating>(runner.TopPage);
+        }
+
+        [Fact]
         public void E11_TipAForecourtAttendant()
         {
             var runner = SignedIn();
