@@ -2,6 +2,7 @@ using AutoMapper;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.DTOs.Requests;
+using NorteVia.Core.DTOs.Requests.Vehicles;
 using NorteVia.Core.DTOs.Stations;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.StationFinder;
@@ -23,6 +24,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Logbook
             CreateMap<DashboardVehicle, PaymentVehicleSelection>();
+            CreateMap<VehicleWithDetail, VehicleWithDetailCreateRequest>();
 
             CreateMap<Core.DTOs.Logbook.LogbookEntry, Core.Models.LogbookEntry>()
                 .ForMember(dest => dest.IsDeleted, opt => opt.MapFrom(src => false));
@@ -35,6 +37,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Stations
             CreateMap<StationFinderFilter, StationFilter>();
+            CreateMap<StationFinderFilter, Core.Models.Lubes.Request.LubeResellerFilter>();
 
             #endregion;
         }
