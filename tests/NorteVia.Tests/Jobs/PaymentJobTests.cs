@@ -26,12 +26,22 @@ namespace NorteVia.Tests.Jobs
 {
     /// <summary>Jobs E5-E14: paying a scanned sale, its result, tips, ratings and feedback.</summary>
     [Collection("App on the phone")]
-    public class PaymentJobTests
+    public class PaymentJobTests : IDisposable
     {
         const string User = "thandi.mokoena@example.com";
         readonly Store _store;
+        readonly JsonObject _fuelCard;
+        readonly decimal _fuelCardBalance;
 
-        public PaymentJobTests(ServersFixture servers) => _store = ServersApp.StoreOf(servers.Servers);
+        public PaymentJobTests(ServersFixture servers)
+        {
+            _store = ServersApp.StoreOf(servers.Servers);
+            _fuelCard = _store.Cards["5100000001"];
+            _fuelCardBalance = _fuelCard.Dec("Balance");
+        }
+
+        /// <summary>The user's seeded 1card fuel keeps its balance for the other jobs' tests.</summary>
+        public void Dispose() => _fuelCard["Balance"] = _fuelCardBalance;
 
         /// <summary>A signed-in user on the dashboard.</summary>
         static HostRunner SignedIn()
@@ -166,8 +176,7 @@ namespace NorteVia.Tests.Jobs
         public void E7_PayWith1CardFuelAndBankCardForTheRest()
         {
             var runner = SignedIn();
-            var fuelCard = _store.Cards["5100000001"];
-            fuelCard["Balance"] = 30m;
+            _fuelCard["Balance"] = 30m;
             var sale = NewSale(80m);
 
             Pay(runner, "PaymentFuelCard", sale);
@@ -177,7 +186,7 @@ namespace NorteVia.Tests.Jobs
             Assert.True(page.ConfirmPopupIsVisible);
             Tap(runner, page.ConfirmPopupCommand);
 
-            Assert.Equal(0m, fuelCard.Dec("Balance"));
+            Assert.Equal(0m, _fuelCard.Dec("Balance"));
             Assert.Contains($"masterpass: checkout {sale}", PhoneState.Requests);
             ShowsSuccess(runner);
         }
@@ -186,7 +195,7 @@ namespace NorteVia.Tests.Jobs
         public void E7_EmptyFuelCardSaysSo()
         {
             var runner = SignedIn();
-            _store.Cards["5100000001"]["Balance"] = 0m;
+            _fuelCard["Balance"] = 0m;
 
             Pay(runner, "PaymentFuelCard", NewSale(80m));
 
