@@ -222,5 +222,60 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories[1]));
             Assert.IsType<SubcategoryAisles>(runner.TopPage);
         }
+    
+        /// <summary>Home → Browse aisles → an aisle.</summary>
+        [Fact]
+        public void F8_BrowseAisles()
+        {
+            var runner = AtTheShopHome();
+            Tap(runner, () => Vm<HomeViewModel>(runner).NavigateToBrowseAislesCommand.Execute());
+            var aisles = Vm<BrowseAislesViewModel>(runner);
+            Assert.Equal(3, aisles.Categories.Count);
+            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Snacks")));
+            Assert.Equal("Snacks", Vm<SubcategoryAislesViewModel>(runner).Category.Title);
+        }
+
+        /// <summary>An aisle's products from the site's stock; + puts one in the basket.</summary>
+        static HostRunner WithAColaInTheBasket(int count = 2)
+        {
+            var runner = AtTheShopHome();
+            var home = Vm<HomeViewModel>(runner);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == "Cold drinks")));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Category));
+            var products = Vm<ProductPageViewModel>(runner);
+            var cola = products.Products.Single(p => p.Product.ItemId == "SKU-1001").Product;
+            cola.TotalInBasket = count;
+            Tap(runner, () => products.BasketItemTotalChangedCommand.Execute(cola));
+            return runner;
+        }
+
+        [Fact]
+        public void F9_BrowseProductsAndAddToBasket()
+        {
+            var runner = WithAColaInTheBasket();
+            var products = Vm<ProductPageViewModel>(runner);
+            Show(runner);
+            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml", "Still water 500ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
+            Assert.Equal("3 ITEMS", products.TotalItems);
+            Assert.Equal(2, products.ConvenienceStateService.BasketSize);
+        }
+
+        /// <summary>The basket lists the cola; removing the last item empties it and returns to the shop home.</summary>
+        [Fact]
+        public void F10_EditTheBasket()
+        {
+            var runner = WithAColaInTheBasket();
+            Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
+            var basket = Vm<BasketViewModel>(runner);
+            Show(runner);
+            var cola = Assert.Single(basket.ConvenienceStateService.BasketItems);
+            Tap(runner, () => basket.RemoveBasketItemCommand.Execute(cola));
+            Assert.True(basket.PopupIsVisibleForBasketRemoval);
+            Tap(runner, () => basket.ProceedBasketRemovalCommand.Execute());
+
+            Assert.Equal(0, basket.ConvenienceStateService.BasketSize);
+            Assert.IsType<Home>(runner.TopPage);
+        }
     }
 }

@@ -20,6 +20,12 @@ namespace NorteVia.AutoMapper.Profiles
 
             CreateMap<LoyaltyCard, Core.Models.Loyalty.LoyaltyCardUIModel>()
                 .ReverseMap();
+
+            // A catalogue's stock item shown as a product the basket can take; the basket's count
+            // and category name are the screen's own.
+            CreateMap<Core.Models.Convenience.StockItem, Core.Models.Convenience.Views.BasketItem>()
+                .ForMember(dest => dest.TotalInBasket, opt => opt.Ignore())
+                .ForMember(dest => dest.CategoryName, opt => opt.Ignore());
         }
     }
 }

@@ -15,6 +15,10 @@ namespace NorteVia.DataAccess.Entities.Convenience
         /// CategoryId is a string distinct from the integer key.
         /// </summary>
         public string CategoryId { get; set; }
+        /// <summary>
+        /// The category's id in GaldeTia, which the catalogue's stock items name.
+        /// </summary>
+        public string GaldeTiaCategoryId { get; set; }
         public string CatalogueId { get; set; }
         public string Title { get; set; }
         public string ParentId { get; set; }
