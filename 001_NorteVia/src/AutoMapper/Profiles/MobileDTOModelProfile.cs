@@ -2,6 +2,7 @@ using AutoMapper;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.DTOs.Requests;
+using NorteVia.Core.DTOs.Requests.Vehicles;
 using NorteVia.Core.DTOs.Stations;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.StationFinder;
@@ -18,10 +19,12 @@ namespace NorteVia.AutoMapper.Profiles
             CreateMap<PrivateLabelCardResult, LoyaltyCard>();
             CreateMap<VoucherRegistrationResult, Voucher>();
             CreateMap<TransactionItemRequest, TransactionItem>();
+            CreateMap<BasketItem, TransactionItem>();
             #endregion
 
             #region Logbook
             CreateMap<DashboardVehicle, PaymentVehicleSelection>();
+            CreateMap<VehicleWithDetail, VehicleWithDetailCreateRequest>();
 
             CreateMap<Core.DTOs.Logbook.LogbookEntry, Core.Models.LogbookEntry>()
                 .ForMember(dest => dest.IsDeleted, opt => opt.MapFrom(src => false));
@@ -34,6 +37,7 @@ namespace NorteVia.AutoMapper.Profiles
 
             #region Stations
             CreateMap<StationFinderFilter, StationFilter>();
+            CreateMap<StationFinderFilter, Core.Models.Lubes.Request.LubeResellerFilter>();
 
             #endregion;
         }
