@@ -190,6 +190,16 @@ namespace Servers
                 {
                     ["TransactionId"] = request.Str("TransactionId"), ["ResponseCode"] = "InitializedSuccessfully",
                     ["TransactionInformation"] = transaction.DeepClone(),
+                    // The app keeps the order's transaction and its lines in its own store.
+                    ["Transaction"] = new JsonObject
+                    {
+                        ["Id"] = request.Str("TransactionId"), ["Reference"] = created.Str("Reference"), ["RRN"] = created.Str("RRN"), ["Amount"] = amount, ["AmountRemaining"] = amount,
+                        ["Status"] = "Pending", ["TransactionDate"] = DateTime.UtcNow, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"),
+                    },
+                    ["TransactionItems"] = new JsonArray(basket.Select(i => (JsonNode)new JsonObject
+                    {
+                        ["Name"] = i.Str("Name"), ["Category"] = i.Str("Category"), ["Quantity"] = i["Quantity"]?.DeepClone(), ["UnitPrice"] = i["UnitPrice"]?.DeepClone(), ["Amount"] = i["Amount"]?.DeepClone(),
+                    }).ToArray()),
                 };
             });
             api.MapPost("/convenience/orders/finalize", async (HttpRequest r) =>

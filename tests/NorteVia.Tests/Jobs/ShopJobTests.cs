@@ -277,5 +277,34 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(0, basket.ConvenienceStateService.BasketSize);
             Assert.IsType<Home>(runner.TopPage);
         }
+    
+        static HostRunner AtCheckout()
+        {
+            var runner = WithAColaInTheBasket();
+            Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
+            Tap(runner, () => Vm<BasketViewModel>(runner).CheckoutCommand.Execute());
+            return runner;
+        }
+
+        [Fact]
+        public void F12_CheckoutDetails()
+        {
+            var runner = AtCheckout();
+            Show(runner);
+            var checkout = Vm<CheckoutViewModel>(runner);
+            Tap(runner, () => checkout.NavigateToTimeSlotsCommand.Execute());
+            Show(runner);
+        }
+
+        [Fact]
+        public void F13_PlaceAndPayForTheOrder()
+        {
+            var runner = AtCheckout();
+            var checkout = Vm<CheckoutViewModel>(runner);
+            Tap(runner, () => checkout.PayNowCommand.Execute());
+            Show(runner);
+            var order = Assert.Single(_store.List(Email, "orders"));
+            _output.WriteLine(order.ToJsonString());
+        }
     }
 }
