@@ -184,6 +184,7 @@ namespace Servers
                 var amount = basket.Sum(i => i.Dec("Amount")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount") + deliveryFee / 100;
                 var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = new JsonArray(basket.ToArray()) });
                 var transaction = Fdl.Transaction(store, created.Str("Reference"));
+                transaction["TransactionType"] = request.Str("ServiceType") == "Delivery" ? "ClickAndDeliver" : "ClickAndCollect";
                 request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized"; request["Amount"] = amount;
                 store.Upsert(store.List(email, "orders"), request, x => x.Str("TransactionId"));
                 return new JsonObject

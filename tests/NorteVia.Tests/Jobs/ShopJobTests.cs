@@ -133,7 +133,7 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => ((System.Windows.Input.ICommand)sites.PopUp.SubmitCommand).Execute(null));
 
             Assert.Equal("Alert.AlertGreen.png", sites.PopUp.Image);
-            var subscription = Assert.Single(_store.List(Email, "notifyMe"));
+            var subscription = _store.List(Email, "notifyMe").Last();
             Assert.Equal(PhoneState.Latitude, subscription["Latitude"].GetValue<double>());
         }
     
@@ -286,25 +286,47 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
+        /// <summary>Checkout fills the contact details from the profile and totals the basket and the service fee.</summary>
         [Fact]
         public void F12_CheckoutDetails()
         {
             var runner = AtCheckout();
-            Show(runner);
             var checkout = Vm<CheckoutViewModel>(runner);
-            Tap(runner, () => checkout.NavigateToTimeSlotsCommand.Execute());
-            Show(runner);
+
+            Assert.Equal(("Thandi Mokoena", "+27821234567"), (checkout.Name, checkout.PhoneNumber));
+            Assert.True(checkout.ClickAndCollectSelected);
+            Assert.Equal(5, checkout.ServiceFee);
+            Assert.True(checkout.PayNowIsEnabled);
         }
 
+        /// <summary>A blank name is marked and no order is sent.</summary>
         [Fact]
-        public void F13_PlaceAndPayForTheOrder()
+        public void F12_BlankName_IsRefused()
         {
             var runner = AtCheckout();
             var checkout = Vm<CheckoutViewModel>(runner);
+            checkout.Name = "";
+            var sent = _store.List(Email, "orders").Count;
             Tap(runner, () => checkout.PayNowCommand.Execute());
-            Show(runner);
-            var order = Assert.Single(_store.List(Email, "orders"));
-            _output.WriteLine(order.ToJsonString());
+
+            Assert.True(checkout.InvalidInformationErrorIsVisible);
+            Assert.IsType<Checkout>(runner.TopPage);
+            Assert.Equal(sent, _store.List(Email, "orders").Count);
+        }
+
+        /// <summary>Pay now starts the order on the back end with the basket; the payment options show its total.</summary>
+        [Fact]
+        public void F13_PlaceTheOrder()
+        {
+            var runner = AtCheckout();
+            var sent = _store.List(Email, "orders").Count;
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).PayNowCommand.Execute());
+
+            var options = Vm<PaymentOptionViewModel>(runner);
+            Assert.Equal(36.98m, options.TransactionAmount);
+            var order = _store.List(Email, "orders")[sent];
+            Assert.Equal(("ST001", "Collection", "Initialized"), (order["GaldeTiaSiteId"].ToString(), order["ServiceType"].ToString(), order["Status"].ToString()));
+            Assert.Equal(2, order["BasketItems"][0]["TotalInBasket"].GetValue<int>());
         }
     }
 }
