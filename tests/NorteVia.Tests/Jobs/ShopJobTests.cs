@@ -18,8 +18,9 @@ namespace NorteVia.Tests.Jobs
 {
     /// <summary>The convenience shop (jobs F1-F17), from the dashboard on.</summary>
     [Collection("App on the phone")]
-    public class ShopJobTests
+    public class ShopJobTests : IDisposable
     {
+        static readonly string _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         readonly ITestOutputHelper _output;
         readonly Servers.Store _store;
 
@@ -30,6 +31,9 @@ namespace NorteVia.Tests.Jobs
         }
 
         const string Email = "thandi.mokoena@example.com";
+
+        /// <summary>The next test class finds the user's data folder as it was.</summary>
+        public void Dispose() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
 
         /// <summary>A signed-in phone on the dashboard, the shop's flags on.</summary>
         static HostRunner SignedInOnDashboard()
