@@ -33,8 +33,6 @@ namespace NorteVia.Tests.Jobs
         internal static HostRunner SignedInAtDashboard()
         {
             ServersFixture.NewPhone();
-            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
             PhoneState.DialogsShown.Clear();
             Preferences.Set("UserHasAcceptedTerms", true);
             var runner = new HostRunner();

@@ -47,8 +47,6 @@ namespace NorteVia.Tests.Jobs
         static HostRunner SignedIn()
         {
             ServersFixture.NewPhone();
-            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
             PhoneState.CardDeclined = false;
             Preferences.Set("UserHasAcceptedTerms", true);
             var runner = new HostRunner();

@@ -18,9 +18,8 @@ namespace NorteVia.Tests.Jobs
 {
     /// <summary>The convenience shop (jobs F1-F17), from the dashboard on.</summary>
     [Collection("App on the phone")]
-    public class ShopJobTests : IDisposable
+    public class ShopJobTests
     {
-        static readonly string _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         readonly ITestOutputHelper _output;
         readonly Servers.Store _store;
 
@@ -32,15 +31,10 @@ namespace NorteVia.Tests.Jobs
 
         const string Email = "thandi.mokoena@example.com";
 
-        /// <summary>The next test class finds the user's data folder as it was.</summary>
-        public void Dispose() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
-
         /// <summary>A signed-in phone on the dashboard, the shop's flags on.</summary>
         static HostRunner SignedInOnDashboard()
         {
             ServersFixture.NewPhone();
-            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
             var flags = Path.Combine(PhoneState.DataFolder, "flags.json");
             Directory.CreateDirectory(PhoneState.DataFolder);
             File.WriteAllText(flags, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json"))
