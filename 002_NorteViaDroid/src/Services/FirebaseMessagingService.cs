@@ -32,7 +32,7 @@ namespace NorteVia.Droid.Services
         {
             if (!_featureService.IsFeatureEnabled("push-notifications", false))
             {
-                _analyticsService.TrackEvent(UserActivity.PushNotificationReceivedIgnored);
+                _analyticsService.TrackEvent(UserActivity.PushNotifications_Not_Enabled);
             }
             else if (message.GetNotification() != null)
             {
@@ -75,7 +75,7 @@ namespace NorteVia.Droid.Services
         {
             if(string.IsNullOrWhiteSpace(token))
             {
-                _analyticsService.TrackEvent(UserActivity.PushNotificationTokenFirebaseNullOrWhiteSpace);
+                _analyticsService.TrackEvent(UserActivity.Android_Push_Notifications_Did_Not_Create_Token);
             } else
             {
                 try

@@ -33,7 +33,7 @@ namespace NorteVia.Droid.Services
         {
             if (!_featureService.IsFeatureEnabled("push-notifications", false))
             {
-                _analyticsService.TrackEvent(UserActivity.PushNotificationReceivedIgnored);
+                _analyticsService.TrackEvent(UserActivity.PushNotifications_Not_Enabled);
             }
             else
             {
@@ -45,14 +45,14 @@ namespace NorteVia.Droid.Services
 
         public override void OnTokenError(Java.Lang.Exception exception)
         {
-            _analyticsService.TrackEvent(UserActivity.PushNotificationTokenTorrelioError);
+            _analyticsService.TrackEvent(UserActivity.Galvorio_Push_Notification_Register_Failed);
         }
 
         private void SaveRegistrationToPhoneLocally(string token)
         {
             if (string.IsNullOrWhiteSpace(token))
             {
-                _analyticsService.TrackEvent(UserActivity.PushNotificationTokenTorrelioNullOrWhiteSpace);
+                _analyticsService.TrackEvent(UserActivity.Galvorio_Push_Notifications_Did_Not_Create_Token);
             }
             else
             {
