@@ -122,7 +122,9 @@ namespace NorteVia.Tests.Jobs
 
             Assert.IsType<DashboardView>(app.TopPage);
             Assert.Equal("1card: R 0.00", app.Dashboard.OneCardBalanceToDisplay);
-            Assert.Equal("1card fuel: R 500.00", app.Dashboard.OneCardFuelBalanceToDisplay);
+            // The seeded fuel card's balance as the servers hold it now (other jobs spend from it).
+            var fuelCard = ServersApp.StoreOf(_servers.Servers).Cards["5100000001"];
+            Assert.Equal($"1card fuel: R {fuelCard.Dec("Balance"):0.00}", app.Dashboard.OneCardFuelBalanceToDisplay);
             Assert.Equal("thandi.mokoena@example.com", app.Dashboard.UserEmailToDisplay);
         }
 
@@ -234,6 +236,29 @@ namespace NorteVia.Tests.Jobs
             Assert.EndsWith("/fuel-up-and-win.png", picture.ImageUrl);
             using var http = new HttpClient();
             Assert.True(http.GetAsync(picture.ImageUrl).Result.IsSuccessStatusCode);
+        }
+
+        [Fact]
+        public void I1_UnderConstructionFlagShowsThePromotionsPlaceholder()
+        {
+            using var app = new SignedInApp(("promotion-feature-under-construction", true));
+
+            app.Run(() => app.Dashboard.ShowPromotionsPageCommand.Execute());
+
+            Assert.IsType<NorteVia.Views.Promotion.PromotionsDashboard>(app.TopPage);
+        }
+
+        [Fact(Skip = "ScanQR cannot be built yet: 006's VehicleService needs 006's IVehicleRepository, the app registers its own (logbook/scan-and-pay owners)")]
+        public void O2_ScanAndPayShortcutOpensScanQR()
+        {
+            using var app = new SignedInApp();
+            var shortcut = Plugin.AppShortcuts.CrossAppShortcuts.Current.GetShortcuts().Result.Single(s => s.Label == "Scan and Pay");
+
+            // Tapping the shortcut opens the app with its link.
+            var runner = new HostRunner();
+            runner.Start(new Uri(shortcut.Uri));
+
+            Assert.IsType<ScanQR>(runner.TopPage);
         }
     }
 }

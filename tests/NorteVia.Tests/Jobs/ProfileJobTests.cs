@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.Json.Nodes;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.ManageAccount;
 using NorteVia.Views;
@@ -15,12 +17,19 @@ using Xunit;
 namespace NorteVia.Tests.Jobs
 {
     [Collection("App on the phone")]
-    public class ProfileJobTests
+    public class ProfileJobTests : IDisposable
     {
         private const string Email = "thandi.mokoena@example.com";
         private readonly ServersFixture _servers;
 
         public ProfileJobTests(ServersFixture servers) => _servers = servers;
+
+        /// <summary>The other tests sign in with the account as seeded: names and the account itself are put back.</summary>
+        public void Dispose()
+        {
+            var store = ServersApp.StoreOf(_servers.Servers);
+            store.Accounts[Email] = (JsonObject)store.Seed.Arr("accounts").First(a => a.Str("email") == Email).DeepClone();
+        }
 
         /// <summary>Signs in and opens the profile from the side menu.</summary>
         private static UserProfileViewModel OpenProfile(SignedInApp app)
@@ -126,12 +135,8 @@ namespace NorteVia.Tests.Jobs
             app.Run(() => deletion.DeleteAccountCommand.Execute());
             app.Run(() => deletion.Popup.SubmitCommand.Execute());
 
-            var store = ServersApp.StoreOf(_servers.Servers);
-            var deleted = store.Accounts.ContainsKey(Email);
-            // The other tests sign in with this account again.
-            store.Accounts[Email] = (System.Text.Json.Nodes.JsonObject)store.Seed.Arr("accounts").First(a => a.Str("email") == Email).DeepClone();
-            Assert.False(deleted);
             Assert.IsType<Welcome>(app.TopPage);
+            Assert.False(ServersApp.StoreOf(_servers.Servers).Accounts.ContainsKey(Email));
             Assert.False(File.Exists(database));
         }
     }
