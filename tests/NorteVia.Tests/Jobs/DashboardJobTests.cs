@@ -64,26 +64,31 @@ namespace NorteVia.Tests.Jobs
     }
 
     /// <summary>
-    /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started with npx when
-    /// nothing answers there, and seeded with the servers' promotion pictures.
+    /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started once with npx
+    /// when nothing answers there (ended with the test run), and seeded with the servers' promotion pictures.
     /// </summary>
     public sealed class Azurite : IDisposable
     {
-        private readonly Process _process;
+        private static readonly Lazy<bool> Started = new Lazy<bool>(Start);
 
         public Azurite()
         {
-            if (!Answers())
-            {
-                var folder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "azurite");
-                _process = Process.Start(new ProcessStartInfo("npx", $"--yes azurite@3.37.0 --blobHost 127.0.0.1 --blobPort 10000 --location {folder} --silent --skipApiVersionCheck")
-                {
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                });
-                Assert.True(SpinWait.SpinUntil(Answers, TimeSpan.FromMinutes(3)), "azurite did not start on 127.0.0.1:10000");
-            }
+            Assert.True(Started.Value, "azurite did not start on 127.0.0.1:10000");
             Servers.Promotions.SeedAsync(Servers.Promotions.DevelopmentStorage).GetAwaiter().GetResult();
+        }
+
+        private static bool Start()
+        {
+            if (Answers())
+                return true;
+            var folder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "azurite");
+            var process = Process.Start(new ProcessStartInfo("npx", $"--yes azurite@3.37.0 --blobHost 127.0.0.1 --blobPort 10000 --location {folder} --silent --skipApiVersionCheck")
+            {
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { if (!process.HasExited) process.Kill(entireProcessTree: true); };
+            return SpinWait.SpinUntil(Answers, TimeSpan.FromMinutes(3));
         }
 
         private static bool Answers()
@@ -103,8 +108,6 @@ namespace NorteVia.Tests.Jobs
 
         public void Dispose()
         {
-            if (_process != null && !_process.HasExited)
-                _process.Kill(entireProcessTree: true);
         }
     }
 
@@ -142,6 +145,8 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void B3_BannersShowOpenAndDismiss()
         {
+            // The banner opens the promotions page, which reads the promotions store.
+            using var azurite = new Azurite();
             using var app = new SignedInApp(("banners", true));
             var dashboard = app.Dashboard;
 
