@@ -64,26 +64,31 @@ namespace NorteVia.Tests.Jobs
     }
 
     /// <summary>
-    /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started with npx when
-    /// nothing answers there, and seeded with the servers' promotion pictures.
+    /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started once with npx
+    /// when nothing answers there (ended with the test run), and seeded with the servers' promotion pictures.
     /// </summary>
     public sealed class Azurite : IDisposable
     {
-        private readonly Process _process;
+        private static readonly Lazy<bool> Started = new Lazy<bool>(Start);
 
         public Azurite()
         {
-            if (!Answers())
-            {
-                var folder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "azurite");
-                _process = Process.Start(new ProcessStartInfo("npx", $"--yes azurite@3.37.0 --blobHost 127.0.0.1 --blobPort 10000 --location {folder} --silent --skipApiVersionCheck")
-                {
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                });
-                Assert.True(SpinWait.SpinUntil(Answers, TimeSpan.FromMinutes(3)), "azurite did not start on 127.0.0.1:10000");
-            }
+            Assert.True(Started.Value, "azurite did not start on 127.0.0.1:10000");
             Servers.Promotions.SeedAsync(Servers.Promotions.DevelopmentStorage).GetAwaiter().GetResult();
+        }
+
+        private static bool Start()
+        {
+            if (Answers())
+                return true;
+            var folder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "azurite");
+            var process = Process.Start(new ProcessStartInfo("npx", $"--yes azurite@3.37.0 --blobHost 127.0.0.1 --blobPort 10000 --location {folder} --silent --skipApiVersionCheck")
+            {
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { if (!process.HasExited) process.Kill(entireProcessTree: true); };
+            return SpinWait.SpinUntil(Answers, TimeSpan.FromMinutes(3));
         }
 
         private static bool Answers()
@@ -103,8 +108,6 @@ namespace NorteVia.Tests.Jobs
 
         public void Dispose()
         {
-            if (_process != null && !_process.HasExited)
-                _process.Kill(entireProcessTree: true);
         }
     }
 
@@ -124,7 +127,9 @@ namespace NorteVia.Tests.Jobs
 
             Assert.IsType<DashboardView>(app.TopPage);
             Assert.Equal("1card: R 0.00", app.Dashboard.OneCardBalanceToDisplay);
-            Assert.Equal("1card fuel: R 500.00", app.Dashboard.OneCardFuelBalanceToDisplay);
+            // The seeded fuel card's balance as the servers hold it now (other jobs spend from it).
+            var fuelCard = ServersApp.StoreOf(_servers.Servers).Cards["5100000001"];
+            Assert.Equal($"1card fuel: R {fuelCard.Dec("Balance"):0.00}", app.Dashboard.OneCardFuelBalanceToDisplay);
             Assert.Equal("thandi.mokoena@example.com", app.Dashboard.UserEmailToDisplay);
         }
 
@@ -142,6 +147,8 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void B3_BannersShowOpenAndDismiss()
         {
+            // The banner opens the promotions page, which reads the promotions store.
+            using var azurite = new Azurite();
             using var app = new SignedInApp(("banners", true));
             var dashboard = app.Dashboard;
 
@@ -236,6 +243,29 @@ namespace NorteVia.Tests.Jobs
             Assert.EndsWith("/fuel-up-and-win.png", picture.ImageUrl);
             using var http = new HttpClient();
             Assert.True(http.GetAsync(picture.ImageUrl).Result.IsSuccessStatusCode);
+        }
+
+        [Fact]
+        public void I1_UnderConstructionFlagShowsThePromotionsPlaceholder()
+        {
+            using var app = new SignedInApp(("promotion-feature-under-construction", true));
+
+            app.Run(() => app.Dashboard.ShowPromotionsPageCommand.Execute());
+
+            Assert.IsType<NorteVia.Views.Promotion.PromotionsDashboard>(app.TopPage);
+        }
+
+        [Fact(Skip = "ScanQR cannot be built yet: 006's VehicleService needs 006's IVehicleRepository, the app registers its own (logbook/scan-and-pay owners)")]
+        public void O2_ScanAndPayShortcutOpensScanQR()
+        {
+            using var app = new SignedInApp();
+            var shortcut = Plugin.AppShortcuts.CrossAppShortcuts.Current.GetShortcuts().Result.Single(s => s.Label == "Scan and Pay");
+
+            // Tapping the shortcut opens the app with its link.
+            var runner = new HostRunner();
+            runner.Start(new Uri(shortcut.Uri));
+
+            Assert.IsType<ScanQR>(runner.TopPage);
         }
     }
 }
