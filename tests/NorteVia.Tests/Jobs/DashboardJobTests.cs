@@ -255,7 +255,7 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<NorteVia.Views.Promotion.PromotionsDashboard>(app.TopPage);
         }
 
-        [Fact(Skip = "ScanQR cannot be built yet: 006's VehicleService needs 006's IVehicleRepository, the app registers its own (logbook/scan-and-pay owners)")]
+        [Fact]
         public void O2_ScanAndPayShortcutOpensScanQR()
         {
             using var app = new SignedInApp();

@@ -143,7 +143,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(PhoneState.Requests, r => r.Contains("https://fuelapp.example/news"));
         }
 
-        [Fact(Skip = "TransactionHistoryViewModel's IVehicleService (006 VehicleService) needs 006's IVehicleRepository, which nothing registers")]
+        [Fact]
         public void M1_PurchaseHistoryListsPurchases_M2_TapShowsTheDetail()
         {
             using var phone = new SignedInPhone();
