@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using NorteVia.Core.Enums;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.Competition;
+using NorteVia.Core.Webviews;
 using NorteVia.ViewModels.Gamification;
 using Phone;
 using Prism.Navigation;
 using Servers;
+using Xamarin.Forms;
 using Xunit;
 
 namespace NorteVia.Tests.Jobs
@@ -32,6 +35,9 @@ namespace NorteVia.Tests.Jobs
             entry.Entries.Last().FinalString = code;
             phone.Tap(() => entry.SubmitCodeCommand.Execute());
         }
+
+        private static IEnumerable<Element> Descendants(Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
 
         [Fact]
         public void H1_EnterACompetitionCodeFromTheLink()
@@ -116,6 +122,7 @@ namespace NorteVia.Tests.Jobs
             var game = phone.Shown<QuickeesViewModel>();
             Assert.True(game.WebViewIsVisible);
             Assert.Matches(@"^http://127\.0\.0\.1:\d+/pages/game/\S+$", game.WebViewSourceUrl);
+            Assert.Equal(game.WebViewSourceUrl, Descendants(phone.TopPage).OfType<CameraWebView>().Single().Url);
         }
     }
 }

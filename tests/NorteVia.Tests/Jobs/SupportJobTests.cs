@@ -86,10 +86,12 @@ namespace NorteVia.Tests.Jobs
 
             phone.Tap(() => contact.PlacePhoneCallCommand.Execute());
             phone.Tap(() => contact.EmailCommand.Execute());
+            phone.Tap(() => contact.ViewTermsCommand.Execute());
 
             Assert.Equal("080 000 0000", contact.PhoneNumber);
             Assert.Contains("dial: 080 000 0000", PhoneState.Requests);
             Assert.Contains("email: help@fuelapp.example", PhoneState.Requests);
+            Assert.Contains(PhoneState.Requests, r => r.StartsWith("browser: ") && r.EndsWith("/pages/terms"));
 
             phone.Tap(() => contact.NavigateToFAQCommand.Execute());
             phone.Shown<FAQViewModel>();
