@@ -16,12 +16,27 @@ using Xunit;
 namespace NorteVia.Tests.Jobs
 {
     [Collection("App on the phone")]
-    public class CompetitionJobTests
+    public class CompetitionJobTests : IDisposable
     {
         private const string CompetitionId = "c1000000-0000-4000-8000-000000000001";
         private readonly ServersFixture _servers;
+        private readonly JsonObject _station;
 
-        public CompetitionJobTests(ServersFixture servers) => _servers = servers;
+        /// <summary>
+        /// The seed's entry codes name station ST03 (the app's codes start with a 4-character station
+        /// code); the station service knows it only while these tests run, so the finder's tests don't see it.
+        /// </summary>
+        public CompetitionJobTests(ServersFixture servers)
+        {
+            _servers = servers;
+            var stations = ServersApp.StoreOf(servers.Servers).Seed["stations"].AsArray();
+            _station = (JsonObject)stations.Last().DeepClone();
+            _station["Id"] = Guid.NewGuid().ToString();
+            _station["StationCode"] = "ST03";
+            stations.Add(_station);
+        }
+
+        public void Dispose() => ServersApp.StoreOf(_servers.Servers).Seed["stations"].AsArray().Remove(_station);
 
         /// <summary>Opens the app by the competition link and signs in: the running competition's entry page shows.</summary>
         private static (SignedInPhone, CompetitionEntryViewModel) OpenCompetition()
