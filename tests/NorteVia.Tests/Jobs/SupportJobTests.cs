@@ -145,7 +145,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(PhoneState.Requests, r => r.Contains("https://fuelapp.example/news"));
         }
 
-        [Fact(Skip = "TransactionHistoryViewModel's IVehicleService (006 VehicleService) needs 006's IVehicleRepository, which nothing registers")]
+        [Fact(Skip = "Needs jcg's 6e41603 (VehicleRepository serves 006 VehicleService's contract, registered for it): TransactionHistoryViewModel's IVehicleService can't be resolved without it; passes with it")]
         public void M1_PurchaseHistoryListsPurchases_M2_TapShowsTheDetail()
         {
             using var phone = new SignedInPhone();
