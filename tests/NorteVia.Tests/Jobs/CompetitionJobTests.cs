@@ -86,6 +86,22 @@ namespace NorteVia.Tests.Jobs
             Submit(phone, entry, "ST03-01-00002-00002");
             Assert.True(entry.Entries.Last().DisplayError);
             Assert.NotEqual(invalid, entry.Entries.Last().ErrorText);
+            var used = entry.Entries.Last().ErrorText;
+
+            var competition = ServersApp.StoreOf(_servers.Servers).Seed.Arr("competitions").Single();
+            var validTo = competition["ValidToUtc"].DeepClone();
+            competition["ValidToUtc"] = DateTime.UtcNow.AddDays(-1).ToString("o");
+            try
+            {
+                Submit(phone, entry, "ST03-01-00004-00004");
+            }
+            finally
+            {
+                competition["ValidToUtc"] = validTo;
+            }
+            Assert.True(entry.Entries.Last().DisplayError);
+            Assert.False(string.IsNullOrWhiteSpace(entry.Entries.Last().ErrorText));
+            Assert.DoesNotContain(entry.Entries.Last().ErrorText, new[] { invalid, used, "There was an error submitting your code." });
         }
 
         [Fact]
