@@ -1,24 +1,42 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using NorteVia.Core.Enums;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.Competition;
+using NorteVia.Core.Webviews;
 using NorteVia.ViewModels.Gamification;
 using Phone;
 using Prism.Navigation;
 using Servers;
+using Xamarin.Forms;
 using Xunit;
 
 namespace NorteVia.Tests.Jobs
 {
     [Collection("App on the phone")]
-    public class CompetitionJobTests
+    public class CompetitionJobTests : IDisposable
     {
         private const string CompetitionId = "c1000000-0000-4000-8000-000000000001";
         private readonly ServersFixture _servers;
+        private readonly JsonObject _station;
 
-        public CompetitionJobTests(ServersFixture servers) => _servers = servers;
+        /// <summary>
+        /// The seed's entry codes name station ST03 (the app's codes start with a 4-character station
+        /// code); the station service knows it only while these tests run, so the finder's tests don't see it.
+        /// </summary>
+        public CompetitionJobTests(ServersFixture servers)
+        {
+            _servers = servers;
+            var stations = ServersApp.StoreOf(servers.Servers).Seed["stations"].AsArray();
+            _station = (JsonObject)stations.Last().DeepClone();
+            _station["Id"] = Guid.NewGuid().ToString();
+            _station["StationCode"] = "ST03";
+            stations.Add(_station);
+        }
+
+        public void Dispose() => ServersApp.StoreOf(_servers.Servers).Seed["stations"].AsArray().Remove(_station);
 
         /// <summary>Opens the app by the competition link and signs in: the running competition's entry page shows.</summary>
         private static (SignedInPhone, CompetitionEntryViewModel) OpenCompetition()
@@ -32,6 +50,9 @@ namespace NorteVia.Tests.Jobs
             entry.Entries.Last().FinalString = code;
             phone.Tap(() => entry.SubmitCodeCommand.Execute());
         }
+
+        private static IEnumerable<Element> Descendants(Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
 
         [Fact]
         public void H1_EnterACompetitionCodeFromTheLink()
@@ -65,6 +86,22 @@ namespace NorteVia.Tests.Jobs
             Submit(phone, entry, "ST03-01-00002-00002");
             Assert.True(entry.Entries.Last().DisplayError);
             Assert.NotEqual(invalid, entry.Entries.Last().ErrorText);
+            var used = entry.Entries.Last().ErrorText;
+
+            var competition = ServersApp.StoreOf(_servers.Servers).Seed.Arr("competitions").Single();
+            var validTo = competition["ValidToUtc"].DeepClone();
+            competition["ValidToUtc"] = DateTime.UtcNow.AddDays(-1).ToString("o");
+            try
+            {
+                Submit(phone, entry, "ST03-01-00004-00004");
+            }
+            finally
+            {
+                competition["ValidToUtc"] = validTo;
+            }
+            Assert.True(entry.Entries.Last().DisplayError);
+            Assert.False(string.IsNullOrWhiteSpace(entry.Entries.Last().ErrorText));
+            Assert.DoesNotContain(entry.Entries.Last().ErrorText, new[] { invalid, used, "There was an error submitting your code." });
         }
 
         [Fact]
@@ -116,6 +153,7 @@ namespace NorteVia.Tests.Jobs
             var game = phone.Shown<QuickeesViewModel>();
             Assert.True(game.WebViewIsVisible);
             Assert.Matches(@"^http://127\.0\.0\.1:\d+/pages/game/\S+$", game.WebViewSourceUrl);
+            Assert.Equal(game.WebViewSourceUrl, Descendants(phone.TopPage).OfType<CameraWebView>().Single().Url);
         }
     }
 }
