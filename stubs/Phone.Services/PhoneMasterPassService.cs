@@ -1,7 +1,12 @@
 // Stand-in for the MasterPass payment SDK as the Android head drives it (002 MasterPassService and
 // MasterPassEventHandler): the checkout pays unless the phone's state declines the card, and the answer
-// comes back on the main thread as the same events MasterPassEventHandler publishes.
+// comes back on the main thread as the same events MasterPassEventHandler publishes. A checkout the bank
+// pays is paid to the payment provider (FDLAPIBaseUrl) for the transaction before the answer comes back.
 using System;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.DTOs.MasterPass;
 using NorteVia.Core.Events.MasterPass;
 using NorteVia.Core.Services.Contracts;
@@ -14,17 +19,25 @@ namespace Phone.Services
     {
         private readonly IEventAggregator _eventAggregator;
         private readonly IPreferences _preferencesService;
+        private readonly IConfigurationManager _configurationManager;
+        private static readonly HttpClient _httpClient = new HttpClient();
 
-        public PhoneMasterPassService(IEventAggregator eventAggregator, IPreferences preferencesService)
+        public PhoneMasterPassService(IEventAggregator eventAggregator, IPreferences preferencesService, IConfigurationManager configurationManager)
         {
             _eventAggregator = eventAggregator;
             _preferencesService = preferencesService;
+            _configurationManager = configurationManager;
         }
 
-        public void PerformCheckout(string transactionCode) => Pay($"masterpass: checkout {transactionCode}");
+        public async void PerformCheckout(string transactionCode)
+        {
+            // A declined card or a payment the provider refuses answers as a failed transaction.
+            var declined = PhoneState.CardDeclined || !await PayProviderAsync(transactionCode);
+            Pay($"masterpass: checkout {transactionCode}", declined);
+        }
 
         public void PerformTipAnAttendantCheckout(double amount, string transactionCode)
-            => Pay(FormattableString.Invariant($"masterpass: tip {amount} {transactionCode}"));
+            => Pay(FormattableString.Invariant($"masterpass: tip {amount} {transactionCode}"), PhoneState.CardDeclined);
 
         /// <summary>Registration with the wallet succeeds.</summary>
         public void PreRegisterUser()
@@ -40,10 +53,9 @@ namespace Phone.Services
         /// <summary>The wallet is shown; closing it sends nothing back.</summary>
         public void DisplayWallet() => PhoneState.Requests.Add("masterpass: wallet");
 
-        private void Pay(string request)
+        private void Pay(string request, bool declined)
         {
             PhoneState.Requests.Add(request);
-            var declined = PhoneState.CardDeclined;
             var reference = Guid.NewGuid().ToString("N");
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -53,6 +65,24 @@ namespace Phone.Services
                 else
                     _eventAggregator.GetEvent<TransactionSucceeded>().Publish(new MasterPassSuccess() { Reference = reference });
             });
+        }
+
+        /// <summary>The bank pays what is still owed on the transaction to the payment provider.</summary>
+        private async Task<bool> PayProviderAsync(string transactionCode)
+        {
+            var configuration = _configurationManager.Get(true);
+            using var request = new HttpRequestMessage(HttpMethod.Post, $"{configuration.FDLAPIBaseUrl?.TrimEnd('/')}/transactions/{Uri.EscapeDataString(transactionCode ?? "")}/card-payments");
+            request.Headers.Add("ApiKey", configuration.FDLAPIKey);
+            request.Content = new StringContent("{}", Encoding.UTF8, "application/json");
+            try
+            {
+                using var response = await _httpClient.SendAsync(request);
+                return response.IsSuccessStatusCode;
+            }
+            catch (HttpRequestException)
+            {
+                return false;
+            }
         }
 
         private void StoreMasterpassPreference()

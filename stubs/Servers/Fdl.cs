@@ -39,9 +39,9 @@ namespace Servers
             fdl.MapPost("/transactions", async (HttpRequest r) => Create(store, (await Store.BodyAsync(r)).AsObject()));
             fdl.MapPost("/cards", async (HttpRequest r) => RegisterCard(store, (await Store.BodyAsync(r)).Str("CardNumber")));
             fdl.MapPost("/balances", async (HttpRequest r) => Balances(store, (await Store.BodyAsync(r)).AsArray().Select(x => x.ToString()), null));
-            fdl.MapGet("/users/{email}/tokens", (string email) => new JsonObject
+            fdl.MapGet("/users/{email}/tokens", (string email) =>
             {
-                ["Tokens"] = new JsonArray(store.Cards.Values.Where(c => c.Str("Owner") == email).Select(c => (JsonNode)Card(c)).ToArray())
+                lock (store.Lock) return new JsonObject { ["Tokens"] = new JsonArray(store.Cards.Values.Where(c => c.Str("Owner") == email).Select(c => (JsonNode)Card(c)).ToArray()) };
             });
             fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) =>
             {
@@ -170,8 +170,10 @@ namespace Servers
             };
         }
 
-        public static JsonObject TopUp(Store store, string email, decimal amount, decimal fee, string walletType, string fromEmail)
+        /// <summary>A top-up to pay; the amount and fee come in cents.</summary>
+        public static JsonObject TopUp(Store store, string email, decimal amountInCents, decimal feeInCents, string walletType, string fromEmail)
         {
+            decimal amount = amountInCents / 100, fee = feeInCents / 100;
             if (email == null || amount <= 0) throw new ApiException(400, "InvalidRequest", "a user and a positive amount are needed");
             var wallet = WalletCard(store, email, walletType);
             var reference = store.NewNumber();
@@ -184,7 +186,7 @@ namespace Servers
             return new JsonObject
             {
                 ["TransactionId"] = store.Transactions.Count, ["Reference"] = reference, ["RRN"] = store.Transactions[reference].Str("RRN"),
-                ["expiryDate"] = DateTime.UtcNow.AddHours(1).ToString("o"), ["TransactionFee"] = (int)fee, ["Token"] = wallet.Str("Token"),
+                ["expiryDate"] = DateTime.UtcNow.AddHours(1).ToString("o"), ["TransactionFee"] = (int)feeInCents, ["Token"] = wallet.Str("Token"),
             };
         }
 
@@ -202,7 +204,7 @@ namespace Servers
         static JsonObject NewCard(Store store, string type)
         {
             var token = store.NewNumber();
-            return store.Cards[token] = new JsonObject
+            lock (store.Lock) return store.Cards[token] = new JsonObject
             {
                 ["Token"] = long.Parse(token), ["CardType"] = type, ["TokenType"] = type, ["Issuer"] = "Figment", ["Balance"] = 0m,
                 ["CanEarn"] = true, ["CanPay"] = true, ["CanBalance"] = true,
@@ -252,7 +254,7 @@ namespace Servers
             return new JsonObject { ["Balances"] = balances };
         }
 
-        static string HistoryType(JsonObject card) => card.Str("CardType") switch { "FuelOnly" => "FuelCard", "Wallet" => "OneCard", _ => "Voucher" };
+        static string HistoryType(JsonObject card) => card.Str("CardType") switch { "FuelOnly" => "FuelOnlyCard", "Wallet" => "OneCard", _ => "Voucher" };
 
         /// <summary>A wallet history line: credits read "R12.50", debits "-R12.50"; FromEmail names who paid a top-up.</summary>
         static void History(Store store, string email, string description, decimal amount, string type, string transactionType, string merchant, string fromEmail, string reference)

@@ -293,7 +293,7 @@ namespace NorteVia.ViewModels
         {
 	        await NavigationService.NavigateAsync("/PaymentProcessing", parameters: new NavigationParameters
 	        {
-		        { "PaymentOption", PaymentOptionType.Card },
+		        { "PaymentOption", PaymentOptionType.TotalTransactionAmountByBankCard },
 		        { "TransactionInformation", _transactionInformation },
 		        { "PaymentLogbookVehicleSelected", _selectedLogbookVehicle },
 		        { "LoyaltyCardSelected", _loyaltySelection },

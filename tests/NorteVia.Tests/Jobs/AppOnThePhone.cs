@@ -27,6 +27,8 @@ namespace NorteVia.Tests.Jobs
         public static void NewPhone()
         {
             PhoneState.DataFolder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N"));
+            // The app keeps its sqlite database in LocalApplicationData, which .NET reads from XDG_DATA_HOME here.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
         }
 
         public void Dispose() => Servers.StopAsync().GetAwaiter().GetResult();

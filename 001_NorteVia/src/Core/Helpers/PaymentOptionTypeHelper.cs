@@ -13,6 +13,10 @@ namespace NorteVia.Core.Helpers
             switch (paymentOptionType)
             {
                 case PaymentOptionType.BankCard:
+                case PaymentOptionType.Card:
+                case PaymentOptionType.CreditDebitCard:
+                case PaymentOptionType.Scan:
+                case PaymentOptionType.ForDefaultFlow:
                     return "BankCardPayment";
                 // Null means this option has no page to open here.
                 case PaymentOptionType.CarboomApp:
@@ -22,6 +26,7 @@ namespace NorteVia.Core.Helpers
                 case PaymentOptionType.ECard:
                     return "PaymentECard";
                 case PaymentOptionType.FuelOnlyCard:
+                case PaymentOptionType.FuelCardWithCash:
                     return "PaymentFuelCard";
                 default:
                     // Any other enum value throws, so a new type needs a case here.

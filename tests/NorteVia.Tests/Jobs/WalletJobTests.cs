@@ -1,0 +1,130 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.Views;
+using NorteVia.Views.Payment;
+using LaunchDarkly.Sdk.Client;
+using Phone;
+using Servers;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    [Collection("App on the phone")]
+    public class WalletJobTests : IDisposable
+    {
+        private const string Me = "thandi.mokoena@example.com";
+        private readonly Store _store;
+        private readonly string _flagsFile = LdClient.FlagsFilePath;
+
+        public WalletJobTests(ServersFixture servers) => _store = ServersApp.StoreOf(servers.Servers);
+
+        public void Dispose() => LdClient.FlagsFilePath = _flagsFile;
+
+        /// <summary>Sets a feature flag for the next start of the app.</summary>
+        private void SetFlag(string flag, bool value)
+        {
+            var flags = JsonNode.Parse(File.ReadAllText(_flagsFile)).AsObject();
+            flags[flag] = value;
+            LdClient.FlagsFilePath = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".flags.json");
+            Directory.CreateDirectory(Path.GetDirectoryName(LdClient.FlagsFilePath));
+            File.WriteAllText(LdClient.FlagsFilePath, flags.ToJsonString());
+        }
+
+        /// <summary>The user's newest card of that type ("Wallet" or "FuelOnly") on the payment provider.</summary>
+        private JsonObject CardOf(string email, string type) => _store.Cards.Values.LastOrDefault(c => (string)c["Owner"] == email && (string)c["CardType"] == type);
+
+        /// <summary>Starts the app on a fresh phone, signs in and opens the wallet from the menu.</summary>
+        private static HostRunner OpenWallet()
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            PhoneState.DialogAnswers.Clear();
+            PhoneState.Requests.Clear();
+            PhoneState.CardDeclined = false;
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
+            runner.Run(() => menu.HandleMenuItemTappedAsync(menu.BuildMenuItems().Single(i => i.Navigation == "WalletDashboard")));
+            Assert.IsType<WalletDashboard>(runner.TopPage);
+            return runner;
+        }
+
+        /// <summary>Taps the wallet tile that opens the page by that navigation name.</summary>
+        private static void TapTile(HostRunner runner, string navigation)
+        {
+            var wallet = Assert.IsType<WalletDashboardViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(t => t.Navigation == navigation)));
+        }
+
+        /// <summary>The last top-up the payment provider was asked for.</summary>
+        private JsonObject LastTopUp() => _store.Transactions.Values.Last(t => t["TopUp"] != null);
+
+        private static T ViewModel<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
+
+        [Fact]
+        public void D1_OpenTheWallet()
+        {
+            var runner = OpenWallet();
+
+            TapTile(runner, "WalletECard");
+
+            Assert.IsType<WalletECard>(runner.TopPage);
+        }
+    
+        [Fact]
+        public void D2_1CardBalanceAndHistory()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            var card = CardOf(Me, "Wallet");
+            card["Balance"] = 123.45m;
+            _store.List(Me, "walletHistory").Add(new JsonObject
+            {
+                ["Description"] = "Fuel", ["DateUtc"] = DateTime.UtcNow, ["Amount"] = "-R10.00", ["FigmentTransactionType"] = "OneCard", ["Merchant"] = "Station", ["Value"] = -10m,
+            });
+            var eCard = ViewModel<WalletECardViewModel>(runner);
+
+            runner.Run(() => { eCard.RefreshCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.Equal("R 123.45", eCard.Balance);
+            Assert.True(eCard.ShowListView);
+            Assert.Contains(eCard.TransactionHistoryResults, t => t.Amount == "-R10.00");
+        }
+
+        [Fact]
+        public void D3_TopUpMy1CardByBankCard()
+        {
+            SetFlag("e-card-top-up-v-1-enabled", false);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "150";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal(150m, paid["TopUp"]["Amount"].GetValue<decimal>());
+            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
+            Assert.Contains($"masterpass: checkout {paid["Reference"]}", PhoneState.Requests);
+        }
+    }
+}
