@@ -70,6 +70,18 @@ namespace NorteVia.Tests.Jobs
         /// <summary>The last top-up the payment provider was asked for.</summary>
         private JsonObject LastTopUp() => _store.Transactions.Values.Last(t => t["TopUp"] != null);
 
+        /// <summary>A new voucher on the payment provider, credited to the wallet of that type.</summary>
+        private string NewVoucher(string walletType, decimal value)
+        {
+            var number = _store.NewNumber();
+            _store.Vouchers[number] = new JsonObject
+            {
+                ["VoucherNumber"] = number, ["Token"] = long.Parse(_store.NewNumber()), ["VoucherType"] = "VirtualCard", ["VoucherValue"] = value, ["Balance"] = value,
+                ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddYears(1), ["Status"] = "Valid", ["WalletType"] = walletType,
+            };
+            return number;
+        }
+
         private static T ViewModel<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 
         [Fact]
@@ -125,6 +137,38 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(150m, paid["TopUp"]["Amount"].GetValue<decimal>());
             Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
             Assert.Contains($"masterpass: checkout {paid["Reference"]}", PhoneState.Requests);
+        }
+
+        [Fact]
+        public void D4_TopUpMy1CardWithAVoucher()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<WalletECardTopUpViewModel>(runner);
+            var voucher = NewVoucher("VirtualWallet", 200m);
+
+            runner.Run(() => { topUp.VoucherNumber = voucher; topUp.TopUpVoucherCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(_store.Vouchers[voucher]["Registered"].GetValue<bool>());
+            Assert.IsType<WalletECard>(runner.TopPage);
+        }
+
+        [Fact]
+        public void D4_AVoucherNumberThatIsNotOneOrIsUnknownShowsInvalid()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<WalletECardTopUpViewModel>(runner);
+
+            foreach (var number in new[] { "12AB", "999999999" })
+            {
+                runner.Run(() => { topUp.VoucherNumber = number; topUp.TopUpVoucherCommand.Execute(); return Task.CompletedTask; });
+
+                Assert.Equal("Invalid Top Up Voucher Number", topUp.ErrorMessage);
+                Assert.IsType<WalletECardTopUp>(runner.TopPage);
+            }
         }
     }
 }
