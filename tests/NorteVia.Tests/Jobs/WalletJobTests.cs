@@ -6,8 +6,10 @@ using System.Threading.Tasks;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.ViewModels.Wallet;
 using NorteVia.Views;
 using NorteVia.Views.Payment;
+using NorteVia.Views.Wallet;
 using LaunchDarkly.Sdk.Client;
 using Phone;
 using Servers;
@@ -80,6 +82,28 @@ namespace NorteVia.Tests.Jobs
                 ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddYears(1), ["Status"] = "Valid", ["WalletType"] = walletType,
             };
             return number;
+        }
+
+        /// <summary>Sipho, kept on the server as a beneficiary of the user's cards of that type (1 1card, 2 fuel card).</summary>
+        private void SiphoIsABeneficiary(int type) => _store.Upsert(_store.List(Me, "beneficiaries"), new JsonObject
+        {
+            ["Id"] = Guid.NewGuid(), ["FirstName"] = "Sipho", ["LastName"] = "Dlamini", ["Email"] = "sipho.dlamini@example.com", ["BeneficiaryTypeId"] = type,
+            ["CellPhoneNumber"] = "+27837654321", ["CreatedDate"] = DateTime.UtcNow, ["IsDeleted"] = false,
+        }, b => (string)b["Email"]);
+
+        /// <summary>From the card's page: top up someone else, refresh the beneficiaries, pick Sipho and go on.</summary>
+        private BeneficiarySelectionViewModel PickSipho(HostRunner runner, Func<Task> topSomeoneElseUp)
+        {
+            runner.Run(topSomeoneElseUp);
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() =>
+            {
+                selection.BeneficiarySelectedCommand.Execute(selection.BeneficiaryListItems.Single(b => b.Email == "sipho.dlamini@example.com"));
+                selection.TopUpBeneficiaryCommand.Execute();
+                return Task.CompletedTask;
+            });
+            return selection;
         }
 
         private static T ViewModel<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
@@ -169,6 +193,57 @@ namespace NorteVia.Tests.Jobs
                 Assert.Equal("Invalid Top Up Voucher Number", topUp.ErrorMessage);
                 Assert.IsType<WalletECardTopUp>(runner.TopPage);
             }
+        }
+
+        [Fact]
+        public void D9_PickAndRefreshABeneficiary()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+
+            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<ECardTopUpFriend>(runner.TopPage);
+        }
+
+        [Fact]
+        public void D9_TopUpWithNobodyPickedAsksToPickOne()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+
+            runner.Run(() => { selection.TopUpBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(selection.PopUpMessageIsVisible);
+            Assert.Equal("Please select which beneficiary you would like to top up.", selection.PopUpMessageText);
+        }
+
+        [Fact]
+        public void D5_TopUpSomeoneElses1Card()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<ECardTopUpFriendViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "75";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
+            Assert.Equal(Me, (string)paid["TopUp"]["FromEmail"]);
+            Assert.Equal(75m, paid["TopUp"]["Amount"].GetValue<decimal>());
         }
     }
 }
