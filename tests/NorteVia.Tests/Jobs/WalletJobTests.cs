@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -7,6 +8,7 @@ using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Wallet;
+using NorteVia.ViewModels.Wallet.FuelCard;
 using NorteVia.Views;
 using NorteVia.Views.Payment;
 using NorteVia.Views.Wallet;
@@ -244,6 +246,70 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
             Assert.Equal(Me, (string)paid["TopUp"]["FromEmail"]);
             Assert.Equal(75m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D6_FuelCardBalanceAndHistory()
+        {
+            var runner = OpenWallet();
+            var card = CardOf(Me, "FuelOnly");
+            _store.List(Me, "walletHistory").Add(new JsonObject
+            {
+                ["Description"] = "Fuel", ["DateUtc"] = DateTime.UtcNow, ["Amount"] = "-R20.00", ["FigmentTransactionType"] = "FuelOnlyCard", ["Merchant"] = "Station", ["Value"] = -20m,
+            });
+
+            TapTile(runner, "WalletFuelOnly");
+
+            var fuel = ViewModel<WalletFuelOnlyViewModel>(runner);
+            Assert.Equal("R " + card["Balance"].GetValue<decimal>().ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), fuel.Balance);
+            Assert.Contains(fuel.TransactionHistoryResults, t => t.Amount == "-R20.00");
+        }
+
+        [Fact]
+        public void D7_TopUpMyFuelCard()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "40";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
+            Assert.Equal(40m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D8_TopUpSomeoneElsesFuelCard()
+        {
+            SiphoIsABeneficiary(2);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            PickSipho(runner, () => { ViewModel<WalletFuelOnlyViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpFriendViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "60";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
+            Assert.Equal(60m, paid["TopUp"]["Amount"].GetValue<decimal>());
         }
     }
 }

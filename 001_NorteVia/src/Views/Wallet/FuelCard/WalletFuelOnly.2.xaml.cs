@@ -135,7 +135,7 @@ namespace NorteVia.Views.Wallet.FuelCard
             transactionsHeaderLabel.Text = StringResources._1CardFuelLatestTransactionsHeader;
             transactionsHeaderLabel.TextType = TextType.Text;
             transactionsHeaderLabel.FontSize = 14;
-            transactionsHeaderLabel.FontFamily = (string)Application.Current.Resources["RobotoCondensedFont"];
+            transactionsHeaderLabel.FontFamily = (OnPlatform<string>)Application.Current.Resources["RobotoCondensedFont"];
             transactionsHeaderLabel.HorizontalTextAlignment = TextAlignment.Start;
             transactionsHeaderLabel.HorizontalOptions = LayoutOptions.StartAndExpand;
             transactionsHeaderLabel.VerticalTextAlignment = TextAlignment.Center;
