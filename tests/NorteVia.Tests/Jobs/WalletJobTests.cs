@@ -8,6 +8,7 @@ using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Wallet;
+using NorteVia.ViewModels.Wallet.Beneficiaries;
 using NorteVia.ViewModels.Wallet.FuelCard;
 using NorteVia.Views;
 using NorteVia.Views.Payment;
@@ -107,6 +108,23 @@ namespace NorteVia.Tests.Jobs
             });
             return selection;
         }
+
+        /// <summary>From the 1card page: top up someone else, then add a beneficiary.</summary>
+        private static AddBeneficiaryViewModel OpenAddBeneficiary(HostRunner runner)
+        {
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { ViewModel<BeneficiarySelectionViewModel>(runner).AddBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+            return ViewModel<AddBeneficiaryViewModel>(runner);
+        }
+
+        private static void Add(HostRunner runner, AddBeneficiaryViewModel add, string name, string surname, string email) => runner.Run(() =>
+        {
+            add.EmailSelected = true;
+            (add.Name, add.Surname, add.Email) = (name, surname, email);
+            add.AddBeneficiaryCommand.Execute();
+            return Task.CompletedTask;
+        });
 
         private static T ViewModel<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 
@@ -310,6 +328,36 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("Paid", (string)paid["Status"]);
             Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
             Assert.Equal(60m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D10_AddABeneficiary()
+        {
+            var runner = OpenWallet();
+            var add = OpenAddBeneficiary(runner);
+
+            Add(runner, add, "Anna", "Botha", "anna.botha@example.com");
+
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            Assert.Contains(selection.BeneficiaryListItems, b => b.Email == "anna.botha@example.com");
+            Assert.Contains(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "anna.botha@example.com" && (string)b["FirstName"] == "Anna");
+        }
+
+        [Fact]
+        public void D10_AddingMyselfOrSomeoneWithoutAnAccountIsRefused()
+        {
+            var runner = OpenWallet();
+            var add = OpenAddBeneficiary(runner);
+
+            Add(runner, add, "Thandi", "Mokoena", Me);
+            Assert.Equal("User error", add.EmailOrCellphoneNumberErrorResponse);
+
+            Add(runner, add, "No", "Body", "nobody@example.com");
+            Assert.True(add.PopUpMessageIsVisible);
+
+            Add(runner, add, "", "", "anna.botha@example.com");
+            Assert.IsType<NorteVia.Views.Wallet.Beneficiaries.AddBeneficiary>(runner.TopPage);
+            Assert.DoesNotContain(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "nobody@example.com");
         }
     }
 }
