@@ -359,5 +359,41 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<NorteVia.Views.Wallet.Beneficiaries.AddBeneficiary>(runner.TopPage);
             Assert.DoesNotContain(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "nobody@example.com");
         }
+
+        [Fact]
+        public void D11_RenameAndDeleteABeneficiary()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { selection.ManageBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            var edit = ViewModel<BeneficiaryEditViewModel>(runner);
+            var sipho = edit.Beneficiaries.Single(b => b.Email == "sipho.dlamini@example.com");
+            JsonObject OnServer() => _store.List(Me, "beneficiaries").Single(b => (string)b["Email"] == "sipho.dlamini@example.com");
+
+            runner.Run(() =>
+            {
+                edit.EditCommand.Execute(sipho);
+                sipho.FirstNameEdit = " Sifiso ";
+                edit.SaveUpdateCommand.Execute(sipho);
+                return Task.CompletedTask;
+            });
+
+            Assert.Equal("Sifiso Dlamini", sipho.DisplayName);
+            Assert.Equal("Sifiso", (string)OnServer()["FirstName"]);
+
+            runner.Run(() =>
+            {
+                edit.DeleteSelectedCommand.Execute(sipho);
+                edit.DeleteCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.Empty(edit.Beneficiaries);
+            Assert.True(OnServer()["IsDeleted"].GetValue<bool>());
+        }
     }
 }
