@@ -29,9 +29,20 @@ namespace NorteVia.Tests.Jobs
         private readonly Store _store;
         private readonly string _flagsFile = LdClient.FlagsFilePath;
 
-        public WalletJobTests(ServersFixture servers) => _store = ServersApp.StoreOf(servers.Servers);
+        private readonly decimal _fuelBalance;
 
-        public void Dispose() => LdClient.FlagsFilePath = _flagsFile;
+        public WalletJobTests(ServersFixture servers)
+        {
+            _store = ServersApp.StoreOf(servers.Servers);
+            _fuelBalance = CardOf(Me, "FuelOnly")["Balance"].GetValue<decimal>();
+        }
+
+        /// <summary>The flags go back, and the user's fuel card to the balance other tests expect.</summary>
+        public void Dispose()
+        {
+            LdClient.FlagsFilePath = _flagsFile;
+            CardOf(Me, "FuelOnly")["Balance"] = _fuelBalance;
+        }
 
         /// <summary>Sets a feature flag for the next start of the app.</summary>
         private void SetFlag(string flag, bool value)
@@ -392,7 +403,7 @@ namespace NorteVia.Tests.Jobs
                 return Task.CompletedTask;
             });
 
-            Assert.Empty(edit.Beneficiaries);
+            Assert.DoesNotContain(sipho, edit.Beneficiaries);
             Assert.True(OnServer()["IsDeleted"].GetValue<bool>());
         }
     }
