@@ -406,5 +406,24 @@ namespace NorteVia.Tests.Jobs
             Assert.DoesNotContain(sipho, edit.Beneficiaries);
             Assert.True(OnServer()["IsDeleted"].GetValue<bool>());
         }
+
+        [Fact]
+        public void D3_ADeclinedCardOrNoAmountTopsNothingUp()
+        {
+            SetFlag("e-card-top-up-v-1-enabled", false);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+
+            runner.Run(() => { topUp.DebitCreditCardSelectCommand.Execute(); topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(topUp.ShowAmountErrorMessageLabel);
+
+            PhoneState.CardDeclined = true;
+            runner.Run(() => { topUp.TopUpAmount = "150"; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            PhoneState.CardDeclined = false;
+
+            Assert.NotEqual("Paid", (string)LastTopUp()["Status"]);
+        }
     }
 }
