@@ -184,12 +184,23 @@ namespace Servers
                 var amount = basket.Sum(i => i.Dec("Amount")) + request.Dec("ServiceFee") + request.Dec("DriverTipAmount") + deliveryFee / 100;
                 var created = Fdl.Create(store, new JsonObject { ["Amount"] = amount, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"), ["Basket"] = new JsonArray(basket.ToArray()) });
                 var transaction = Fdl.Transaction(store, created.Str("Reference"));
+                transaction["TransactionType"] = request.Str("ServiceType") == "Delivery" ? "ClickAndDeliver" : "ClickAndCollect";
                 request["Reference"] = created.Str("Reference"); request["Status"] = "Initialized"; request["Amount"] = amount;
                 store.Upsert(store.List(email, "orders"), request, x => x.Str("TransactionId"));
                 return new JsonObject
                 {
                     ["TransactionId"] = request.Str("TransactionId"), ["ResponseCode"] = "InitializedSuccessfully",
                     ["TransactionInformation"] = transaction.DeepClone(),
+                    // The app keeps the order's transaction and its lines in its own store.
+                    ["Transaction"] = new JsonObject
+                    {
+                        ["Id"] = request.Str("TransactionId"), ["Reference"] = created.Str("Reference"), ["RRN"] = created.Str("RRN"), ["Amount"] = amount, ["AmountRemaining"] = amount,
+                        ["Status"] = "Pending", ["TransactionDate"] = DateTime.UtcNow, ["SiteId"] = request.Str("SiteCode"), ["MerchantName"] = request.Str("SiteName"),
+                    },
+                    ["TransactionItems"] = new JsonArray(basket.Select(i => (JsonNode)new JsonObject
+                    {
+                        ["Name"] = i.Str("Name"), ["Category"] = i.Str("Category"), ["Quantity"] = i["Quantity"]?.DeepClone(), ["UnitPrice"] = i["UnitPrice"]?.DeepClone(), ["Amount"] = i["Amount"]?.DeepClone(),
+                    }).ToArray()),
                 };
             });
             api.MapPost("/convenience/orders/finalize", async (HttpRequest r) =>

@@ -27,7 +27,7 @@ namespace NorteVia.Tests.Jobs
         public static void NewPhone()
         {
             PhoneState.DataFolder = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N"));
-            // The app keeps its sqlite database in LocalApplicationData, which .NET reads from XDG_DATA_HOME here.
+            // The app's sqlite database lives in the local data folder: one per phone.
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
         }
 

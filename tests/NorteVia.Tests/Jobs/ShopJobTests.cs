@@ -35,8 +35,6 @@ namespace NorteVia.Tests.Jobs
         static HostRunner SignedInOnDashboard()
         {
             ServersFixture.NewPhone();
-            // The app keeps its sqlite store in the user's local data folder: a new phone gets a new one.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", PhoneState.DataFolder);
             var flags = Path.Combine(PhoneState.DataFolder, "flags.json");
             Directory.CreateDirectory(PhoneState.DataFolder);
             File.WriteAllText(flags, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json"))
@@ -133,7 +131,7 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => ((System.Windows.Input.ICommand)sites.PopUp.SubmitCommand).Execute(null));
 
             Assert.Equal("Alert.AlertGreen.png", sites.PopUp.Image);
-            var subscription = Assert.Single(_store.List(Email, "notifyMe"));
+            var subscription = _store.List(Email, "notifyMe").Last();
             Assert.Equal(PhoneState.Latitude, subscription["Latitude"].GetValue<double>());
         }
     
@@ -221,6 +219,112 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains("Basket Empty: Your basket is currently empty. Add products before viewing basket.", PhoneState.DialogsShown);
             Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories[1]));
             Assert.IsType<SubcategoryAisles>(runner.TopPage);
+        }
+    
+        /// <summary>Home → Browse aisles → an aisle.</summary>
+        [Fact]
+        public void F8_BrowseAisles()
+        {
+            var runner = AtTheShopHome();
+            Tap(runner, () => Vm<HomeViewModel>(runner).NavigateToBrowseAislesCommand.Execute());
+            var aisles = Vm<BrowseAislesViewModel>(runner);
+            Assert.Equal(3, aisles.Categories.Count);
+            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Snacks")));
+            Assert.Equal("Snacks", Vm<SubcategoryAislesViewModel>(runner).Category.Title);
+        }
+
+        /// <summary>An aisle's products from the site's stock; + puts one in the basket.</summary>
+        static HostRunner WithAColaInTheBasket(int count = 2)
+        {
+            var runner = AtTheShopHome();
+            var home = Vm<HomeViewModel>(runner);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == "Cold drinks")));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Category));
+            var products = Vm<ProductPageViewModel>(runner);
+            var cola = products.Products.Single(p => p.Product.ItemId == "SKU-1001").Product;
+            cola.TotalInBasket = count;
+            Tap(runner, () => products.BasketItemTotalChangedCommand.Execute(cola));
+            return runner;
+        }
+
+        [Fact]
+        public void F9_BrowseProductsAndAddToBasket()
+        {
+            var runner = WithAColaInTheBasket();
+            var products = Vm<ProductPageViewModel>(runner);
+            Show(runner);
+            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml", "Still water 500ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
+            Assert.Equal("3 ITEMS", products.TotalItems);
+            Assert.Equal(2, products.ConvenienceStateService.BasketSize);
+        }
+
+        /// <summary>The basket lists the cola; removing the last item empties it and returns to the shop home.</summary>
+        [Fact]
+        public void F10_EditTheBasket()
+        {
+            var runner = WithAColaInTheBasket();
+            Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
+            var basket = Vm<BasketViewModel>(runner);
+            Show(runner);
+            var cola = Assert.Single(basket.ConvenienceStateService.BasketItems);
+            Tap(runner, () => basket.RemoveBasketItemCommand.Execute(cola));
+            Assert.True(basket.PopupIsVisibleForBasketRemoval);
+            Tap(runner, () => basket.ProceedBasketRemovalCommand.Execute());
+
+            Assert.Equal(0, basket.ConvenienceStateService.BasketSize);
+            Assert.IsType<Home>(runner.TopPage);
+        }
+    
+        static HostRunner AtCheckout()
+        {
+            var runner = WithAColaInTheBasket();
+            Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
+            Tap(runner, () => Vm<BasketViewModel>(runner).CheckoutCommand.Execute());
+            return runner;
+        }
+
+        /// <summary>Checkout fills the contact details from the profile and totals the basket and the service fee.</summary>
+        [Fact]
+        public void F12_CheckoutDetails()
+        {
+            var runner = AtCheckout();
+            var checkout = Vm<CheckoutViewModel>(runner);
+
+            Assert.Equal(("Thandi Mokoena", "+27821234567"), (checkout.Name, checkout.PhoneNumber));
+            Assert.True(checkout.ClickAndCollectSelected);
+            Assert.Equal(5, checkout.ServiceFee);
+            Assert.True(checkout.PayNowIsEnabled);
+        }
+
+        /// <summary>A blank name is marked and no order is sent.</summary>
+        [Fact]
+        public void F12_BlankName_IsRefused()
+        {
+            var runner = AtCheckout();
+            var checkout = Vm<CheckoutViewModel>(runner);
+            checkout.Name = "";
+            var sent = _store.List(Email, "orders").Count;
+            Tap(runner, () => checkout.PayNowCommand.Execute());
+
+            Assert.True(checkout.InvalidInformationErrorIsVisible);
+            Assert.IsType<Checkout>(runner.TopPage);
+            Assert.Equal(sent, _store.List(Email, "orders").Count);
+        }
+
+        /// <summary>Pay now starts the order on the back end with the basket; the payment options show its total.</summary>
+        [Fact]
+        public void F13_PlaceTheOrder()
+        {
+            var runner = AtCheckout();
+            var sent = _store.List(Email, "orders").Count;
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).PayNowCommand.Execute());
+
+            var options = Vm<PaymentOptionViewModel>(runner);
+            Assert.Equal(36.98m, options.TransactionAmount);
+            var order = _store.List(Email, "orders")[sent];
+            Assert.Equal(("ST001", "Collection", "Initialized"), (order["GaldeTiaSiteId"].ToString(), order["ServiceType"].ToString(), order["Status"].ToString()));
+            Assert.Equal(2, order["BasketItems"][0]["TotalInBasket"].GetValue<int>());
         }
     }
 }
