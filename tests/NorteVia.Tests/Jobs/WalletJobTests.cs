@@ -1,0 +1,429 @@
+using System;
+using System.IO;
+using System.Globalization;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using NorteVia.ViewModels.Wallet;
+using NorteVia.ViewModels.Wallet.Beneficiaries;
+using NorteVia.ViewModels.Wallet.FuelCard;
+using NorteVia.Views;
+using NorteVia.Views.Payment;
+using NorteVia.Views.Wallet;
+using LaunchDarkly.Sdk.Client;
+using Phone;
+using Servers;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    [Collection("App on the phone")]
+    public class WalletJobTests : IDisposable
+    {
+        private const string Me = "thandi.mokoena@example.com";
+        private readonly Store _store;
+        private readonly string _flagsFile = LdClient.FlagsFilePath;
+
+        private readonly decimal _fuelBalance;
+
+        public WalletJobTests(ServersFixture servers)
+        {
+            _store = ServersApp.StoreOf(servers.Servers);
+            _fuelBalance = CardOf(Me, "FuelOnly")["Balance"].GetValue<decimal>();
+        }
+
+        /// <summary>The flags go back, and the user's fuel card to the balance other tests expect.</summary>
+        public void Dispose()
+        {
+            LdClient.FlagsFilePath = _flagsFile;
+            CardOf(Me, "FuelOnly")["Balance"] = _fuelBalance;
+        }
+
+        /// <summary>Sets a feature flag for the next start of the app.</summary>
+        private void SetFlag(string flag, bool value)
+        {
+            var flags = JsonNode.Parse(File.ReadAllText(_flagsFile)).AsObject();
+            flags[flag] = value;
+            LdClient.FlagsFilePath = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".flags.json");
+            Directory.CreateDirectory(Path.GetDirectoryName(LdClient.FlagsFilePath));
+            File.WriteAllText(LdClient.FlagsFilePath, flags.ToJsonString());
+        }
+
+        /// <summary>The user's newest card of that type ("Wallet" or "FuelOnly") on the payment provider.</summary>
+        private JsonObject CardOf(string email, string type) => _store.Cards.Values.LastOrDefault(c => (string)c["Owner"] == email && (string)c["CardType"] == type);
+
+        /// <summary>Starts the app on a fresh phone, signs in and opens the wallet from the menu.</summary>
+        private static HostRunner OpenWallet()
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            PhoneState.DialogAnswers.Clear();
+            PhoneState.Requests.Clear();
+            PhoneState.CardDeclined = false;
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
+            runner.Run(() => menu.HandleMenuItemTappedAsync(menu.BuildMenuItems().Single(i => i.Navigation == "WalletDashboard")));
+            Assert.IsType<WalletDashboard>(runner.TopPage);
+            return runner;
+        }
+
+        /// <summary>Taps the wallet tile that opens the page by that navigation name.</summary>
+        private static void TapTile(HostRunner runner, string navigation)
+        {
+            var wallet = Assert.IsType<WalletDashboardViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(t => t.Navigation == navigation)));
+        }
+
+        /// <summary>The last top-up the payment provider was asked for.</summary>
+        private JsonObject LastTopUp() => _store.Transactions.Values.Last(t => t["TopUp"] != null);
+
+        /// <summary>A new voucher on the payment provider, credited to the wallet of that type.</summary>
+        private string NewVoucher(string walletType, decimal value)
+        {
+            var number = _store.NewNumber();
+            _store.Vouchers[number] = new JsonObject
+            {
+                ["VoucherNumber"] = number, ["Token"] = long.Parse(_store.NewNumber()), ["VoucherType"] = "VirtualCard", ["VoucherValue"] = value, ["Balance"] = value,
+                ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddYears(1), ["Status"] = "Valid", ["WalletType"] = walletType,
+            };
+            return number;
+        }
+
+        /// <summary>Sipho, kept on the server as a beneficiary of the user's cards of that type (1 1card, 2 fuel card).</summary>
+        private void SiphoIsABeneficiary(int type) => _store.Upsert(_store.List(Me, "beneficiaries"), new JsonObject
+        {
+            ["Id"] = Guid.NewGuid(), ["FirstName"] = "Sipho", ["LastName"] = "Dlamini", ["Email"] = "sipho.dlamini@example.com", ["BeneficiaryTypeId"] = type,
+            ["CellPhoneNumber"] = "+27837654321", ["CreatedDate"] = DateTime.UtcNow, ["IsDeleted"] = false,
+        }, b => (string)b["Email"]);
+
+        /// <summary>From the card's page: top up someone else, refresh the beneficiaries, pick Sipho and go on.</summary>
+        private BeneficiarySelectionViewModel PickSipho(HostRunner runner, Func<Task> topSomeoneElseUp)
+        {
+            runner.Run(topSomeoneElseUp);
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() =>
+            {
+                selection.BeneficiarySelectedCommand.Execute(selection.BeneficiaryListItems.Single(b => b.Email == "sipho.dlamini@example.com"));
+                selection.TopUpBeneficiaryCommand.Execute();
+                return Task.CompletedTask;
+            });
+            return selection;
+        }
+
+        /// <summary>From the 1card page: top up someone else, then add a beneficiary.</summary>
+        private static AddBeneficiaryViewModel OpenAddBeneficiary(HostRunner runner)
+        {
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { ViewModel<BeneficiarySelectionViewModel>(runner).AddBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+            return ViewModel<AddBeneficiaryViewModel>(runner);
+        }
+
+        private static void Add(HostRunner runner, AddBeneficiaryViewModel add, string name, string surname, string email) => runner.Run(() =>
+        {
+            add.EmailSelected = true;
+            (add.Name, add.Surname, add.Email) = (name, surname, email);
+            add.AddBeneficiaryCommand.Execute();
+            return Task.CompletedTask;
+        });
+
+        private static T ViewModel<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
+
+        [Fact]
+        public void D1_OpenTheWallet()
+        {
+            var runner = OpenWallet();
+
+            TapTile(runner, "WalletECard");
+
+            Assert.IsType<WalletECard>(runner.TopPage);
+        }
+    
+        [Fact]
+        public void D2_1CardBalanceAndHistory()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            var card = CardOf(Me, "Wallet");
+            card["Balance"] = 123.45m;
+            _store.List(Me, "walletHistory").Add(new JsonObject
+            {
+                ["Description"] = "Fuel", ["DateUtc"] = DateTime.UtcNow, ["Amount"] = "-R10.00", ["FigmentTransactionType"] = "OneCard", ["Merchant"] = "Station", ["Value"] = -10m,
+            });
+            var eCard = ViewModel<WalletECardViewModel>(runner);
+
+            runner.Run(() => { eCard.RefreshCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.Equal("R 123.45", eCard.Balance);
+            Assert.True(eCard.ShowListView);
+            Assert.Contains(eCard.TransactionHistoryResults, t => t.Amount == "-R10.00");
+        }
+
+        [Fact]
+        public void D3_TopUpMy1CardByBankCard()
+        {
+            SetFlag("e-card-top-up-v-1-enabled", false);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "150";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal(150m, paid["TopUp"]["Amount"].GetValue<decimal>());
+            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
+            Assert.Contains($"masterpass: checkout {paid["Reference"]}", PhoneState.Requests);
+        }
+
+        [Fact]
+        public void D4_TopUpMy1CardWithAVoucher()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<WalletECardTopUpViewModel>(runner);
+            var voucher = NewVoucher("VirtualWallet", 200m);
+
+            runner.Run(() => { topUp.VoucherNumber = voucher; topUp.TopUpVoucherCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(_store.Vouchers[voucher]["Registered"].GetValue<bool>());
+            Assert.IsType<WalletECard>(runner.TopPage);
+        }
+
+        [Fact]
+        public void D4_AVoucherNumberThatIsNotOneOrIsUnknownShowsInvalid()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<WalletECardTopUpViewModel>(runner);
+
+            foreach (var number in new[] { "12AB", "999999999" })
+            {
+                runner.Run(() => { topUp.VoucherNumber = number; topUp.TopUpVoucherCommand.Execute(); return Task.CompletedTask; });
+
+                Assert.Equal("Invalid Top Up Voucher Number", topUp.ErrorMessage);
+                Assert.IsType<WalletECardTopUp>(runner.TopPage);
+            }
+        }
+
+        [Fact]
+        public void D9_PickAndRefreshABeneficiary()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+
+            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<ECardTopUpFriend>(runner.TopPage);
+        }
+
+        [Fact]
+        public void D9_TopUpWithNobodyPickedAsksToPickOne()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+
+            runner.Run(() => { selection.TopUpBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(selection.PopUpMessageIsVisible);
+            Assert.Equal("Please select which beneficiary you would like to top up.", selection.PopUpMessageText);
+        }
+
+        [Fact]
+        public void D5_TopUpSomeoneElses1Card()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<ECardTopUpFriendViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "75";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
+            Assert.Equal(Me, (string)paid["TopUp"]["FromEmail"]);
+            Assert.Equal(75m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D6_FuelCardBalanceAndHistory()
+        {
+            var runner = OpenWallet();
+            var card = CardOf(Me, "FuelOnly");
+            _store.List(Me, "walletHistory").Add(new JsonObject
+            {
+                ["Description"] = "Fuel", ["DateUtc"] = DateTime.UtcNow, ["Amount"] = "-R20.00", ["FigmentTransactionType"] = "FuelOnlyCard", ["Merchant"] = "Station", ["Value"] = -20m,
+            });
+
+            TapTile(runner, "WalletFuelOnly");
+
+            var fuel = ViewModel<WalletFuelOnlyViewModel>(runner);
+            Assert.Equal("R " + card["Balance"].GetValue<decimal>().ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), fuel.Balance);
+            Assert.Contains(fuel.TransactionHistoryResults, t => t.Amount == "-R20.00");
+        }
+
+        [Fact]
+        public void D7_TopUpMyFuelCard()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "40";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
+            Assert.Equal(40m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D8_TopUpSomeoneElsesFuelCard()
+        {
+            SiphoIsABeneficiary(2);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            PickSipho(runner, () => { ViewModel<WalletFuelOnlyViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpFriendViewModel>(runner);
+
+            runner.Run(() =>
+            {
+                topUp.DebitCreditCardSelectCommand.Execute();
+                topUp.TopUpAmount = "60";
+                topUp.TopUpCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
+            Assert.Equal(60m, paid["TopUp"]["Amount"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D10_AddABeneficiary()
+        {
+            var runner = OpenWallet();
+            var add = OpenAddBeneficiary(runner);
+
+            Add(runner, add, "Anna", "Botha", "anna.botha@example.com");
+
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            Assert.Contains(selection.BeneficiaryListItems, b => b.Email == "anna.botha@example.com");
+            Assert.Contains(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "anna.botha@example.com" && (string)b["FirstName"] == "Anna");
+        }
+
+        [Fact]
+        public void D10_AddingMyselfOrSomeoneWithoutAnAccountIsRefused()
+        {
+            var runner = OpenWallet();
+            var add = OpenAddBeneficiary(runner);
+
+            Add(runner, add, "Thandi", "Mokoena", Me);
+            Assert.Equal("User error", add.EmailOrCellphoneNumberErrorResponse);
+
+            Add(runner, add, "No", "Body", "nobody@example.com");
+            Assert.True(add.PopUpMessageIsVisible);
+
+            Add(runner, add, "", "", "anna.botha@example.com");
+            Assert.IsType<NorteVia.Views.Wallet.Beneficiaries.AddBeneficiary>(runner.TopPage);
+            Assert.DoesNotContain(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "nobody@example.com");
+        }
+
+        [Fact]
+        public void D11_RenameAndDeleteABeneficiary()
+        {
+            SiphoIsABeneficiary(1);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { selection.ManageBeneficiariesCommand.Execute(); return Task.CompletedTask; });
+            var edit = ViewModel<BeneficiaryEditViewModel>(runner);
+            var sipho = edit.Beneficiaries.Single(b => b.Email == "sipho.dlamini@example.com");
+            JsonObject OnServer() => _store.List(Me, "beneficiaries").Single(b => (string)b["Email"] == "sipho.dlamini@example.com");
+
+            runner.Run(() =>
+            {
+                edit.EditCommand.Execute(sipho);
+                sipho.FirstNameEdit = " Sifiso ";
+                edit.SaveUpdateCommand.Execute(sipho);
+                return Task.CompletedTask;
+            });
+
+            Assert.Equal("Sifiso Dlamini", sipho.DisplayName);
+            Assert.Equal("Sifiso", (string)OnServer()["FirstName"]);
+
+            runner.Run(() =>
+            {
+                edit.DeleteSelectedCommand.Execute(sipho);
+                edit.DeleteCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.DoesNotContain(sipho, edit.Beneficiaries);
+            Assert.True(OnServer()["IsDeleted"].GetValue<bool>());
+        }
+
+        [Fact]
+        public void D3_ADeclinedCardOrNoAmountTopsNothingUp()
+        {
+            SetFlag("e-card-top-up-v-1-enabled", false);
+            var runner = OpenWallet();
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+
+            runner.Run(() => { topUp.DebitCreditCardSelectCommand.Execute(); topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(topUp.ShowAmountErrorMessageLabel);
+
+            PhoneState.CardDeclined = true;
+            runner.Run(() => { topUp.TopUpAmount = "150"; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            PhoneState.CardDeclined = false;
+
+            Assert.NotEqual("Paid", (string)LastTopUp()["Status"]);
+        }
+    }
+}
