@@ -353,6 +353,7 @@ namespace NorteVia
             containerRegistry.RegisterSingleton<IMobileConvenienceCategoryRepository, DataAccess.Repositories.MobileConvenienceCategoryRepository>();
             containerRegistry.RegisterSingleton<IUserVehicleRepository, DataAccess.Repositories.UserVehicleRepository>();
             containerRegistry.RegisterSingleton<IVehicleRepository, DataAccess.Repositories.VehicleRepository>();
+            containerRegistry.RegisterSingleton<Core.Repositories.Contracts.IVehicleRepository, DataAccess.Repositories.VehicleRepository>();
             containerRegistry.RegisterSingleton<IVoucherRepository, DataAccess.Repositories.VoucherRepository>();
             containerRegistry.RegisterSingleton<ILogbookRepository, DataAccess.Repositories.LogbookRepository>();
 

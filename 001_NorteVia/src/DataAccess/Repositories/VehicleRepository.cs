@@ -19,7 +19,7 @@ namespace NorteVia.DataAccess.Repositories
 	/// <summary>
 	/// Implementation of the Vehicle Repository
 	/// </summary>
-	public class VehicleRepository : IVehicleRepository
+	public class VehicleRepository : IVehicleRepository, Core.Repositories.Contracts.IVehicleRepository
 	{
 		private readonly IMapper _mapper;
 		private readonly IAuthenticationService _authenticationService;
@@ -214,5 +214,28 @@ namespace NorteVia.DataAccess.Repositories
 			return mappedResult;
 		}
 		#endregion
+
+		#region Back-end queries
+
+		// The shared VehicleService (006) reads vehicles through the back end's contract; these
+		// queries span every user's vehicles, which only the back end's store holds, so the phone's
+		// store answers none of them.
+
+		Task<IEnumerable<VehicleWithDetail>> Core.Repositories.Contracts.IVehicleRepository.GetVehicleWithDetailsForUserAsync(User user, Core.DTOs.Filters.VehicleWithDetailFilter filter)
+			=> throw new NotSupportedException();
+
+		Task<IEnumerable<Core.DTOs.Filters.UserWithVehicleDetail>> Core.Repositories.Contracts.IVehicleRepository.GetUserWithDetailsForExpiringVehicleRegistrationsAsync(UserVehicleRelation relation, double dateBuffer)
+			=> throw new NotSupportedException();
+
+		Task Core.Repositories.Contracts.IVehicleRepository.UpdateLastRegistrationExpirationNotificationDate(IEnumerable<Vehicle> vehicles)
+			=> throw new NotSupportedException();
+
+		Task<Core.DTOs.Filters.UserWithVehicleDetail> Core.Repositories.Contracts.IVehicleRepository.GetUserForVehicleServiceReminderAsync(Guid vehicleId, Guid userId, UserVehicleRelation relation, int distanceBuffer, int? latestOdometerReading)
+			=> throw new NotSupportedException();
+
+		Task Core.Repositories.Contracts.IVehicleRepository.UpdateLastServiceNotificationOdometerReading(Vehicle vehicle, int? latestOdometerReading)
+			=> throw new NotSupportedException();
+		#endregion
+
 	}
 }

@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using Phone;
+using Servers;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    [Collection("App on the phone")]
+    public class LogbookJobTests
+    {
+        private readonly ServersFixture _servers;
+
+        public LogbookJobTests(ServersFixture servers) => _servers = servers;
+
+        /// <summary>Signs in on a new phone and taps LOGBOOK in the menu.</summary>
+        private static HostRunner OpenLogbook()
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            var menu = (FlyoutPageViewModel)((FlyoutPage)runner.App.MainPage).Flyout.BindingContext;
+            runner.Run(() => { menu.ItemTappedCommand.Execute(menu.MenuItems.Single(i => i.AutomationId == "menuLogbook")); return Task.CompletedTask; });
+            return runner;
+        }
+
+        /// <summary>On the logbook's vehicles tab, taps ADD VEHICLE, fills in the vehicle and taps ADD VEHICLE.</summary>
+        private static void AddVehicle(HostRunner runner, string manufacturer, string model, string registration)
+        {
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddVehicleCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() =>
+            {
+                add.SelectedManufacturer = manufacturer == null ? null : add.Manufacturers.First(m => m.Item3 == manufacturer || m.Item2 == manufacturer);
+                add.Model = model;
+                add.RegistrationNumber = registration;
+                add.AddVehicleCommand.Execute();
+                return Task.CompletedTask;
+            });
+        }
+
+        [Fact]
+        public void G1_MyVehiclesAndDriversFollowMeToANewPhone()
+        {
+            var runner = OpenLogbook();
+            AddVehicle(runner, "Toyota", "Corolla", "CA 123-456");
+
+            var onTheNewPhone = OpenLogbook();
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(onTheNewPhone.TopPage.BindingContext);
+            onTheNewPhone.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.Contains(logbook.VehiclesList, v => v.Model == "Corolla");
+            Assert.NotNull(logbook.OwnerDriver);
+        }
+
+        [Fact]
+        public void G2_AddAVehicle()
+        {
+            var runner = OpenLogbook();
+
+            AddVehicle(runner, "Toyota", "Hilux", "GP 987-654");
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.VehiclesList, v => v.Model == "Hilux");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles"), v => v["Vehicle"]?["Model"]?.ToString() == "Hilux");
+        }
+
+        [Fact]
+        public void G2_AVehicleWithoutManufacturerOrModelIsRefused()
+        {
+            var runner = OpenLogbook();
+
+            AddVehicle(runner, null, " ", "GP 1");
+
+            Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Select a Manufacturer") && d.Contains("Specify a Model"));
+        }
+    }
+}
