@@ -87,5 +87,88 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
             Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Select a Manufacturer") && d.Contains("Specify a Model"));
         }
+    
+        [Fact]
+        public void G3_EditThenRemoveAVehicle()
+        {
+            var runner = OpenLogbook();
+            AddVehicle(runner, "Toyota", "Yaris", "GP 555-111");
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+
+            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == "Yaris")); return Task.CompletedTask; });
+            var dashboard = Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
+            var edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { edit.Vehicle.Model = "Yaris Cross"; edit.UpdateVehicleCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal("Yaris Cross", dashboard.SelectedVehicle.Model);
+            var stored = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles");
+            Assert.Contains(stored, v => v["Vehicle"]?["Model"]?.ToString() == "Yaris Cross");
+
+            runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
+            edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+            PhoneState.DialogAnswers.Enqueue("Remove");
+            runner.Run(() => { edit.RemoveVehicleCommand.Execute(); return Task.CompletedTask; });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == "Yaris Cross");
+        }
+
+        [Fact]
+        public void G7_AddADriver()
+        {
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+
+            runner.Run(() =>
+            {
+                add.FirstName = "Sipho";
+                add.LastName = "Dlamini";
+                add.EmailSelected = true;
+                add.Email = "sipho.dlamini@example.com";
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.DriversList, d => d.DriverEmail == "sipho.dlamini@example.com" && d.FirstName == "Sipho");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains("sipho.dlamini@example.com"));
+        }
+
+        [Fact]
+        public void G7_MyselfOrAnUnknownCellphoneIsNotADriver()
+        {
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+
+            runner.Run(() =>
+            {
+                add.FirstName = "Thandi";
+                add.LastName = "Mokoena";
+                add.EmailSelected = true;
+                add.Email = "thandi.mokoena@example.com";
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.True(add.PopupIsVisible);
+            var sameEmail = add.ErrorMessage;
+
+            runner.Run(() =>
+            {
+                add.EmailSelected = false;
+                add.CellphoneNumber = "+27000000000";
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.True(add.PopupIsVisible);
+            Assert.NotEqual(sameEmail, add.ErrorMessage);
+            Assert.False(string.IsNullOrWhiteSpace(add.ErrorMessage));
+            Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+        }
     }
 }

@@ -90,6 +90,9 @@ namespace NorteVia.AutoMapper.Profiles
                     opt => opt.MapFrom(src => src.DriverCellphoneNumber))
                 .ReverseMap();
 
+            // A stored driver as it is posted to the API.
+            CreateMap<DriverItem, DriverCreateOrUpdateRequest>();
+
             CreateMap<Station, StationItem>()
                 .ReverseMap();
 
