@@ -21,8 +21,9 @@ namespace NorteVia.Views
         private static T FindStaticResource<T>(string key)
         {
             // Throws InvalidCastException if the resource is missing or of another type; call only
-            // after application resources are loaded.
-            return (T)Application.Current.Resources[key];
+            // after application resources are loaded. A per-platform resource gives this platform's value.
+            var resource = Application.Current.Resources[key];
+            return resource is OnPlatform<T> onPlatform ? (T)onPlatform : (T)resource;
         }
 
         /// <summary>

@@ -92,19 +92,20 @@ namespace NorteVia.Tests.Jobs
         public void G3_EditThenRemoveAVehicle()
         {
             var runner = OpenLogbook();
-            AddVehicle(runner, "Toyota", "Yaris", "GP 555-111");
+            var yaris = "Yaris " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            AddVehicle(runner, "Toyota", yaris, "GP 555-111");
             var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
 
-            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == "Yaris")); return Task.CompletedTask; });
+            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == yaris)); return Task.CompletedTask; });
             var dashboard = Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
             runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
             var edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
-            runner.Run(() => { edit.Vehicle.Model = "Yaris Cross"; edit.UpdateVehicleCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { edit.Vehicle.Model = yaris + " Cross"; edit.UpdateVehicleCommand.Execute(); return Task.CompletedTask; });
 
             Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
-            Assert.Equal("Yaris Cross", dashboard.SelectedVehicle.Model);
+            Assert.Equal(yaris + " Cross", dashboard.SelectedVehicle.Model);
             var stored = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles");
-            Assert.Contains(stored, v => v["Vehicle"]?["Model"]?.ToString() == "Yaris Cross");
+            Assert.Contains(stored, v => v["Vehicle"]?["Model"]?.ToString() == yaris + " Cross");
 
             runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
             edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
@@ -112,13 +113,14 @@ namespace NorteVia.Tests.Jobs
             runner.Run(() => { edit.RemoveVehicleCommand.Execute(); return Task.CompletedTask; });
 
             logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
-            Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == "Yaris Cross");
+            Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == yaris + " Cross");
         }
 
         [Fact]
         public void G7_AddADriver()
         {
             var runner = OpenLogbook();
+            var email = $"sipho.{Guid.NewGuid():N}@example.com";
             var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
             runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
             var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
@@ -128,14 +130,14 @@ namespace NorteVia.Tests.Jobs
                 add.FirstName = "Sipho";
                 add.LastName = "Dlamini";
                 add.EmailSelected = true;
-                add.Email = "sipho.dlamini@example.com";
+                add.Email = email;
                 add.AddDriverCommand.Execute();
                 return Task.CompletedTask;
             });
 
             logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
-            Assert.Contains(logbook.DriversList, d => d.DriverEmail == "sipho.dlamini@example.com" && d.FirstName == "Sipho");
-            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains("sipho.dlamini@example.com"));
+            Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Sipho");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email));
         }
 
         [Fact]
@@ -169,6 +171,81 @@ namespace NorteVia.Tests.Jobs
             Assert.NotEqual(sameEmail, add.ErrorMessage);
             Assert.False(string.IsNullOrWhiteSpace(add.ErrorMessage));
             Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+        }
+    
+        /// <summary>Adds a vehicle and opens its logbook dashboard from the vehicles tab.</summary>
+        private static LogbookDashboardViewModel OpenVehicleLogbook(HostRunner runner, string model)
+        {
+            model += " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            AddVehicle(runner, "Toyota", model, "GP 100-200");
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == model)); return Task.CompletedTask; });
+            return Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+        }
+
+        /// <summary>From the vehicle's logbook dashboard, captures a manual fuel-log entry.</summary>
+        private static void CaptureEntry(HostRunner runner, LogbookDashboardViewModel dashboard, string station, string odometer, string litres, string pricePerLitre)
+        {
+            runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
+            var entry = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() =>
+            {
+                entry.SelectedFuelProvider = entry.FuelProviders.First(p => p.Item1 == 3);
+                entry.StationName = station;
+                entry.OdometerReading = odometer;
+                entry.Quantity = litres;
+                entry.CostPerLitre = pricePerLitre;
+                entry.SaveCommand.Execute();
+                return Task.CompletedTask;
+            });
+        }
+
+        [Fact]
+        public void G6_CaptureAManualFuelLogEntry()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Polo");
+
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "12000", "40", "21.50");
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            var entry = Assert.Single(dashboard.LogbookEntries);
+            Assert.Equal(40m, entry.Quantity);
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+        }
+
+        [Fact]
+        public void G6_AnIncompleteEntryIsRefused()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Fiesta");
+
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "", "40", "0");
+
+            Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Incomplete entry"));
+        }
+
+        [Fact]
+        public void G4_VehicleSummaryAndFuelLogFilter()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Golf");
+            CaptureEntry(runner, dashboard, "NorteVia Sandton", "5000", "30", "20");
+
+            runner.Run(() =>
+            {
+                dashboard.SelectLogbookTabCommand.Execute();
+                dashboard.SelectedFilter = dashboard.FilterPeriods.Last();
+                dashboard.FilterFuelLogsCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.False(dashboard.SummaryTabIsSelected);
+            Assert.Single(dashboard.LogbookEntries);
+
+            runner.Run(() => { dashboard.SelectSummaryTabCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(dashboard.SummaryTabIsSelected);
+            Assert.StartsWith("Golf", dashboard.SelectedVehicle.Model);
         }
     }
 }
