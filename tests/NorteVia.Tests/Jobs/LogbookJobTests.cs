@@ -1,0 +1,251 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using NorteVia.Host;
+using NorteVia.ViewModels;
+using NorteVia.ViewModels.LoginOrRegister;
+using Phone;
+using Servers;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace NorteVia.Tests.Jobs
+{
+    [Collection("App on the phone")]
+    public class LogbookJobTests
+    {
+        private readonly ServersFixture _servers;
+
+        public LogbookJobTests(ServersFixture servers) => _servers = servers;
+
+        /// <summary>Signs in on a new phone and taps LOGBOOK in the menu.</summary>
+        private static HostRunner OpenLogbook()
+        {
+            ServersFixture.NewPhone();
+            PhoneState.DialogsShown.Clear();
+            Preferences.Set("UserHasAcceptedTerms", true);
+            var runner = new HostRunner();
+            runner.Start();
+            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
+            var menu = (FlyoutPageViewModel)((FlyoutPage)runner.App.MainPage).Flyout.BindingContext;
+            runner.Run(() => { menu.ItemTappedCommand.Execute(menu.MenuItems.Single(i => i.AutomationId == "menuLogbook")); return Task.CompletedTask; });
+            return runner;
+        }
+
+        /// <summary>On the logbook's vehicles tab, taps ADD VEHICLE, fills in the vehicle and taps ADD VEHICLE.</summary>
+        private static void AddVehicle(HostRunner runner, string manufacturer, string model, string registration)
+        {
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddVehicleCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() =>
+            {
+                add.SelectedManufacturer = manufacturer == null ? null : add.Manufacturers.First(m => m.Item3 == manufacturer || m.Item2 == manufacturer);
+                add.Model = model;
+                add.RegistrationNumber = registration;
+                add.AddVehicleCommand.Execute();
+                return Task.CompletedTask;
+            });
+        }
+
+        [Fact]
+        public void G1_MyVehiclesAndDriversFollowMeToANewPhone()
+        {
+            var runner = OpenLogbook();
+            AddVehicle(runner, "Toyota", "Corolla", "CA 123-456");
+
+            var onTheNewPhone = OpenLogbook();
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(onTheNewPhone.TopPage.BindingContext);
+            onTheNewPhone.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.Contains(logbook.VehiclesList, v => v.Model == "Corolla");
+            Assert.NotNull(logbook.OwnerDriver);
+        }
+
+        [Fact]
+        public void G2_AddAVehicle()
+        {
+            var runner = OpenLogbook();
+
+            AddVehicle(runner, "Toyota", "Hilux", "GP 987-654");
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.VehiclesList, v => v.Model == "Hilux");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles"), v => v["Vehicle"]?["Model"]?.ToString() == "Hilux");
+        }
+
+        [Fact]
+        public void G2_AVehicleWithoutManufacturerOrModelIsRefused()
+        {
+            var runner = OpenLogbook();
+
+            AddVehicle(runner, null, " ", "GP 1");
+
+            Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Select a Manufacturer") && d.Contains("Specify a Model"));
+        }
+    
+        [Fact]
+        public void G3_EditThenRemoveAVehicle()
+        {
+            var runner = OpenLogbook();
+            var yaris = "Yaris " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            AddVehicle(runner, "Toyota", yaris, "GP 555-111");
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+
+            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == yaris)); return Task.CompletedTask; });
+            var dashboard = Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
+            var edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { edit.Vehicle.Model = yaris + " Cross"; edit.UpdateVehicleCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal(yaris + " Cross", dashboard.SelectedVehicle.Model);
+            var stored = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles");
+            Assert.Contains(stored, v => v["Vehicle"]?["Model"]?.ToString() == yaris + " Cross");
+
+            runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
+            edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+            PhoneState.DialogAnswers.Enqueue("Remove");
+            runner.Run(() => { edit.RemoveVehicleCommand.Execute(); return Task.CompletedTask; });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == yaris + " Cross");
+        }
+
+        [Fact]
+        public void G7_AddADriver()
+        {
+            var runner = OpenLogbook();
+            var email = $"sipho.{Guid.NewGuid():N}@example.com";
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+
+            runner.Run(() =>
+            {
+                add.FirstName = "Sipho";
+                add.LastName = "Dlamini";
+                add.EmailSelected = true;
+                add.Email = email;
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Sipho");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email));
+        }
+
+        [Fact]
+        public void G7_MyselfOrAnUnknownCellphoneIsNotADriver()
+        {
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+
+            runner.Run(() =>
+            {
+                add.FirstName = "Thandi";
+                add.LastName = "Mokoena";
+                add.EmailSelected = true;
+                add.Email = "thandi.mokoena@example.com";
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.True(add.PopupIsVisible);
+            var sameEmail = add.ErrorMessage;
+
+            runner.Run(() =>
+            {
+                add.EmailSelected = false;
+                add.CellphoneNumber = "+27000000000";
+                add.AddDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.True(add.PopupIsVisible);
+            Assert.NotEqual(sameEmail, add.ErrorMessage);
+            Assert.False(string.IsNullOrWhiteSpace(add.ErrorMessage));
+            Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+        }
+    
+        /// <summary>Adds a vehicle and opens its logbook dashboard from the vehicles tab.</summary>
+        private static LogbookDashboardViewModel OpenVehicleLogbook(HostRunner runner, string model)
+        {
+            model += " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            AddVehicle(runner, "Toyota", model, "GP 100-200");
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.ViewVehicleLogbookCommand.Execute(logbook.VehiclesList.Single(v => v.Model == model)); return Task.CompletedTask; });
+            return Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+        }
+
+        /// <summary>From the vehicle's logbook dashboard, captures a manual fuel-log entry.</summary>
+        private static void CaptureEntry(HostRunner runner, LogbookDashboardViewModel dashboard, string station, string odometer, string litres, string pricePerLitre)
+        {
+            runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
+            var entry = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() =>
+            {
+                entry.SelectedFuelProvider = entry.FuelProviders.First(p => p.Item1 == 3);
+                entry.StationName = station;
+                entry.OdometerReading = odometer;
+                entry.Quantity = litres;
+                entry.CostPerLitre = pricePerLitre;
+                entry.SaveCommand.Execute();
+                return Task.CompletedTask;
+            });
+        }
+
+        [Fact]
+        public void G6_CaptureAManualFuelLogEntry()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Polo");
+
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "12000", "40", "21.50");
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            var entry = Assert.Single(dashboard.LogbookEntries);
+            Assert.Equal(40m, entry.Quantity);
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+        }
+
+        [Fact]
+        public void G6_AnIncompleteEntryIsRefused()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Fiesta");
+
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "", "40", "0");
+
+            Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Incomplete entry"));
+        }
+
+        [Fact]
+        public void G4_VehicleSummaryAndFuelLogFilter()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Golf");
+            CaptureEntry(runner, dashboard, "NorteVia Sandton", "5000", "30", "20");
+
+            runner.Run(() =>
+            {
+                dashboard.SelectLogbookTabCommand.Execute();
+                dashboard.SelectedFilter = dashboard.FilterPeriods.Last();
+                dashboard.FilterFuelLogsCommand.Execute();
+                return Task.CompletedTask;
+            });
+            Assert.False(dashboard.SummaryTabIsSelected);
+            Assert.Single(dashboard.LogbookEntries);
+
+            runner.Run(() => { dashboard.SelectSummaryTabCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(dashboard.SummaryTabIsSelected);
+            Assert.StartsWith("Golf", dashboard.SelectedVehicle.Model);
+        }
+    }
+}
