@@ -151,7 +151,9 @@ namespace NorteVia.Tests.Jobs
             using var phone = new SignedInPhone();
             var id = Guid.NewGuid();
             var when = DateTime.UtcNow.AddDays(-1).ToString("o");
-            ServersApp.StoreOf(_servers.Servers).List(SignedInPhone.UserEmail, "transactions").Add(new JsonObject
+            var transactions = ServersApp.StoreOf(_servers.Servers).List(SignedInPhone.UserEmail, "transactions");
+            transactions.Clear(); // only this purchase, not those other jobs left on the shared servers
+            transactions.Add(new JsonObject
             {
                 ["Transaction"] = new JsonObject
                 {
