@@ -312,19 +312,74 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(sent, _store.List(Email, "orders").Count);
         }
 
-        /// <summary>Pay now starts the order on the back end with the basket; the payment options show its total.</summary>
+        #region F13-F17: the order after the basket
+
+        /// <summary>Pay now at checkout, then the whole amount by bank card (MasterPass).</summary>
+        static void PayByBankCard(HostRunner runner, Action beforePaying = null)
+        {
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).PayNowCommand.Execute());
+            beforePaying?.Invoke();
+            var options = Vm<PaymentOptionViewModel>(runner);
+            Tap(runner, () => options.PaymentOptionTappedCommand.Execute(options.PaymentOptions.Single(o => o.Name == "Bank Card")));
+        }
+
+        /// <summary>The order the app placed last, as the back end keeps it.</summary>
+        System.Text.Json.Nodes.JsonObject LastOrder() => _store.List(Email, "orders").Last();
+
+        /// <summary>A paid order: the app ends on its tracking page.</summary>
+        HostRunner OrderPaid()
+        {
+            var runner = AtCheckout();
+            PayByBankCard(runner);
+            return runner;
+        }
+
+        /// <summary>Pay now starts the order with the basket; the bank card pays its transaction and the order is finalized.</summary>
         [Fact]
         public void F13_PlaceTheOrder()
         {
             var runner = AtCheckout();
-            var sent = _store.List(Email, "orders").Count;
-            Tap(runner, () => Vm<CheckoutViewModel>(runner).PayNowCommand.Execute());
+            PayByBankCard(runner);
+            Show(runner);
 
-            var options = Vm<PaymentOptionViewModel>(runner);
-            Assert.Equal(36.98m, options.TransactionAmount);
-            var order = _store.List(Email, "orders")[sent];
-            Assert.Equal(("ST001", "Collection", "Initialized"), (order["GaldeTiaSiteId"].ToString(), order["ServiceType"].ToString(), order["Status"].ToString()));
+            var order = LastOrder();
+            Assert.Equal(("ST001", "Collection", "Finalized"), (order["GaldeTiaSiteId"].ToString(), order["ServiceType"].ToString(), order["Status"].ToString()));
             Assert.Equal(2, order["BasketItems"][0]["TotalInBasket"].GetValue<int>());
+            Assert.Contains($"masterpass: checkout {order["Reference"]}", PhoneState.Requests);
+            Assert.Equal((36.98m, "Paid"), (_store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>(), _store.Transactions[order["Reference"].ToString()]["Status"].ToString()));
+            var tracking = Vm<OrderTrackingViewModel>(runner);
+            Assert.Equal((order["Reference"].ToString(), "ORDERED"), (tracking.OrderNumber, tracking.OrderStatus));
         }
+
+        /// <summary>A declined card: the error page, the order stays unpaid and unfinalized.</summary>
+        [Fact]
+        public void F13_DeclinedCard_IsNotFinalized()
+        {
+            var runner = AtCheckout();
+            PhoneState.CardDeclined = true;
+            try { PayByBankCard(runner); } finally { PhoneState.CardDeclined = false; }
+
+            Assert.Equal("Unable to process payment.", Vm<ErrorViewModel>(runner).Message);
+            var order = LastOrder();
+            Assert.Equal(("Initialized", "Pending"), (order["Status"].ToString(), _store.Transactions[order["Reference"].ToString()]["Status"].ToString()));
+            Assert.Equal("Failed", _store.List(Email, "transactions").Last()["Transaction"]["PaymentStatus"].ToString());
+        }
+
+        /// <summary>Paid, but the back end can't finalize (it lost the order's transaction): the app queues a reversal and sends it.</summary>
+        [Fact]
+        public void F13_FinalizeFails_QueuesAReversal()
+        {
+            var runner = AtCheckout();
+            PhoneState.DialogsShown.Clear();
+            PayByBankCard(runner, () => LastOrder()["Reference"] = "0000000000");
+
+            var order = LastOrder();
+            var reversal = _store.List(Email, "reversals").Single(r => r["TransactionId"].ToString() == order["TransactionId"].ToString());
+            Assert.Equal("ToBeReversed", reversal["ReversalStatus"].ToString());
+            Assert.Equal("Initialized", order["Status"].ToString());
+            Assert.Contains("Error: We could not load your order, please try again.", PhoneState.DialogsShown);
+        }
+
+        #endregion
     }
 }
