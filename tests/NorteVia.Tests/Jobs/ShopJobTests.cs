@@ -380,6 +380,30 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains("Error: We could not load your order, please try again.", PhoneState.DialogsShown);
         }
 
+        /// <summary>The confirmation after payment names the collection slot and opens the order's details; the cross returns to the dashboard.</summary>
+        [Fact]
+        public void F14_OrderConfirmation()
+        {
+            var runner = AtCheckout();
+            // The slot a user picks on TimeSlots (F11).
+            Resolve<NorteVia.Core.Services.Contracts.IConvenienceStateService>(runner).SetSelectedTimeSlot(new NorteVia.Core.Models.TimeSlotLocal
+                { OrderSlotId = "SLOT-1", FromDateTimeLocal = DateTime.Today.AddDays(1).AddHours(10), ToDateTimeLocal = DateTime.Today.AddDays(1).AddHours(10.5) });
+            PayByBankCard(runner);
+            // Nothing in the app opens the confirmation page: reached by its navigation name.
+            Tap(runner, () => Back(runner).NavigateAsync("CheckoutSuccess", new Prism.Navigation.NavigationParameters { { "GaldeTiaTransactionId", LastOrder()["GaldetiaTransactionId"].ToString() } }));
+            var success = Vm<CheckoutSuccessViewModel>(runner);
+            Assert.Equal(("NorteVia Rosebank", "Tomorrow,", "10:00 - 10:30"), (success.Site.StationName, success.CollectionTimeDay, success.CollectionTimeSlot));
+
+            Tap(runner, () => success.NavigateToOrderDetailsCommand.Execute());
+            Assert.Equal(LastOrder()["Reference"].ToString(), Vm<OrderDetailsViewModel>(runner).OrderNumber);
+            Tap(runner, () => Back(runner).GoBackAsync());
+            Tap(runner, () => success.NavigateToDashboardCommand.Execute());
+            Assert.IsType<DashboardView>(runner.TopPage);
+        }
+
+        /// <summary>The page on top's own navigation (the phone's back button, or a path from it).</summary>
+        static Prism.Navigation.INavigationService Back(HostRunner runner) => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage);
+
         #endregion
     }
 }
