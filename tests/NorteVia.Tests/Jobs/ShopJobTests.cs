@@ -404,6 +404,58 @@ namespace NorteVia.Tests.Jobs
         /// <summary>The page on top's own navigation (the phone's back button, or a path from it).</summary>
         static Prism.Navigation.INavigationService Back(HostRunner runner) => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage);
 
+        /// <summary>Back from the order's tracking page to the shop home, then its Orders menu item.</summary>
+        static OrdersViewModel MyOrders(HostRunner runner)
+        {
+            Tap(runner, () => Back(runner).GoBackAsync());
+            var home = Vm<HomeViewModel>(runner);
+            // The menu's list selects the item, which runs ShopMenuItemTappedCommand.
+            Tap(runner, () => home.ShopMenuItem = home.ShopMenuItems.Single(i => i.ShopLabel == "Orders"));
+            return Vm<OrdersViewModel>(runner);
+        }
+
+        /// <summary>My orders: newest first, ten at a time, load more, refresh; a collected order is rated from the list.</summary>
+        [Fact]
+        public void F15_MyOrders()
+        {
+            var runner = OrderPaid();
+            var order = LastOrder();
+            // Ten earlier orders of the user on the back end; the new one is handed over at the till.
+            var earlier = Enumerable.Range(1, 10).Select(n =>
+            {
+                var o = order.DeepClone().AsObject();
+                o["GaldetiaTransactionId"] = Guid.NewGuid().ToString(); o["CreatedUtc"] = DateTime.UtcNow.AddDays(-n);
+                return o;
+            }).ToList();
+            _store.List(Email, "orders").AddRange(earlier);
+            order["Statuses"].AsArray().Add(new System.Text.Json.Nodes.JsonObject { ["StatusType"] = "Collected", ["DateTimeUtc"] = DateTime.UtcNow });
+            try
+            {
+                var orders = MyOrders(runner);
+                Assert.Equal(10, orders.OrderList.Count);
+                Assert.Equal((order["Reference"].ToString(), "COLLECTED", true), (orders.OrderList[0].OrderNumber, orders.OrderList[0].Status, orders.OrderList[0].ShouldDisplayOrderRatingOption));
+                Assert.True(orders.ShowLoadButton);
+                Tap(runner, () => orders.LoadMoreOrdersCommand.Execute());
+                var finalized = _store.List(Email, "orders").Count(o => o["GaldetiaTransactionId"] != null);
+                Assert.Equal(Math.Min(finalized, 20), orders.OrderList.Count);
+
+                Tap(runner, () => orders.RefreshTappedCommand.Execute());
+                Assert.Equal((10, false), (orders.OrderList.Count, orders.IsRefreshing));
+
+                Tap(runner, () => orders.RatingCommand.Execute(orders.OrderList[0]));
+                var rating = Vm<RatingViewModel>(runner);
+                rating.SliderValue = 4;
+                Tap(runner, () => rating.SubmitCommand.Execute());
+                Assert.Same(orders, Vm<OrdersViewModel>(runner));
+                Assert.Equal(4, _store.List(Email, "transactionRatings").Last()["Rating"].GetValue<int>());
+                Assert.Equal((order["Reference"].ToString(), false), (orders.OrderList[0].OrderNumber, orders.OrderList[0].ShouldDisplayOrderRatingOption));
+            }
+            finally
+            {
+                earlier.ForEach(o => _store.List(Email, "orders").Remove(o));
+            }
+        }
+
         #endregion
     }
 }
