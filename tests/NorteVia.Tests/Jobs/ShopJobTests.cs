@@ -456,6 +456,42 @@ namespace NorteVia.Tests.Jobs
             }
         }
 
+        /// <summary>Tracking a collection: call the site, get directions, mark it collected, then rate it.</summary>
+        [Fact]
+        public void F16_TrackAnOrder()
+        {
+            var runner = OrderPaid();
+            var tracking = Vm<OrderTrackingViewModel>(runner);
+            var id = LastOrder()["GaldetiaTransactionId"].ToString();
+            Tap(runner, () => tracking.OpenPhoneDialerCommand.Execute());
+            Tap(runner, () => tracking.OpenMapsAndNavigateToSiteCommand.Execute());
+            Assert.Equal(new[] { "dial: 0110000001", "map: -26.1452,28.041 Driving" }, PhoneState.Requests.TakeLast(2));
+
+            Tap(runner, () => tracking.OrderCollectedCommand.Execute());
+            Assert.Equal("Collected", LastOrder()["Statuses"].AsArray().Last()["StatusType"].ToString());
+            Assert.Equal(("COLLECTED", false, true), (tracking.OrderStatus, tracking.CanMarkAsCollected, tracking.ShowRatingFooter));
+
+            Tap(runner, () => tracking.NavigateToRatingPageCommand.Execute());
+            var rating = Vm<RatingViewModel>(runner);
+            Tap(runner, () => rating.SubmitCommand.Execute());
+            Assert.IsType<OrderTracking>(runner.TopPage);
+            Assert.Equal(5, _store.List(Email, "transactionRatings").Last(r => r["TransactionReference"]?.ToString() == id)["Rating"].GetValue<int>());
+        }
+
+        /// <summary>The back end refuses to mark the order collected: the error is shown and the button stays.</summary>
+        [Fact]
+        public void F16_MarkCollectedFails_ShowsTheError()
+        {
+            var runner = OrderPaid();
+            var tracking = Vm<OrderTrackingViewModel>(runner);
+            LastOrder()["GaldetiaTransactionId"] = Guid.NewGuid().ToString();
+            PhoneState.DialogsShown.Clear();
+            Tap(runner, () => tracking.OrderCollectedCommand.Execute());
+
+            Assert.Equal("Error: We could not mark your order as collected, please try again.", Assert.Single(PhoneState.DialogsShown));
+            Assert.True(tracking.CanMarkAsCollected);
+        }
+
         #endregion
     }
 }
