@@ -492,6 +492,29 @@ namespace NorteVia.Tests.Jobs
             Assert.True(tracking.CanMarkAsCollected);
         }
 
+        /// <summary>An order's details from My orders: its lines and total, call the site, directions, refresh, and on to tracking.</summary>
+        [Fact]
+        public void F17_OrderDetails()
+        {
+            var runner = OrderPaid();
+            var order = LastOrder();
+            var orders = MyOrders(runner);
+            // The list selects the order, which runs OrderTappedCommand.
+            Tap(runner, () => orders.SelectedOrderItem = orders.OrderList.Single(o => o.OrderNumber == order["Reference"].ToString()));
+            var details = Vm<OrderDetailsViewModel>(runner);
+            Show(runner);
+            Assert.Equal(("ORDERED", 36.98m, "2 x Coca-Cola 330ml"), (details.OrderStatus, details.TotalCost, details.ProductsOrdered.Single().QuantityAndName));
+            Assert.Equal("1 Oxford Road, Rosebank, Johannesburg", details.SiteAddress);
+
+            Tap(runner, () => details.OpenPhoneDialerCommand.Execute());
+            Tap(runner, () => details.OpenMapsAndNavigateToSiteCommand.Execute());
+            Assert.Equal(new[] { "dial: 0110000001", "map: -26.1452,28.041 Driving" }, PhoneState.Requests.TakeLast(2));
+            Tap(runner, () => details.RefreshTappedCommand.Execute());
+            Assert.Equal((false, "ORDERED"), (details.IsRefreshing, details.OrderStatus));
+
+            Tap(runner, () => details.OpenOrderTrackingCommand.Execute());
+            Assert.Equal(order["Reference"].ToString(), Vm<OrderTrackingViewModel>(runner).OrderNumber);
+        }
         #endregion
     }
 }
