@@ -515,6 +515,23 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => details.OpenOrderTrackingCommand.Execute());
             Assert.Equal(order["Reference"].ToString(), Vm<OrderTrackingViewModel>(runner).OrderNumber);
         }
+
+        /// <summary>The order's site is no longer among the sites: the details say so, and directions show the error.</summary>
+        [Fact]
+        public void F17_UnknownSite_ShowsTheError()
+        {
+            var runner = OrderPaid();
+            var order = LastOrder();
+            order["GaldeTiaSiteId"] = "ST999";
+            var orders = MyOrders(runner);
+            Tap(runner, () => orders.SelectedOrderItem = orders.OrderList.Single(o => o.OrderNumber == order["Reference"].ToString()));
+            var details = Vm<OrderDetailsViewModel>(runner);
+            PhoneState.DialogsShown.Clear();
+            Tap(runner, () => details.OpenMapsAndNavigateToSiteCommand.Execute());
+
+            Assert.Equal((true, false), (details.ErrorLoadingSiteDetails, details.HasSitePhoneNumber));
+            Assert.Equal("Error: Sorry, we couldn't find the sites coordinates...", Assert.Single(PhoneState.DialogsShown));
+        }
         #endregion
     }
 }
