@@ -478,6 +478,42 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(5, _store.List(Email, "transactionRatings").Last(r => r["TransactionReference"]?.ToString() == id)["Rating"].GetValue<int>());
         }
 
+        /// <summary>Tracking a delivery: scheduled until the driver picks it up, then on its way, then delivered and offered for rating.</summary>
+        [Fact]
+        public void F16_TrackADelivery()
+        {
+            var runner = OnAddressConfirm();
+            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.SaveAddressOptionSelectedCommand.Execute(confirm.SaveAddressOptions.Single(o => o.Name == "HOME")));
+            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList.Single()));
+            var home = Vm<HomeViewModel>(runner);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == "Cold drinks")));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Category));
+            var products = Vm<ProductPageViewModel>(runner);
+            var cola = products.Products.Single(p => p.Product.ItemId == "SKU-1001").Product;
+            cola.TotalInBasket = 1;
+            Tap(runner, () => products.BasketItemTotalChangedCommand.Execute(cola));
+            Tap(runner, () => products.NavigateToBasketCommand.Execute());
+            Tap(runner, () => Vm<BasketViewModel>(runner).CheckoutCommand.Execute());
+            var checkout = Vm<CheckoutViewModel>(runner);
+            checkout.HasAcceptedUberTerms = true;
+            Tap(runner, () => checkout.GetDeliveryEstimateCommand.Execute());
+            PayByBankCard(runner);
+
+            var tracking = Vm<OrderTrackingViewModel>(runner);
+            Assert.Equal((false, "Order tracking scheduled"), (tracking.IsCollectionOrder, tracking.StatusMessage));
+            var pickup = LastOrder()["DeliveryEstimate"]["Estimates"][0];
+            pickup["PickupAt"] = DateTime.UtcNow.AddMinutes(-10);
+            Tap(runner, () => tracking.RefreshCommand.Execute());
+            Assert.Equal(("DISPATCHED", "Order tracking enroute to drop off", false), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
+            pickup["PickupAt"] = DateTime.UtcNow.AddHours(-1);
+            Tap(runner, () => tracking.RefreshCommand.Execute());
+            Assert.Equal(("DELIVERED", "Order tracking order delivered", true), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
+        }
+
         /// <summary>The back end refuses to mark the order collected: the error is shown and the button stays.</summary>
         [Fact]
         public void F16_MarkCollectedFails_ShowsTheError()
