@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using NorteVia.Core.Models;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
+using OxyPlot.Series;
+using OxyPlot.Xamarin.Forms;
 using Phone;
 using Servers;
 using Xamarin.Essentials;
@@ -78,6 +82,64 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void G2_AddAVehicleByScanningItsLicenceDisc()
+        {
+            var runner = OpenLogbook();
+            var model = "Etios " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddVehicleCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes(
+                "RSA\nLICENCE DISC/LISENSIESKYF\nDate of expiry/Vervaldatum 2027-03-31\nVIN AHTBB3CD001234567\nEngine no./Enjinnr. 2NZ1234567\nLicence no./Lisensienr. CA123456");
+            try { runner.Run(() => { add.ScanLicenseDiscCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+
+            Assert.Equal("CA123456", add.RegistrationNumber);
+            Assert.Equal("AHTBB3CD001234567", add.VINNumber);
+            Assert.Equal(new DateTime(2027, 3, 31), add.RegistrationExpirationDate);
+            runner.Run(() =>
+            {
+                add.SelectedManufacturer = add.Manufacturers.First(m => m.Item3 == "Toyota" || m.Item2 == "Toyota");
+                add.Model = model;
+                add.AddVehicleCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            Assert.Contains(logbook.VehiclesList, v => v.Model == model);
+            var sent = Assert.Single(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "vehicles"), v => v["Vehicle"]?["Model"]?.ToString() == model)["Vehicle"];
+            Assert.Equal("CA123456", sent["RegistrationNumber"]?.ToString());
+            Assert.Equal("2NZ1234567", sent["EngineNumber"]?.ToString());
+            Assert.Equal("AHTBB3CD001234567", sent["VIN"]?.ToString());
+        }
+
+        [Fact]
+        public void G2_AnUnreadableDiscOrADeniedCameraIsReported()
+        {
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddVehicleCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("a blurred photo of a windscreen");
+            try { runner.Run(() => { add.ScanLicenseDiscCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("We could not scan your disc"));
+            Assert.Null(add.RegistrationNumber);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("Date of expiry/Vervaldatum 2027-02-31");
+            try { runner.Run(() => { add.ScanLicenseDiscCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("OCR ERROR"));
+
+            PhoneState.DeniedPermissions.Add("Camera");
+            try { runner.Run(() => { add.ScanLicenseDiscCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.DeniedPermissions.Remove("Camera"); }
+            Assert.True(add.Popup.IsVisible);
+            Assert.False(add.IsProcessing);
+        }
+
+        [Fact]
         public void G2_AVehicleWithoutManufacturerOrModelIsRefused()
         {
             var runner = OpenLogbook();
@@ -88,6 +150,89 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Select a Manufacturer") && d.Contains("Specify a Model"));
         }
     
+        [Fact]
+        public void G5_AnalyticsGraphsOfMyFuelLog()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Corsa");
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "10000", "40", "20", DateTime.Today.AddDays(-200));
+            CaptureEntry(runner, dashboard, "NorteVia Sandton", "10500", "50", "22", DateTime.Today.AddDays(-20));
+            CaptureEntry(runner, dashboard, "NorteVia Rosebank", "11100", "30", "21", DateTime.Today.AddDays(-2));
+
+            runner.Run(() => { dashboard.ViewVehicleAnalyticsGraphsCommand.Execute(); return Task.CompletedTask; });
+            var graphs = Assert.IsType<LogbookAnalyticsGraphsViewModel>(runner.TopPage.BindingContext);
+            decimal?[] Shown() => ((IEnumerable<AnalyticsEntry>)((LineSeries)((Grid)((ContentPage)runner.TopPage).Content).Children
+                .OfType<PlotView>().Single().Model.Series.Single()).ItemsSource).Select(e => e.Value).ToArray();
+
+            foreach (var (title, points) in new[]
+            {
+                ("FUEL COST (R/L)", new decimal?[] { 20, 22, 21 }),
+                ("FUEL CONSUMPTION (KM/L)", new decimal?[] { 12.5m, 12 }),
+                ("DISTANCE (KM) SINCE REFUEL", new decimal?[] { 500, 600 }),
+                ("REFUEL QUANTITY (L)", new decimal?[] { 40, 50, 30 }),
+                ("REFUEL COST (R)", new decimal?[] { 800, 1100, 630 }),
+            })
+            {
+                Assert.Equal(title, runner.TopPage.Title);
+                Assert.Equal(points, Shown());
+                runner.Run(() => { graphs.NextCommand.Execute(); return Task.CompletedTask; });
+            }
+
+            runner.Run(() => { graphs.PreviousCommand.Execute(); graphs.ShowFilterCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(graphs.ShowFilter);
+            runner.Run(() => { graphs.FilterGraphAnalyticsCommand.Execute("2"); return Task.CompletedTask; });
+            Assert.False(graphs.ShowFilter);
+            Assert.Equal("REFUEL COST (R)", runner.TopPage.Title);
+            Assert.Equal(new decimal?[] { 1100, 630 }, Shown());
+        }
+
+        /// <summary>Opens "edit my driver's licence" from the logbook and scans the licence card the camera sees.</summary>
+        private static LogbookOwnerDriverEditViewModel ScanMyLicence(HostRunner runner, string cardText)
+        {
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.EditOwnerDriverCommand.Execute(); return Task.CompletedTask; });
+            var edit = Assert.IsType<LogbookOwnerDriverEditViewModel>(runner.TopPage.BindingContext);
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes(cardText);
+            try { runner.Run(() => { edit.ScanLicenceCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+            return edit;
+        }
+
+        [Fact]
+        public void G9_UpdateMyDriversLicenceByScanningIt()
+        {
+            var runner = OpenLogbook();
+            var licenceNumber = "4052" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+            var edit = ScanMyLicence(runner, $"DRIVING LICENCE\nSurname MOKOENA\nInitials T\nLicence Number {licenceNumber}\nValid 01/04/2022 - 31/03/2027");
+            Assert.Equal(licenceNumber, edit.DriversLicenceNumber);
+            Assert.Equal(new DateTime(2027, 3, 31), edit.DriversLicenceExpiryDate);
+            runner.Run(() => { edit.UpdateOwnerDriverCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            var account = ServersApp.StoreOf(_servers.Servers).Accounts["thandi.mokoena@example.com"];
+            Assert.Equal(licenceNumber, account["DriversLicenseNumber"]?.ToString());
+            Assert.StartsWith("2027-03-31", account["DriversLicenseExpiryDate"]?.ToString());
+        }
+
+        [Fact]
+        public void G9_AnUnreadableLicenceIsReported()
+        {
+            var runner = OpenLogbook();
+
+            var edit = ScanMyLicence(runner, "Licence Number 405200001ABC without its validity");
+
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("We could not scan your card"));
+            Assert.NotEqual("405200001ABC", edit.DriversLicenceNumber);
+            Assert.False(edit.IsScanningImage);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("Licence Number 405200001ABC\nValid 01/03/2022 - 31/02/2027");
+            try { runner.Run(() => { edit.ScanLicenceCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Something went wrong when scanning the image"));
+            Assert.NotEqual("405200001ABC", edit.DriversLicenceNumber);
+        }
+
         [Fact]
         public void G3_EditThenRemoveAVehicle()
         {
@@ -184,7 +329,7 @@ namespace NorteVia.Tests.Jobs
         }
 
         /// <summary>From the vehicle's logbook dashboard, captures a manual fuel-log entry.</summary>
-        private static void CaptureEntry(HostRunner runner, LogbookDashboardViewModel dashboard, string station, string odometer, string litres, string pricePerLitre)
+        private static void CaptureEntry(HostRunner runner, LogbookDashboardViewModel dashboard, string station, string odometer, string litres, string pricePerLitre, DateTime? date = null)
         {
             runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
             var entry = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
@@ -195,6 +340,7 @@ namespace NorteVia.Tests.Jobs
                 entry.OdometerReading = odometer;
                 entry.Quantity = litres;
                 entry.CostPerLitre = pricePerLitre;
+                if (date != null) entry.EntryDate = date.Value;
                 entry.SaveCommand.Execute();
                 return Task.CompletedTask;
             });
