@@ -184,6 +184,11 @@ namespace NorteVia.Tests.Jobs
             Assert.False(graphs.ShowFilter);
             Assert.Equal("REFUEL COST (R)", runner.TopPage.Title);
             Assert.Equal(new decimal?[] { 1100, 630 }, Shown());
+            Assert.Equal("Landscape", PhoneState.Orientation);
+
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            Assert.Equal("Portrait", PhoneState.Orientation);
         }
 
         /// <summary>Opens "edit my driver's licence" from the logbook and scans the licence card the camera sees.</summary>
