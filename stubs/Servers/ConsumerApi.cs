@@ -145,7 +145,8 @@ namespace Servers
                 return seed.Arr("sites").Where(s =>
                 {
                     var c = s.Get("PhysicalAddress").Get("Coordinates");
-                    var near = at == null || Json.Distance(at.Dbl("Latitude") ?? 0, at.Dbl("Longitude") ?? 0, c.Dbl("Latitude") ?? 0, c.Dbl("Longitude") ?? 0) <= (at.Dbl("Distance") ?? 0) * 1000;
+                    // A distance of 0 asks for the sites at any distance.
+                    var near = at == null || (at.Dbl("Distance") ?? 0) == 0 || Json.Distance(at.Dbl("Latitude") ?? 0, at.Dbl("Longitude") ?? 0, c.Dbl("Latitude") ?? 0, c.Dbl("Longitude") ?? 0) <= at.Dbl("Distance") * 1000;
                     return near && (serviceType == null || s.Get("SiteServiceTypes").AsArray().Any(t => t.ToString() == serviceType));
                 }).Select(s =>
                 {

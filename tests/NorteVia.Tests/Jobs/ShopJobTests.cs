@@ -98,7 +98,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("NorteVia Rosebank", confirm.StationName);
         }
 
-        /// <summary>The site saved as WORK lands in the phone's store; the next visit offers it.</summary>
+        /// <summary>The site saved as WORK lands in the phone's store; the next visit offers it, and choosing it opens its shop.</summary>
         [Fact]
         public void F3_SaveAFavouriteSite()
         {
@@ -118,6 +118,32 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<SitePreferences>(runner.TopPage);
             var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllPreferredSitesAsync().Result);
             Assert.Equal(("WORK", "ST002"), (saved.SiteAlias, saved.SiteId));
+
+            var preferences = Vm<SitePreferencesViewModel>(runner);
+            var work = Assert.Single(preferences.SitePreferenceList);
+            Assert.Equal(("WORK", "NorteVia Sandton"), (work.PreferredSite.SiteAlias, work.Site.StationName));
+            Tap(runner, () => preferences.SiteSelectedCommand.Execute(work));
+            Tap(runner, () => preferences.NavigateToConvenienceHomePageCommand.Execute());
+            Assert.Equal("NorteVia Sandton", Vm<HomeViewModel>(runner).StationName);
+        }
+
+        /// <summary>A saved site the lookup no longer lists shows the retry; confirming with none chosen asks for one.</summary>
+        [Fact]
+        public void F3_SavedSiteNotFound_ShowsTheRetry()
+        {
+            var runner = SignedInOnDashboard();
+            Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).CreateOrUpdatePreferredSiteAsync(
+                new NorteVia.Core.Models.Convenience.PreferredSite { SiteAlias = "HOME", SiteId = "ST999" }).Wait();
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndCollect")));
+
+            var preferences = Vm<SitePreferencesViewModel>(runner);
+            Tap(runner, () => preferences.RetryLoadingSitesCommand.Execute());
+            Assert.True(preferences.ShowSitesErrorLayout);
+            Assert.Empty(preferences.SitePreferenceList);
+            Tap(runner, () => preferences.NavigateToConvenienceHomePageCommand.Execute());
+            Assert.Contains("No option selected: Please select a site to continue", PhoneState.DialogsShown);
         }
 
         /// <summary>No subscription yet: the notify-me pop-up, then the subscription is sent for the phone's spot.</summary>

@@ -3,12 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
+using NorteVia.Common.Enums.Convenience;
 using NorteVia.Core.Configuration;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.Permissions;
 using NorteVia.Core.Helpers;
+using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
+using NorteVia.Core.Models.Convenience.Requests;
+using NorteVia.Core.Models.Convenience.Requests.Filters;
 using NorteVia.Core.Services.Contracts;
 using Plugin.Permissions;
 using Prism.Commands;
@@ -38,6 +42,7 @@ namespace NorteVia.ViewModels.Convenience
         private bool _permissionChoice;
         private readonly IConvenienceService _convenienceService;
         private readonly IConvenienceStateService _convenienceStateService;
+        private readonly IConsumerAppAPIService _consumerAppAPIService;
         private readonly IAnalyticsService _analyticsService;
         private readonly IPageDialogService _pageDialogService;
         private readonly IEventAggregator _eventAggregator;
@@ -50,6 +55,7 @@ namespace NorteVia.ViewModels.Convenience
         public SitePreferencesViewModel(INavigationService navigationService,
             IConvenienceService convenienceService,
             IConvenienceStateService convenienceStateService,
+            IConsumerAppAPIService consumerAppAPIService,
             IPageDialogService pageDialogService,
             IEventAggregator eventAggregator,
             IAnalyticsService analyticsService,
@@ -59,6 +65,7 @@ namespace NorteVia.ViewModels.Convenience
         {
             _convenienceService = convenienceService;
             _convenienceStateService = convenienceStateService;
+            _consumerAppAPIService = consumerAppAPIService;
             _pageDialogService = pageDialogService;
             _eventAggregator = eventAggregator;
             _analyticsService = analyticsService;
@@ -85,6 +92,10 @@ namespace NorteVia.ViewModels.Convenience
                 analyticsService,
                 async () => await ConfirmSiteClickedAsync());
             SiteSelectedCommand = new DelegateCommand<SitePreferenceModel>(site => SiteSelect(site));
+            RetryLoadingSitesCommand = new TrackedDelegateCommand(
+                UserActivity.ConvenienceSitePreferences_RefreshLoadingSitesClicked,
+                analyticsService,
+                async () => await SetSitesAsync());
 
         }
 
@@ -160,6 +171,7 @@ namespace NorteVia.ViewModels.Convenience
             ShowListOfSites = false;
 
             await HandlePermissions();
+            await SetSitesAsync();
 
             // Position is a struct, so UserPosition keeps its default (0, 0) when no fix was
             // obtained. A zero coordinate is read as "no location" and distances are hidden.
@@ -169,6 +181,43 @@ namespace NorteVia.ViewModels.Convenience
                 ShowSiteDistance = false;
                 return;
             }
+        }
+
+        /// <summary>
+        /// Pairs each saved site with the collection site the lookup gives for its id; the error
+        /// layout with its retry shows when the lookup fails or finds none of them.
+        /// </summary>
+        public async Task SetSitesAsync()
+        {
+            ActivityIndicatorIsVisible = true;
+            ShowSitesErrorLayout = false;
+            try
+            {
+                var preferredSites = await _convenienceService.GetAllPreferredSitesAsync();
+                // A distance of 0 asks for the collection sites at any distance from the user.
+                var sites = await _consumerAppAPIService.GetSitesResponseFromApiAsync(new LookupSiteRequest
+                {
+                    Filter = new SiteFilters
+                    {
+                        Coordinates = new Coordinates { Latitude = UserPosition.Latitude, Longitude = UserPosition.Longitude },
+                        ServiceType = ServiceType.Collection,
+                    },
+                    CreatedUtc = DateTime.UtcNow,
+                    Reference = DateTime.UtcNow.Ticks.ToString(),
+                    LoadCatalogueCategories = true,
+                });
+                SitePreferenceList = preferredSites
+                    .Join(sites, p => p.SiteId, s => s.SiteId, (p, s) => new SitePreferenceModel { PreferredSite = p, Site = s })
+                    .ToList();
+            }
+            catch (Exception)
+            {
+                SitePreferenceList = new List<SitePreferenceModel>();
+            }
+
+            ShowListOfSites = SitePreferenceList.Any();
+            ShowSitesErrorLayout = !ShowListOfSites;
+            ActivityIndicatorIsVisible = false;
         }
 
         public async Task HandlePermissions()
