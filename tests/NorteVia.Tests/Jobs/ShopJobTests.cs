@@ -189,7 +189,7 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        /// <summary>The address saved as HOME lands in the phone's store; the sites delivering there follow.</summary>
+        /// <summary>The address saved as HOME lands in the phone's store; the sites delivering there follow; the next visit offers it again.</summary>
         [Fact]
         public void F6_SaveADeliveryAddress()
         {
@@ -203,6 +203,15 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("NorteVia Rosebank", Assert.Single(sites.FilteredSiteList).StationName);
             var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllDeliveryAddressesAsync().Result);
             Assert.Equal("HOME", saved.AddressAlias);
+
+            Tap(runner, () => Resolve<Prism.Navigation.INavigationService>(runner).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndDeliver")));
+            var addresses = Vm<AddressPreferencesViewModel>(runner);
+            var home = Assert.Single(addresses.SavedAddressList);
+            Tap(runner, () => addresses.SavedAddressOptionSelectedCommand.Execute(home));
+            Assert.Equal("NorteVia Rosebank", Assert.Single(Vm<SiteSelectionViewModel>(runner).FilteredSiteList).StationName);
         }
 
         /// <summary>Continue with no name picked shows the pop-up; OTHER without a name marks the entry; nothing is saved.</summary>

@@ -14,6 +14,8 @@ namespace NorteVia.AutoMapper.Profiles
             CreateMap<Core.Models.Site, SiteSelectionViewModel.SiteUiModel>()
                 .ForMember(dest => dest.DisplaySiteServiceTypes, opt => opt.Ignore());
 
+            CreateMap<Core.Models.Convenience.DeliveryAddressInfo, AddressPreferencesViewModel.DeliveryAddressUiModel>();
+
             // Selection state belongs to the screen, so mapping never overwrites it.
             CreateMap<StationOffering, StationOfferingItem>()
                 .ForMember(dest => dest.IsSelected, opt => opt.Ignore());
