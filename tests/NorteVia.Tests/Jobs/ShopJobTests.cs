@@ -256,7 +256,7 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<SubcategoryAisles>(runner.TopPage);
         }
     
-        /// <summary>Home → Browse aisles → an aisle.</summary>
+        /// <summary>Home → Browse aisles → an aisle and its sub-categories → a sub-category's products.</summary>
         [Fact]
         public void F8_BrowseAisles()
         {
@@ -264,18 +264,29 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => Vm<HomeViewModel>(runner).NavigateToBrowseAislesCommand.Execute());
             var aisles = Vm<BrowseAislesViewModel>(runner);
             Assert.Equal(3, aisles.Categories.Count);
-            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Snacks")));
-            Assert.Equal("Snacks", Vm<SubcategoryAislesViewModel>(runner).Category.Title);
+            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Cold drinks")));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Assert.Equal("Cold drinks", aisle.CategoryTitle);
+            Assert.Equal(new[] { "Soft drinks", "Water" }, aisle.Subcategories.Select(c => c.Title));
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Subcategories[1]));
+            Assert.Equal("Still water 500ml", Assert.Single(Vm<ProductPageViewModel>(runner).Products).Product.Name);
+        }
+
+        /// <summary>From the shop home into a sub-category's products.</summary>
+        static HostRunner InTheAisle(string category, string subcategory)
+        {
+            var runner = AtTheShopHome();
+            var home = Vm<HomeViewModel>(runner);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == category)));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Subcategories.Single(c => c.Title == subcategory)));
+            return runner;
         }
 
         /// <summary>An aisle's products from the site's stock; + puts one in the basket.</summary>
         static HostRunner WithAColaInTheBasket(int count = 2)
         {
-            var runner = AtTheShopHome();
-            var home = Vm<HomeViewModel>(runner);
-            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == "Cold drinks")));
-            var aisle = Vm<SubcategoryAislesViewModel>(runner);
-            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Category));
+            var runner = InTheAisle("Cold drinks", "Soft drinks");
             var products = Vm<ProductPageViewModel>(runner);
             var cola = products.Products.Single(p => p.Product.ItemId == "SKU-1001").Product;
             cola.TotalInBasket = count;
@@ -289,9 +300,35 @@ namespace NorteVia.Tests.Jobs
             var runner = WithAColaInTheBasket();
             var products = Vm<ProductPageViewModel>(runner);
             Show(runner);
-            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml", "Still water 500ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
-            Assert.Equal("3 ITEMS", products.TotalItems);
+            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
+            Assert.Equal("2 ITEMS", products.TotalItems);
             Assert.Equal(2, products.ConvenienceStateService.BasketSize);
+        }
+
+        /// <summary>More than a page of water: the first page shows, the next follows on request, then no more.</summary>
+        [Fact]
+        public void F9_LoadMoreProducts()
+        {
+            var stock = _store.Seed["stock"].AsArray();
+            var more = Enumerable.Range(1, 20).Select(n =>
+            {
+                var item = stock.Single(i => (string)i["ItemId"] == "SKU-1002").DeepClone();
+                item["ItemId"] = $"SKU-19{n:00}";
+                return item;
+            }).ToList();
+            more.ForEach(stock.Add);
+            try
+            {
+                var runner = InTheAisle("Cold drinks", "Water");
+                var products = Vm<ProductPageViewModel>(runner);
+                Assert.Equal((20, true, "21 ITEMS"), (products.Products.Count, products.CanLoadMore, products.TotalItems));
+                Tap(runner, () => products.LoadMoreProductsCommand.Execute());
+                Assert.Equal((21, false), (products.Products.Count, products.CanLoadMore));
+            }
+            finally
+            {
+                more.ForEach(i => stock.Remove(i));
+            }
         }
 
         /// <summary>The basket lists the cola; removing the last item empties it and returns to the shop home.</summary>

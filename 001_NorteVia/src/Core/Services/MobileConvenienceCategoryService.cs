@@ -61,5 +61,7 @@ namespace NorteVia.Core.Services
             var result = await _mobileConvenienceCategoryRepository.GetParentCategoriesAsync();
             return result;
         }
+
+        public Task<IEnumerable<PredefinedCategory>> GetAllCategoriesFromSqlLiteAsync() => _mobileConvenienceCategoryRepository.GetAllCategoriesAsync();
     }
 }

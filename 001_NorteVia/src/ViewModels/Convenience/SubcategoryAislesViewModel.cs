@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
@@ -137,6 +138,11 @@ namespace NorteVia.ViewModels.Convenience
             var currentSite = ConvenienceStateService.GetSelectedSite();
 
             var predefinedCategoryId = Category.CategoryId;
+            CategoryTitle = Category.Title;
+
+            // The category's children, highest Ranking first as the parent categories are.
+            Subcategories = (await _mobileConvenienceCategoryService.GetAllCategoriesFromSqlLiteAsync())
+                .Where(x => x.ParentId == predefinedCategoryId).OrderByDescending(x => x.Ranking).ToList();
         }
 
         public async Task SelectedSubcategoryAsync(PredefinedCategory subcategory)

@@ -15,5 +15,6 @@ namespace NorteVia.Core.Services.Contracts
 		/// </summary>
 		Task UpdateCategoriesAsync(ConvenienceCategoryFilter convenienceCategoryFilter);
 		Task<IEnumerable<PredefinedCategory>> GetParentCategoriesFromSqlLiteAsync();
+		Task<IEnumerable<PredefinedCategory>> GetAllCategoriesFromSqlLiteAsync();
 	}
 }
