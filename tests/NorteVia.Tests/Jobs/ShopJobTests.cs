@@ -356,6 +356,25 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
+        /// <summary>The week's days with the site's slots still open; a slot picked for tomorrow shows on the checkout.</summary>
+        [Fact]
+        public void F11_ChooseATimeSlot()
+        {
+            var runner = AtCheckout();
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).NavigateToTimeSlotsCommand.Execute());
+            var slots = Vm<TimeSlotsViewModel>(runner);
+            Assert.InRange(slots.DaysWithTimeSlots.Count, 6, 7);
+            Assert.All(slots.DaysWithTimeSlots.SelectMany(d => d.AvailableTimeSlots), t => Assert.True(t.ToDateTimeLocal > DateTime.Now));
+
+            Tap(runner, () => slots.LoadTimeSlotsForDateCommand.Execute(slots.DaysWithTimeSlots.Single(d => d.DateTimeLocal == DateTime.Today.AddDays(1))));
+            Assert.Equal(new[] { "SLOT-001-AM", "SLOT-001-PM" }, slots.AvailableTimeSlots.Select(t => t.OrderSlotId));
+            Assert.StartsWith("Tomorrow", slots.EarliestTimeSlotMessage);
+            Tap(runner, () => slots.ChangeTimeSlotSelectedCommand.Execute(slots.AvailableTimeSlots[1]));
+
+            var checkout = Vm<CheckoutViewModel>(runner);
+            Assert.Equal(("Tomorrow, ", "12:00 - 19:00"), (checkout.CollectionOrDeliveryTimeDay, checkout.CollectionOrDeliveryTimeSlot));
+        }
+
         /// <summary>Checkout fills the contact details from the profile and totals the basket and the service fee.</summary>
         [Fact]
         public void F12_CheckoutDetails()

@@ -3,6 +3,7 @@ using StringResources = NorteVia.Core.Resources.StringResources;
 using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
+using NorteVia.Core.Helpers.Convenience;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Delivery;
@@ -604,6 +605,14 @@ namespace NorteVia.ViewModels.Convenience
             NameBorderColor = _lightBlueColor;
             PhoneNumberBorderColor = _lightBlueColor;
             PhoneNumberInputSuggestion = null;
+
+            // A slot chosen on TimeSlots shows on coming back.
+            var timeSlot = ConvenienceStateService.GetSelectedTimeSlot();
+            if (timeSlot != null)
+            {
+                CollectionOrDeliveryTimeDay = TimeSlotHelper.GenerateDayString(timeSlot.FromDateTimeLocal, DateTime.Now);
+                CollectionOrDeliveryTimeSlot = TimeSlotHelper.GenerateTimeSlotString(timeSlot.FromDateTimeLocal, timeSlot.ToDateTimeLocal);
+            }
 
             await GetUserNameAndNumberAsync();
         }

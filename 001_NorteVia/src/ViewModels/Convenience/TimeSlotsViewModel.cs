@@ -76,13 +76,13 @@ namespace NorteVia.ViewModels.Convenience
                 .Where(x => x.IsAvailable && (x.ServiceType == serviceType || x.ServiceType == ServiceType.CollectionDelivery)).ToList() ?? new List<OrderSlot>();
             var now = System.DateTime.Now;
 
-            DaysWithTimeSlots = Enumerable.Range(0, 7).Select(offset => now.Date.AddDays(offset)).Select(date => new SlotDayLocal
+            DaysWithTimeSlots = _orderSlotService.RemoveUnapplicableTimeSlots(Enumerable.Range(0, 7).Select(offset => now.Date.AddDays(offset)).Select(date => new SlotDayLocal
             {
                 DateTimeLocal = date,
                 AvailableTimeSlots = orderSlots.Where(x => SlotIsOnDay(x.PeriodType, date.DayOfWeek))
                     .Select(x => new TimeSlotLocal { OrderSlotId = x.OrderSlotId, FromDateTimeLocal = date.Add(x.FromTime), ToDateTimeLocal = date.Add(x.ToTime) })
-                    .Where(x => x.ToDateTimeLocal > now).OrderBy(x => x.FromDateTimeLocal).ToList()
-            }).Where(day => day.AvailableTimeSlots.Any()).ToList();
+                    .OrderBy(x => x.FromDateTimeLocal).ToList()
+            }).ToList(), now);
 
             if (DaysWithTimeSlots.Any())
                 LoadTimeSlotsForDate(DaysWithTimeSlots.First());

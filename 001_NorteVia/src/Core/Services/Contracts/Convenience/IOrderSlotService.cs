@@ -12,5 +12,6 @@ namespace NorteVia.Core.Services.Contracts.Convenience
         /// Returns the earliest open slot across all given days.
         /// </summary>
         TimeSlotLocal GetEarliestAvailableTimeSlot(IEnumerable<SlotDayLocal> slotDays);
+        List<SlotDayLocal> RemoveUnapplicableTimeSlots(List<SlotDayLocal> daysWithTimeSlots, System.DateTime currentLocalDateTime);
     }
 }
