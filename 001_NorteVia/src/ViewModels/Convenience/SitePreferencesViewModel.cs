@@ -9,7 +9,6 @@ using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Events.Permissions;
 using NorteVia.Core.Helpers;
-using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Requests;
 using NorteVia.Core.Models.Convenience.Requests.Filters;
