@@ -4,17 +4,21 @@ using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using System.Windows.Input;
+using NorteVia.Core.Services.Contracts;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Wallet;
 using NorteVia.ViewModels.Wallet.Beneficiaries;
 using NorteVia.ViewModels.Wallet.FuelCard;
+using NorteVia.ViewModels.Payment;
 using NorteVia.Views;
 using NorteVia.Views.Payment;
 using NorteVia.Views.Wallet;
 using LaunchDarkly.Sdk.Client;
 using Phone;
+using Prism.Ioc;
 using Servers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -87,12 +91,12 @@ namespace NorteVia.Tests.Jobs
         private JsonObject LastTopUp() => _store.Transactions.Values.Last(t => t["TopUp"] != null);
 
         /// <summary>A new voucher on the payment provider, credited to the wallet of that type.</summary>
-        private string NewVoucher(string walletType, decimal value)
+        private string NewVoucher(string walletType, decimal value, string voucherType = "VirtualCard")
         {
             var number = _store.NewNumber();
             _store.Vouchers[number] = new JsonObject
             {
-                ["VoucherNumber"] = number, ["Token"] = long.Parse(_store.NewNumber()), ["VoucherType"] = "VirtualCard", ["VoucherValue"] = value, ["Balance"] = value,
+                ["VoucherNumber"] = number, ["Token"] = long.Parse(_store.NewNumber()), ["VoucherType"] = voucherType, ["VoucherValue"] = value, ["Balance"] = value,
                 ["CanBalance"] = true, ["Expiration"] = DateTime.UtcNow.AddYears(1), ["Status"] = "Valid", ["WalletType"] = walletType,
             };
             return number;
@@ -105,10 +109,10 @@ namespace NorteVia.Tests.Jobs
             ["CellPhoneNumber"] = "+27837654321", ["CreatedDate"] = DateTime.UtcNow, ["IsDeleted"] = false,
         }, b => (string)b["Email"]);
 
-        /// <summary>From the card's page: top up someone else, refresh the beneficiaries, pick Sipho and go on.</summary>
-        private BeneficiarySelectionViewModel PickSipho(HostRunner runner, Func<Task> topSomeoneElseUp)
+        /// <summary>From the card's page on top: top up someone else, refresh the beneficiaries, pick Sipho and go on.</summary>
+        private static void PickSipho(HostRunner runner)
         {
-            runner.Run(topSomeoneElseUp);
+            runner.Run(() => { ((dynamic)runner.TopPage.BindingContext).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
             var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
             runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
             runner.Run(() =>
@@ -117,7 +121,35 @@ namespace NorteVia.Tests.Jobs
                 selection.TopUpBeneficiaryCommand.Execute();
                 return Task.CompletedTask;
             });
-            return selection;
+        }
+
+        /// <summary>On the top-up page on top: open the way to pay, type the amount and top up.</summary>
+        private static void TopUp(HostRunner runner, Func<dynamic, ICommand> payBy, string amount) => runner.Run(() =>
+        {
+            dynamic topUp = runner.TopPage.BindingContext;
+            ((ICommand)payBy(topUp)).Execute(null);
+            topUp.TopUpAmount = amount;
+            topUp.TopUpCommand.Execute();
+            return Task.CompletedTask;
+        });
+
+        /// <summary>Sipho is a beneficiary of the card on that wallet tile (type 1 1card, 2 fuel card); the user picks him there and tops him up.</summary>
+        private void TopUpSipho(HostRunner runner, string tile, int type, Func<dynamic, ICommand> payBy, string amount)
+        {
+            SiphoIsABeneficiary(type);
+            TapTile(runner, tile);
+            PickSipho(runner);
+            TopUp(runner, payBy, amount);
+        }
+
+        /// <summary>The last top-up asked for is paid, for that person and amount.</summary>
+        private JsonObject PaidTopUp(string email, decimal amount)
+        {
+            var paid = LastTopUp();
+            Assert.Equal("Paid", (string)paid["Status"]);
+            Assert.Equal(email, (string)paid["TopUp"]["Email"]);
+            Assert.Equal(amount, paid["TopUp"]["Amount"].GetValue<decimal>());
+            return paid;
         }
 
         /// <summary>From the 1card page: top up someone else, then add a beneficiary.</summary>
@@ -176,21 +208,12 @@ namespace NorteVia.Tests.Jobs
             var runner = OpenWallet();
             TapTile(runner, "WalletECard");
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
-            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+            Assert.IsType<Wallet1CardTopUpViewModel>(runner.TopPage.BindingContext);
 
-            runner.Run(() =>
-            {
-                topUp.DebitCreditCardSelectCommand.Execute();
-                topUp.TopUpAmount = "150";
-                topUp.TopUpCommand.Execute();
-                return Task.CompletedTask;
-            });
+            TopUp(runner, t => t.DebitCreditCardSelectCommand, "150");
 
             Assert.IsType<PaymentResult>(runner.TopPage);
-            var paid = LastTopUp();
-            Assert.Equal("Paid", (string)paid["Status"]);
-            Assert.Equal(150m, paid["TopUp"]["Amount"].GetValue<decimal>());
-            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
+            var paid = PaidTopUp(Me, 150m);
             Assert.Contains($"masterpass: checkout {paid["Reference"]}", PhoneState.Requests);
         }
 
@@ -233,7 +256,7 @@ namespace NorteVia.Tests.Jobs
             var runner = OpenWallet();
             TapTile(runner, "WalletECard");
 
-            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            PickSipho(runner);
 
             Assert.IsType<ECardTopUpFriend>(runner.TopPage);
         }
@@ -255,26 +278,28 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D5_TopUpSomeoneElses1Card()
         {
-            SiphoIsABeneficiary(1);
             var runner = OpenWallet();
-            TapTile(runner, "WalletECard");
-            PickSipho(runner, () => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            var topUp = ViewModel<ECardTopUpFriendViewModel>(runner);
 
-            runner.Run(() =>
-            {
-                topUp.DebitCreditCardSelectCommand.Execute();
-                topUp.TopUpAmount = "75";
-                topUp.TopUpCommand.Execute();
-                return Task.CompletedTask;
-            });
+            TopUpSipho(runner, "WalletECard", 1, t => t.DebitCreditCardSelectCommand, "75");
 
             Assert.IsType<PaymentResult>(runner.TopPage);
-            var paid = LastTopUp();
-            Assert.Equal("Paid", (string)paid["Status"]);
-            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
-            Assert.Equal(Me, (string)paid["TopUp"]["FromEmail"]);
-            Assert.Equal(75m, paid["TopUp"]["Amount"].GetValue<decimal>());
+            Assert.Equal(Me, (string)PaidTopUp("sipho.dlamini@example.com", 75m)["TopUp"]["FromEmail"]);
+        }
+
+        [Fact]
+        public void D5_TopUpSomeoneElses1CardWithAVoucher()
+        {
+            var runner = OpenWallet();
+            var voucher = NewVoucher("Voucher", 100m, "Voucher");
+            runner.Run(() => runner.App.Container.Resolve<IVoucherService>().CreateAsync(voucher));
+
+            TopUpSipho(runner, "WalletECard", 1, t => t.SendVoucherSelectCommand, "75");
+            var vouchers = ViewModel<PaymentVoucherSelectionViewModel>(runner);
+            runner.Run(() => { vouchers.VoucherItemTappedCommand.Execute(vouchers.VoucherList.Single(v => v.VoucherNumber == voucher)); return Task.CompletedTask; });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = PaidTopUp("sipho.dlamini@example.com", 75m);
+            Assert.Equal(100m - paid["Amount"].GetValue<decimal>(), _store.Vouchers[voucher]["Balance"].GetValue<decimal>());
         }
 
         [Fact]
@@ -300,45 +325,37 @@ namespace NorteVia.Tests.Jobs
             var runner = OpenWallet();
             TapTile(runner, "WalletFuelOnly");
             runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
-            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+            Assert.IsType<FuelCardTopUpViewModel>(runner.TopPage.BindingContext);
 
-            runner.Run(() =>
-            {
-                topUp.DebitCreditCardSelectCommand.Execute();
-                topUp.TopUpAmount = "40";
-                topUp.TopUpCommand.Execute();
-                return Task.CompletedTask;
-            });
+            TopUp(runner, t => t.DebitCreditCardSelectCommand, "40");
 
             Assert.IsType<PaymentResult>(runner.TopPage);
-            var paid = LastTopUp();
-            Assert.Equal("Paid", (string)paid["Status"]);
-            Assert.Equal(Me, (string)paid["TopUp"]["Email"]);
-            Assert.Equal(40m, paid["TopUp"]["Amount"].GetValue<decimal>());
+            PaidTopUp(Me, 40m);
         }
 
         [Fact]
         public void D8_TopUpSomeoneElsesFuelCard()
         {
-            SiphoIsABeneficiary(2);
             var runner = OpenWallet();
-            TapTile(runner, "WalletFuelOnly");
-            PickSipho(runner, () => { ViewModel<WalletFuelOnlyViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            var topUp = ViewModel<FuelCardTopUpFriendViewModel>(runner);
 
-            runner.Run(() =>
-            {
-                topUp.DebitCreditCardSelectCommand.Execute();
-                topUp.TopUpAmount = "60";
-                topUp.TopUpCommand.Execute();
-                return Task.CompletedTask;
-            });
+            TopUpSipho(runner, "WalletFuelOnly", 2, t => t.DebitCreditCardSelectCommand, "60");
 
             Assert.IsType<PaymentResult>(runner.TopPage);
-            var paid = LastTopUp();
-            Assert.Equal("Paid", (string)paid["Status"]);
-            Assert.Equal("sipho.dlamini@example.com", (string)paid["TopUp"]["Email"]);
-            Assert.Equal(60m, paid["TopUp"]["Amount"].GetValue<decimal>());
+            PaidTopUp("sipho.dlamini@example.com", 60m);
+        }
+
+        [Fact]
+        public void D8_TopUpSomeoneElsesFuelCardFromMyFuelCard()
+        {
+            var runner = OpenWallet();
+
+            TopUpSipho(runner, "WalletFuelOnly", 2, t => t.FuelCardSelectCommand, "60");
+            var pay = ViewModel<PaymentFuelCardViewModel>(runner);
+            runner.Run(() => { pay.PayWithFuelCardCommand.Execute(); pay.ConfirmPopupCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<PaymentResult>(runner.TopPage);
+            var paid = PaidTopUp("sipho.dlamini@example.com", 60m);
+            Assert.Equal(_fuelBalance - paid["Amount"].GetValue<decimal>(), CardOf(Me, "FuelOnly")["Balance"].GetValue<decimal>());
         }
 
         [Fact]
@@ -416,11 +433,11 @@ namespace NorteVia.Tests.Jobs
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
             var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
 
-            runner.Run(() => { topUp.DebitCreditCardSelectCommand.Execute(); topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            TopUp(runner, t => t.DebitCreditCardSelectCommand, "");
             Assert.True(topUp.ShowAmountErrorMessageLabel);
 
             PhoneState.CardDeclined = true;
-            runner.Run(() => { topUp.TopUpAmount = "150"; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            TopUp(runner, t => t.DebitCreditCardSelectCommand, "150");
             PhoneState.CardDeclined = false;
 
             Assert.NotEqual("Paid", (string)LastTopUp()["Status"]);
