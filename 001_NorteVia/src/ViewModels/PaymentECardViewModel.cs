@@ -1,46 +1,28 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Threading.Tasks;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
-using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
 using Prism.Commands;
 using Prism.Navigation;
-using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels
 {
     /// <summary>
     /// Pays the sale, or part of it when the sale allows a split, from the 1card balance.
     /// </summary>
-    public class PaymentECardViewModel : ViewModelBase
+    public class PaymentECardViewModel : PaymentCardViewModelBase
     {
-        private readonly IAnalyticsService _analyticsService;
-        private readonly IECardService _ecardService;
-
-        private PaymentVehicleSelection _selectedLogbookVehicle;
-        private LoyaltySelection _loyaltySelection;
-        private LoyaltyCard _eCard;
-        private TransactionInformation _transactionInformation;
         private decimal _balance;
-        private string _paymentAmount;
-        private decimal _remainingBalanceDue;
         private string _errorText;
         private bool _isLoading;
         private bool _isPaymentAmountValid = true;
-        private bool _isPaymentButtonEnabled;
         private bool _shouldDisableAmountEntry;
 
-        public PaymentECardViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IECardService ecardService) : base(navigationService)
+        public PaymentECardViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IECardService ecardService) : base(navigationService, analyticsService, ecardService)
         {
-            _analyticsService = analyticsService;
-            _ecardService = ecardService;
-
             Title = "1CARD";
             PayWithECardCommand = new TrackedDelegateCommand(UserActivity.PaymentECard_PayClicked, analyticsService, async () => await PayWithECardAsync());
             PaymentAmountChangedCommand = new DelegateCommand(ValidatePaymentAmount);
@@ -49,32 +31,10 @@ namespace NorteVia.ViewModels
         public DelegateCommand PayWithECardCommand { get; private set; }
         public DelegateCommand PaymentAmountChangedCommand { get; private set; }
 
-        public TransactionInformation TransactionInformation
-        {
-            get => _transactionInformation;
-            set => SetProperty(ref _transactionInformation, value);
-        }
-
         public decimal Balance
         {
             get => _balance;
             set => SetProperty(ref _balance, value);
-        }
-
-        public string PaymentAmount
-        {
-            get => _paymentAmount;
-            set
-            {
-                SetProperty(ref _paymentAmount, value);
-                ValidatePaymentAmount();
-            }
-        }
-
-        public decimal RemainingBalanceDue
-        {
-            get => _remainingBalanceDue;
-            set => SetProperty(ref _remainingBalanceDue, value);
         }
 
         public string ErrorText
@@ -95,12 +55,6 @@ namespace NorteVia.ViewModels
             set => SetProperty(ref _isPaymentAmountValid, value);
         }
 
-        public bool IsPaymentButtonEnabled
-        {
-            get => _isPaymentButtonEnabled;
-            set => SetProperty(ref _isPaymentButtonEnabled, value);
-        }
-
         /// <summary>
         /// A sale that cannot be split is paid in full, so its amount is not editable.
         /// </summary>
@@ -113,9 +67,6 @@ namespace NorteVia.ViewModels
         public override void Initialize(INavigationParameters parameters)
         {
             base.Initialize(parameters);
-            TransactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
-            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
-            _loyaltySelection = parameters.GetValue<LoyaltySelection>(NavigationParameterKeys.LoyaltyCardSelected);
             ShouldDisableAmountEntry = TransactionInformation?.AllowSplitPayment != true;
         }
 
@@ -128,25 +79,15 @@ namespace NorteVia.ViewModels
         public async Task LoadECardAsync()
         {
             IsLoading = true;
-            try
-            {
-                _eCard = await _ecardService.GetOrRegisterAsync("Wallet", string.Empty);
-                if (_eCard != null)
-                {
-                    _eCard = await _ecardService.UpdateBalanceAsync(_eCard) ?? _eCard;
-                }
-            }
-            catch (Exception ex)
-            {
-                _analyticsService.TrackEvent(UserActivity.WalletECard_GetBalanceFailed, new Dictionary<string, string> { { "Error", ex.Message } });
-            }
-
-            Balance = _eCard?.Balance ?? decimal.Zero;
+            await LoadCardAsync("Wallet", UserActivity.WalletECard_GetBalanceFailed);
+            Balance = Card?.Balance ?? decimal.Zero;
             var amountDue = TransactionInformation?.Amount ?? decimal.Zero;
             // The amount offered is the whole sale, or the balance when it covers less.
             PaymentAmount = Math.Min(Balance, amountDue).ToString("0.00", CultureInfo.InvariantCulture);
             IsLoading = false;
         }
+
+        protected override void OnPaymentAmountChanged() => ValidatePaymentAmount();
 
         public void ValidatePaymentAmount()
         {
@@ -165,7 +106,7 @@ namespace NorteVia.ViewModels
                 ErrorText = string.Empty;
 
             IsPaymentAmountValid = string.IsNullOrEmpty(ErrorText);
-            IsPaymentButtonEnabled = IsPaymentAmountValid && _eCard != null;
+            IsPaymentButtonEnabled = IsPaymentAmountValid && Card != null;
             RemainingBalanceDue = isNumber ? Math.Max(amountDue - amount, decimal.Zero) : amountDue;
         }
 
@@ -177,16 +118,7 @@ namespace NorteVia.ViewModels
                 return;
             }
 
-            IsPaymentButtonEnabled = false;
-            await NavigationService.NavigateAsync("/PaymentProcessing", new NavigationParameters
-            {
-                { NavigationParameterKeys.PaymentOption, PaymentOptionType.ECardPayment },
-                { NavigationParameterKeys.TransactionInformation, TransactionInformation },
-                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
-                { NavigationParameterKeys.LoyaltyCardSelected, _loyaltySelection },
-                { NavigationParameterKeys.ECard, _eCard },
-                { NavigationParameterKeys.PaymentAmount, decimal.Parse(PaymentAmount, NumberStyles.Number, CultureInfo.InvariantCulture) }
-            });
+            await PayFromCardAsync(PaymentOptionType.ECardPayment);
         }
     }
 }

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Constants;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
@@ -22,17 +20,14 @@ namespace NorteVia.ViewModels
     /// picks how to pay and the loyalty card to earn on, then pays. The cards offered can be
     /// narrowed by the server to those valid for this sale.
     /// </summary>
-    public class PaymentOptionV2ViewModel : ViewModelBase
+    public class PaymentOptionV2ViewModel : PaymentViewModelBase
     {
         private const string DASHBOARD_PATH = "/FlyoutPageView/NavigationPage/DashboardView";
 
-        private readonly IAnalyticsService _analyticsService;
         private readonly IFeatureService _featureService;
         private readonly ILoyaltyCardService _loyaltyCardService;
         private readonly IConsumerAppAPIService _consumerAppAPIService;
 
-        private TransactionInformation _transactionInformation;
-        private PaymentVehicleSelection _selectedLogbookVehicle;
         private List<PaymentOption> _paymentOptions;
         private PaymentOption _selectedPaymentOption;
         private List<LoyaltySelection> _loyaltyCards;
@@ -41,9 +36,8 @@ namespace NorteVia.ViewModels
         private bool _loyaltyCardsErrorLoading;
         private bool _isProcessing;
 
-        public PaymentOptionV2ViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService, ILoyaltyCardService loyaltyCardService, IConsumerAppAPIService consumerAppAPIService) : base(navigationService)
+        public PaymentOptionV2ViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService, ILoyaltyCardService loyaltyCardService, IConsumerAppAPIService consumerAppAPIService) : base(navigationService, analyticsService)
         {
-            _analyticsService = analyticsService;
             _featureService = featureService;
             _loyaltyCardService = loyaltyCardService;
             _consumerAppAPIService = consumerAppAPIService;
@@ -61,12 +55,6 @@ namespace NorteVia.ViewModels
         public DelegateCommand PayNowCommand { get; private set; }
         public DelegateCommand CancelCommand { get; private set; }
         public DelegateCommand RetryGetLoyaltyTokensCommand { get; private set; }
-
-        public TransactionInformation TransactionInformation
-        {
-            get => _transactionInformation;
-            set => SetProperty(ref _transactionInformation, value);
-        }
 
         public List<PaymentOption> PaymentOptions
         {
@@ -113,16 +101,7 @@ namespace NorteVia.ViewModels
         public override async void Initialize(INavigationParameters parameters)
         {
             base.Initialize(parameters);
-            TransactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
-            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
-
-            PaymentOptions = new List<PaymentOption>
-            {
-                new PaymentOption { Name = "Bank Card", Image = "icoPaymentBankCard", AutomationId = "btnPaymentBankCard", PaymentOptionType = PaymentOptionType.BankCard, UserActivity = UserActivity.BankCardPaymentClicked, FeatureFlagEnabled = true },
-                new PaymentOption { Name = "1card", Image = "icoPaymentECard", AutomationId = "btnPaymentECard", PaymentOptionType = PaymentOptionType.ECard, UserActivity = UserActivity.PaymentOption_ECardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card) },
-                new PaymentOption { Name = "1card fuel", Image = "icoPaymentFuelCard", AutomationId = "btnPaymentFuelCard", PaymentOptionType = PaymentOptionType.FuelOnlyCard, UserActivity = UserActivity.PaymentOption_FuelCardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card_Fuel) },
-                new PaymentOption { Name = "Voucher", Image = "icoPaymentVoucher", AutomationId = "btnPaymentVoucher", PaymentOptionType = PaymentOptionType.Voucher, UserActivity = UserActivity.VoucherPaymentClicked, FeatureFlagEnabled = true }
-            }.Where(o => o.FeatureFlagEnabled).ToList();
+            PaymentOptions = PaymentOptionsOffered(_featureService).Where(o => o.FeatureFlagEnabled).ToList();
             SelectedPaymentOption = PaymentOptions.First();
 
             await SetLoyaltyCardsAsync();
@@ -145,7 +124,7 @@ namespace NorteVia.ViewModels
             catch (Exception ex)
             {
                 LoyaltyCardsErrorLoading = true;
-                _analyticsService.TrackEvent(UserActivity.ScanAndPay_SetLoyaltyCardsAsync_GetLoyaltyCardsAsync_Failed, new Dictionary<string, string> { { "ErrorMessage", ex.Message } });
+                AnalyticsService.TrackEvent(UserActivity.ScanAndPay_SetLoyaltyCardsAsync_GetLoyaltyCardsAsync_Failed, new Dictionary<string, string> { { "ErrorMessage", ex.Message } });
             }
 
             if (cards != null && _featureService.IsFeatureEnabled(Features.PaymentFlowGetEligibleLoyaltyCardsFromServerSide))
@@ -160,7 +139,7 @@ namespace NorteVia.ViewModels
                 {
                     cards = null;
                     LoyaltyCardsErrorLoading = true;
-                    _analyticsService.TrackEvent(UserActivity.ScanAndPay_SetLoyaltyCardsAsync_GetValidLoyaltyCardTokensForTransactionAsync_Failed, new Dictionary<string, string> { { "ErrorMessage", ex.Message } });
+                    AnalyticsService.TrackEvent(UserActivity.ScanAndPay_SetLoyaltyCardsAsync_GetValidLoyaltyCardTokensForTransactionAsync_Failed, new Dictionary<string, string> { { "ErrorMessage", ex.Message } });
                 }
             }
 
@@ -194,11 +173,11 @@ namespace NorteVia.ViewModels
             }
 
             IsProcessing = true;
-            _analyticsService.TrackEvent(SelectedPaymentOption.UserActivity, "Command", string.Empty);
+            AnalyticsService.TrackEvent(SelectedPaymentOption.UserActivity, "Command", string.Empty);
             await NavigationService.NavigateAsync(page, new NavigationParameters
             {
                 { NavigationParameterKeys.TransactionInformation, TransactionInformation },
-                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
+                { NavigationParameterKeys.PaymentLogbookVehicleSelected, SelectedLogbookVehicle },
                 { NavigationParameterKeys.LoyaltyCardSelected, SelectedLoyaltyCard }
             });
             IsProcessing = false;

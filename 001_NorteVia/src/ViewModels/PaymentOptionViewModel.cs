@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Constants;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
@@ -20,13 +18,10 @@ namespace NorteVia.ViewModels
     /// Scan and pay: shows what is owed at the station and lets the user choose how to pay. A sale
     /// that earns loyalty goes through the loyalty card choice first.
     /// </summary>
-    public class PaymentOptionViewModel : ViewModelBase
+    public class PaymentOptionViewModel : PaymentViewModelBase
     {
-        private readonly IAnalyticsService _analyticsService;
         private readonly IFeatureService _featureService;
 
-        private TransactionInformation _transactionInformation;
-        private PaymentVehicleSelection _selectedLogbookVehicle;
         private List<PaymentOption> _paymentOptions;
         private string _merchantName;
         private decimal _transactionAmount;
@@ -36,9 +31,8 @@ namespace NorteVia.ViewModels
         private string _attendantCellphoneNumber;
         private string _totalAmountOnUI;
 
-        public PaymentOptionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService) : base(navigationService)
+        public PaymentOptionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService) : base(navigationService, analyticsService)
         {
-            _analyticsService = analyticsService;
             _featureService = featureService;
 
             Title = "PAYMENT";
@@ -105,21 +99,12 @@ namespace NorteVia.ViewModels
         public override void Initialize(INavigationParameters parameters)
         {
             base.Initialize(parameters);
-            _transactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
-            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
-
-            MerchantName = _transactionInformation?.MerchantName;
-            TransactionAmount = _transactionInformation?.Amount ?? decimal.Zero;
+            MerchantName = TransactionInformation?.MerchantName;
+            TransactionAmount = TransactionInformation?.Amount ?? decimal.Zero;
             ShowTipAnAttendantLogic = _featureService.IsFeatureEnabled(Features.ScanAndPayV1ContainTipAnAttendant);
             UpdateTotalAmount();
 
-            PaymentOptions = new List<PaymentOption>
-            {
-                new PaymentOption { Name = "Bank Card", Description = "Pay with your debit or credit card", Image = "icoPaymentBankCard", AutomationId = "btnPaymentBankCard", PaymentOptionType = PaymentOptionType.BankCard, UserActivity = UserActivity.BankCardPaymentClicked, FeatureFlagEnabled = true },
-                new PaymentOption { Name = "1card", Description = "Pay with your 1card balance", Image = "icoPaymentECard", AutomationId = "btnPaymentECard", PaymentOptionType = PaymentOptionType.ECard, UserActivity = UserActivity.PaymentOption_ECardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card) },
-                new PaymentOption { Name = "1card fuel", Description = "Pay for fuel with your 1card fuel balance", Image = "icoPaymentFuelCard", AutomationId = "btnPaymentFuelCard", PaymentOptionType = PaymentOptionType.FuelOnlyCard, UserActivity = UserActivity.PaymentOption_FuelCardClicked, FeatureFlagEnabled = _featureService.IsFeatureEnabled(Features.Payment_Option_1_Card_Fuel) },
-                new PaymentOption { Name = "Voucher", Description = "Pay with one of your vouchers", Image = "icoPaymentVoucher", AutomationId = "btnPaymentVoucher", PaymentOptionType = PaymentOptionType.Voucher, UserActivity = UserActivity.VoucherPaymentClicked, FeatureFlagEnabled = true }
-            };
+            PaymentOptions = PaymentOptionsOffered(_featureService);
         }
 
         private void UpdateTotalAmount()
@@ -136,17 +121,17 @@ namespace NorteVia.ViewModels
             }
 
             IsLoading = true;
-            _analyticsService.TrackEvent(option.UserActivity, "Command", string.Empty);
+            AnalyticsService.TrackEvent(option.UserActivity, "Command", string.Empty);
 
             var parameters = new NavigationParameters
             {
-                { NavigationParameterKeys.TransactionInformation, _transactionInformation },
-                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
+                { NavigationParameterKeys.TransactionInformation, TransactionInformation },
+                { NavigationParameterKeys.PaymentLogbookVehicleSelected, SelectedLogbookVehicle },
                 { NavigationParameterKeys.PaymentOption, option.PaymentOptionType }
             };
 
             // Only a sale that can earn loyalty asks for the card to earn on.
-            var page = TransactionHelper.CanEarnLoyalty(_transactionInformation)
+            var page = TransactionHelper.CanEarnLoyalty(TransactionInformation)
                 ? "PaymentLoyaltySelection"
                 : PaymentOptionTypeHelper.DetermineNavigationPath(option.PaymentOptionType);
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Constants;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
@@ -22,25 +21,22 @@ namespace NorteVia.ViewModels
     /// Scan and pay with the logbook on: the user picks the vehicle fuelled, its odometer reading
     /// and whether the tank was filled, which the payment later records as a logbook entry.
     /// </summary>
-    public class PaymentVehicleSelectionViewModel : ViewModelBase
+    public class PaymentVehicleSelectionViewModel : PaymentViewModelBase
     {
         private const string SELECTED_COLOUR = "#5BC8E5";
         private const string UNSELECTED_COLOUR = "#DFDFDF";
 
-        private readonly IAnalyticsService _analyticsService;
         private readonly IVehicleService _vehicleService;
         private readonly IFeatureService _featureService;
         private readonly IPageDialogService _pageDialogService;
 
-        private TransactionInformation _transactionInformation;
         private ObservableCollection<VehicleSelectionItem> _vehiclesList;
         private string _odometerReading;
         private bool? _isFullTank;
         private bool _isProcessing;
 
-        public PaymentVehicleSelectionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IVehicleService vehicleService, IFeatureService featureService, IPageDialogService pageDialogService) : base(navigationService)
+        public PaymentVehicleSelectionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IVehicleService vehicleService, IFeatureService featureService, IPageDialogService pageDialogService) : base(navigationService, analyticsService)
         {
-            _analyticsService = analyticsService;
             _vehicleService = vehicleService;
             _featureService = featureService;
             _pageDialogService = pageDialogService;
@@ -76,7 +72,6 @@ namespace NorteVia.ViewModels
         public override async void Initialize(INavigationParameters parameters)
         {
             base.Initialize(parameters);
-            _transactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
 
             var vehicles = await _vehicleService.GetAllAssignedDashboardVehiclesAsync(Guid.Empty);
             VehiclesList = new ObservableCollection<VehicleSelectionItem>((vehicles ?? Enumerable.Empty<DashboardVehicle>())
@@ -130,7 +125,7 @@ namespace NorteVia.ViewModels
             var page = _featureService.IsFeatureEnabled(Features.ScanAndPayFlowUnderConstruction) ? "PaymentOptionV2" : "PaymentOption";
             await NavigationService.NavigateAsync(page, new NavigationParameters
             {
-                { NavigationParameterKeys.TransactionInformation, _transactionInformation },
+                { NavigationParameterKeys.TransactionInformation, TransactionInformation },
                 { NavigationParameterKeys.PaymentLogbookVehicleSelected, logbookVehicle }
             });
             IsProcessing = false;

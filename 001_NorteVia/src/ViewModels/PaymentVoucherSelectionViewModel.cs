@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
@@ -19,24 +17,19 @@ namespace NorteVia.ViewModels
     /// <summary>
     /// Lists the user's usable vouchers with fresh balances; the voucher tapped pays for the sale.
     /// </summary>
-    public class PaymentVoucherSelectionViewModel : ViewModelBase
+    public class PaymentVoucherSelectionViewModel : PaymentViewModelBase
     {
-        private readonly IAnalyticsService _analyticsService;
         private readonly IVoucherService _voucherService;
         private readonly IPageDialogService _pageDialogService;
 
-        private TransactionInformation _transactionInformation;
-        private PaymentVehicleSelection _selectedLogbookVehicle;
-        private LoyaltySelection _loyaltySelection;
         private List<WalletVoucher> _voucherList;
         private bool _isLoading;
         private bool _showList;
         private bool _showNoItems;
         private bool _isNavigating;
 
-        public PaymentVoucherSelectionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IVoucherService voucherService, IPageDialogService pageDialogService) : base(navigationService)
+        public PaymentVoucherSelectionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IVoucherService voucherService, IPageDialogService pageDialogService) : base(navigationService, analyticsService)
         {
-            _analyticsService = analyticsService;
             _voucherService = voucherService;
             _pageDialogService = pageDialogService;
 
@@ -68,14 +61,6 @@ namespace NorteVia.ViewModels
         {
             get => _showNoItems;
             set => SetProperty(ref _showNoItems, value);
-        }
-
-        public override void Initialize(INavigationParameters parameters)
-        {
-            base.Initialize(parameters);
-            _transactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
-            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
-            _loyaltySelection = parameters.GetValue<LoyaltySelection>(NavigationParameterKeys.LoyaltyCardSelected);
         }
 
         public override async void OnNavigatedTo(INavigationParameters parameters)
@@ -138,14 +123,7 @@ namespace NorteVia.ViewModels
             }
 
             _isNavigating = true;
-            await NavigationService.NavigateAsync("/PaymentProcessing", new NavigationParameters
-            {
-                { NavigationParameterKeys.PaymentOption, PaymentOptionType.Voucher },
-                { NavigationParameterKeys.TransactionInformation, _transactionInformation },
-                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
-                { NavigationParameterKeys.LoyaltyCardSelected, _loyaltySelection },
-                { NavigationParameterKeys.VoucherSelected, voucher }
-            });
+            await ProcessPaymentAsync(PaymentOptionType.Voucher, new NavigationParameters { { NavigationParameterKeys.VoucherSelected, voucher } });
         }
     }
 }

@@ -198,7 +198,7 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, vehicles.RadioButtonSelectedCommand, "true");
             Tap(runner, vehicles.NextCommand);
             Assert.IsType<PaymentOption>(runner.TopPage);
-            var logged = (NorteVia.Core.DTOs.Logbook.PaymentVehicleSelection)runner.TopPage.BindingContext.GetType().GetField("_selectedLogbookVehicle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(runner.TopPage.BindingContext);
+            var logged = (NorteVia.Core.DTOs.Logbook.PaymentVehicleSelection)runner.TopPage.BindingContext.GetType().GetProperty("SelectedLogbookVehicle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(runner.TopPage.BindingContext);
             Assert.Equal(quantum.Vehicle.VehicleId, logged.VehicleId);
             Assert.Equal(48210, logged.LogbookOdometerReading);
             Assert.True(logged.IsFullTank);

@@ -1,17 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Threading.Tasks;
 using NorteVia.Common.Enums;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
-using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
 using Prism.Commands;
 using Prism.Navigation;
-using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
 
 namespace NorteVia.ViewModels.Payment
 {
@@ -19,21 +14,11 @@ namespace NorteVia.ViewModels.Payment
     /// Pays what the 1card fuel balance covers; once confirmed, anything left is paid by bank
     /// card after the fuel card payment.
     /// </summary>
-    public class PaymentFuelCardViewModel : ViewModelBase
+    public class PaymentFuelCardViewModel : PaymentCardViewModelBase
     {
         private const string DASHBOARD_PATH = "/FlyoutPageView/NavigationPage/DashboardView";
 
-        private readonly IAnalyticsService _analyticsService;
-        private readonly IECardService _ecardService;
-
-        private PaymentVehicleSelection _selectedLogbookVehicle;
-        private LoyaltySelection _loyaltySelection;
-        private LoyaltyCard _fuelCard;
-        private TransactionInformation _transactionInformation;
         private string _fuelCardBalance;
-        private string _paymentAmount;
-        private decimal _remainingBalanceDue;
-        private bool _isPaymentButtonEnabled;
         private bool _confirmPopupIsVisible;
         private string _confirmPopupTitle;
         private string _confirmPopupMessage;
@@ -41,11 +26,8 @@ namespace NorteVia.ViewModels.Payment
         private string _popUpErrorTitle;
         private string _popUpErrorMessage;
 
-        public PaymentFuelCardViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IECardService ecardService) : base(navigationService)
+        public PaymentFuelCardViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IECardService ecardService) : base(navigationService, analyticsService, ecardService)
         {
-            _analyticsService = analyticsService;
-            _ecardService = ecardService;
-
             Title = "1CARD FUEL";
             PayWithFuelCardCommand = new TrackedDelegateCommand(UserActivity.PaymentOption_FuelCardClicked, analyticsService, ShowConfirmPopup);
             PaymentAmountChangedCommand = new DelegateCommand(() => ValidatePaymentAmount());
@@ -62,38 +44,10 @@ namespace NorteVia.ViewModels.Payment
         public DelegateCommand PopupCommand { get; private set; }
         public DelegateCommand CancelCommand { get; private set; }
 
-        public TransactionInformation TransactionInformation
-        {
-            get => _transactionInformation;
-            set => SetProperty(ref _transactionInformation, value);
-        }
-
         public string FuelCardBalance
         {
             get => _fuelCardBalance;
             set => SetProperty(ref _fuelCardBalance, value);
-        }
-
-        public string PaymentAmount
-        {
-            get => _paymentAmount;
-            set
-            {
-                SetProperty(ref _paymentAmount, value);
-                ValidatePaymentAmount();
-            }
-        }
-
-        public decimal RemainingBalanceDue
-        {
-            get => _remainingBalanceDue;
-            set => SetProperty(ref _remainingBalanceDue, value);
-        }
-
-        public bool IsPaymentButtonEnabled
-        {
-            get => _isPaymentButtonEnabled;
-            set => SetProperty(ref _isPaymentButtonEnabled, value);
         }
 
         public bool ConfirmPopupIsVisible
@@ -132,15 +86,7 @@ namespace NorteVia.ViewModels.Payment
             set => SetProperty(ref _popUpErrorMessage, value);
         }
 
-        private decimal Balance => _fuelCard?.Balance ?? decimal.Zero;
-
-        public override void Initialize(INavigationParameters parameters)
-        {
-            base.Initialize(parameters);
-            TransactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
-            _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
-            _loyaltySelection = parameters.GetValue<LoyaltySelection>(NavigationParameterKeys.LoyaltyCardSelected);
-        }
+        private decimal Balance => Card?.Balance ?? decimal.Zero;
 
         public override async void OnNavigatedTo(INavigationParameters parameters)
         {
@@ -150,19 +96,7 @@ namespace NorteVia.ViewModels.Payment
 
         public async Task LoadFuelCardAsync()
         {
-            try
-            {
-                _fuelCard = await _ecardService.GetOrRegisterAsync("FuelCard", string.Empty);
-                if (_fuelCard != null)
-                {
-                    _fuelCard = await _ecardService.UpdateBalanceAsync(_fuelCard) ?? _fuelCard;
-                }
-            }
-            catch (Exception ex)
-            {
-                _analyticsService.TrackEvent(UserActivity.Dashboard_OneCardFuel_GetBalanceFailed, new Dictionary<string, string> { { "Error", ex.Message } });
-            }
-
+            await LoadCardAsync("FuelCard", UserActivity.Dashboard_OneCardFuel_GetBalanceFailed);
             FuelCardBalance = $"R {Balance.ToString("0.00", CultureInfo.InvariantCulture)}";
             PaymentAmount = Math.Min(Balance, TransactionInformation?.Amount ?? decimal.Zero).ToString("0.00", CultureInfo.InvariantCulture);
 
@@ -171,6 +105,8 @@ namespace NorteVia.ViewModels.Payment
                 ShowError("No 1card fuel balance", "Your 1card fuel has no balance to pay with. Please choose another way to pay.");
             }
         }
+
+        protected override void OnPaymentAmountChanged() => ValidatePaymentAmount();
 
         /// <summary>
         /// The amount must be above zero and within both the balance and what is due.
@@ -209,16 +145,7 @@ namespace NorteVia.ViewModels.Payment
                 return;
             }
 
-            IsPaymentButtonEnabled = false;
-            await NavigationService.NavigateAsync("/PaymentProcessing", new NavigationParameters
-            {
-                { NavigationParameterKeys.PaymentOption, PaymentOptionType.EFuelPayment },
-                { NavigationParameterKeys.TransactionInformation, TransactionInformation },
-                { NavigationParameterKeys.PaymentLogbookVehicleSelected, _selectedLogbookVehicle },
-                { NavigationParameterKeys.LoyaltyCardSelected, _loyaltySelection },
-                { NavigationParameterKeys.ECard, _fuelCard },
-                { NavigationParameterKeys.PaymentAmount, decimal.Parse(PaymentAmount, NumberStyles.Number, CultureInfo.InvariantCulture) }
-            });
+            await PayFromCardAsync(PaymentOptionType.EFuelPayment);
         }
 
         private void ShowError(string title, string message)
