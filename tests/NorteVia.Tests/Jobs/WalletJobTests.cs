@@ -109,11 +109,17 @@ namespace NorteVia.Tests.Jobs
             ["CellPhoneNumber"] = "+27837654321", ["CreatedDate"] = DateTime.UtcNow, ["IsDeleted"] = false,
         }, b => (string)b["Email"]);
 
+        /// <summary>From the card's page on top: top up someone else, which shows the beneficiaries.</summary>
+        private static BeneficiarySelectionViewModel TopSomeoneElseUp(HostRunner runner)
+        {
+            runner.Run(() => { ((dynamic)runner.TopPage.BindingContext).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
+            return ViewModel<BeneficiarySelectionViewModel>(runner);
+        }
+
         /// <summary>From the card's page on top: top up someone else, refresh the beneficiaries, pick Sipho and go on.</summary>
         private static void PickSipho(HostRunner runner)
         {
-            runner.Run(() => { ((dynamic)runner.TopPage.BindingContext).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            var selection = TopSomeoneElseUp(runner);
             runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
             runner.Run(() =>
             {
@@ -156,8 +162,8 @@ namespace NorteVia.Tests.Jobs
         private static AddBeneficiaryViewModel OpenAddBeneficiary(HostRunner runner)
         {
             TapTile(runner, "WalletECard");
-            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            runner.Run(() => { ViewModel<BeneficiarySelectionViewModel>(runner).AddBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+            var selection = TopSomeoneElseUp(runner);
+            runner.Run(() => { selection.AddBeneficiaryCommand.Execute(); return Task.CompletedTask; });
             return ViewModel<AddBeneficiaryViewModel>(runner);
         }
 
@@ -266,8 +272,7 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenWallet();
             TapTile(runner, "WalletECard");
-            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            var selection = TopSomeoneElseUp(runner);
 
             runner.Run(() => { selection.TopUpBeneficiaryCommand.Execute(); return Task.CompletedTask; });
 
@@ -300,6 +305,22 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<PaymentResult>(runner.TopPage);
             var paid = PaidTopUp("sipho.dlamini@example.com", 75m);
             Assert.Equal(100m - paid["Amount"].GetValue<decimal>(), _store.Vouchers[voucher]["Balance"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D5_NoWayToPayOrNoAmountTopsNothingUp()
+        {
+            var runner = OpenWallet();
+            var asked = _store.Transactions.Count;
+
+            TopUpSipho(runner, "WalletECard", 1, t => t.DebitCreditCardCancelCommand, "75");
+            var topUp = ViewModel<ECardTopUpFriendViewModel>(runner);
+            Assert.True(topUp.PopUpMessageIsVisible);
+            Assert.Equal(ECardTopUpFriendViewModel.BOTH_CARDS_COLLAPSED_ERROR_MESSAGE, topUp.PopUpMessageLabel);
+
+            TopUp(runner, t => t.DebitCreditCardSelectCommand, "");
+            Assert.True(topUp.ShowAmountErrorMessageLabel);
+            Assert.Equal(asked, _store.Transactions.Count);
         }
 
         [Fact]
@@ -394,8 +415,7 @@ namespace NorteVia.Tests.Jobs
             SiphoIsABeneficiary(1);
             var runner = OpenWallet();
             TapTile(runner, "WalletECard");
-            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopSomeoneElseUpCommand.Execute(); return Task.CompletedTask; });
-            var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
+            var selection = TopSomeoneElseUp(runner);
             runner.Run(() => { selection.RefreshBeneficiariesCommand.Execute(); return Task.CompletedTask; });
             runner.Run(() => { selection.ManageBeneficiariesCommand.Execute(); return Task.CompletedTask; });
             var edit = ViewModel<BeneficiaryEditViewModel>(runner);
