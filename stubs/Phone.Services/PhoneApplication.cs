@@ -15,8 +15,8 @@ namespace Phone.Services
 
     public class PhoneARService : IARService
     {
-        /// <summary>The phone has the AR support the games need, as the Android head reports.</summary>
-        public bool IsARCompatible() => true;
+        /// <summary>Whether the phone has the AR support the games need, as the Android head reports.</summary>
+        public bool IsARCompatible() => PhoneState.ARCompatible;
     }
 
     /// <summary>The screen in pixels and dots per inch, from the phone's state (160 dpi per unit of density).</summary>

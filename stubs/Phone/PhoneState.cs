@@ -38,6 +38,9 @@ namespace Phone
         public static bool BiometricsAvailable { get; set; } = true;
         public static bool BiometricAccepted { get; set; } = true;
 
+        /// <summary>Whether the phone supports the augmented reality the games need.</summary>
+        public static bool ARCompatible { get; set; } = true;
+
         /// <summary>The picture the camera takes (a PNG/JPEG file's bytes); null when the user cancels.</summary>
         public static byte[] CameraPicture { get; set; }
 

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Constants;
+using NorteVia.Common.Enums.Convenience;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
@@ -365,10 +366,13 @@ namespace NorteVia.ViewModels
         private Task NavigateToConvenienceAsync()
         {
             // Delivery is still behind its flag; without it the user picks a collection site.
-            var page = _featureService.IsFeatureEnabled(Features.ConvenienceClickAndDeliverIsEnabled)
-                ? "CollectionOrDeliverySelection"
-                : "SiteSelection";
-            return NavigateOnceAsync(page);
+            if (_featureService.IsFeatureEnabled(Features.ConvenienceClickAndDeliverIsEnabled))
+            {
+                return NavigateOnceAsync("CollectionOrDeliverySelection");
+            }
+
+            _convenienceStateService.SetSelectedServiceType(ServiceType.Collection);
+            return NavigateOnceAsync("SiteSelection");
         }
 
         private void MasterpassPopUpOKClicked()

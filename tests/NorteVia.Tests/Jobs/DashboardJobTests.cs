@@ -14,6 +14,7 @@ using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.Views;
 using Phone;
+using Prism.Commands;
 using Servers;
 using Promotions = NorteVia.Views.Promotions;
 using WalletDashboard = NorteVia.Views.WalletDashboard;
@@ -60,6 +61,7 @@ namespace NorteVia.Tests.Jobs
         {
             LdClient.FlagsFilePath = DefaultFlagsFile;
             PhoneState.DialogAnswers.Clear();
+            PhoneState.ARCompatible = true;
         }
     }
 
@@ -133,10 +135,25 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("thandi.mokoena@example.com", app.Dashboard.UserEmailToDisplay);
         }
 
+        [Theory]
+        [InlineData(nameof(DashboardViewModel.ShowScanQRPageCommand), typeof(ScanQR))]
+        [InlineData(nameof(DashboardViewModel.ShowPurchaseHistoryPageCommand), typeof(TransactionHistory))]
+        [InlineData(nameof(DashboardViewModel.ConvenienceClickedCommand), typeof(NorteVia.Views.Convenience.SiteSelection))]
+        [InlineData(nameof(DashboardViewModel.ShowPromotionsPageCommand), typeof(Promotions))]
+        [InlineData(nameof(DashboardViewModel.ShowStationFinderPageCommand), typeof(StationFinder_deprecated))]
+        public void B2_DashboardTileOpensItsPage(string tileCommand, Type page)
+        {
+            using var app = new SignedInApp();
+            var command = (DelegateCommand)typeof(DashboardViewModel).GetProperty(tileCommand).GetValue(app.Dashboard);
+
+            app.Run(() => command.Execute());
+
+            Assert.IsType(page, app.TopPage);
+        }
+
         [Fact]
         public void B2_BackOnTheDashboardClosesTheApp()
         {
-            // The tiles' pages are opened in their own jobs (E1, C1, I1, M1, F1).
             using var app = new SignedInApp();
 
             app.Run(() => app.TopPage.SendBackButtonPressed());
@@ -227,6 +244,21 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(PhoneState.DialogsShown, d => d.StartsWith("Branolor pop up title"));
             Assert.Equal("true", SecureStorage.GetAsync("BranolorEnabled").Result);
             Assert.Equal("true", SecureStorage.GetAsync("BranolorPopupHasBeenShown").Result);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void B7_PlayAGameOnAPhoneWithoutARShowsTheNotice(bool arCompatible)
+        {
+            using var app = new SignedInApp(("gamification", true));
+            PhoneState.ARCompatible = arCompatible;
+            var menu = (FlyoutPageViewModel)((FlyoutPage)app.Runner.App.MainPage).BindingContext;
+
+            app.Run(() => menu.ItemTappedCommand.Execute(menu.MenuItems.Single(i => i.ItemText == "PLAY A GAME")));
+
+            Assert.Equal(!arCompatible, menu.IsARIncompatible);
+            Assert.Equal(arCompatible, app.TopPage is NorteVia.Views.Gamification.Quickees);
         }
 
         [Fact]
