@@ -27,7 +27,7 @@ namespace NorteVia.Tests.Jobs
     /// <summary>Starts the app on a new phone, with extra feature flags, and signs in to the dashboard.</summary>
     public sealed class SignedInApp : IDisposable
     {
-        private static readonly string DefaultFlagsFile = LdClient.FlagsFilePath;
+        private static readonly string DefaultFlagsFile = Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json");
 
         public HostRunner Runner { get; } = new HostRunner();
 
