@@ -21,7 +21,7 @@ namespace Java.Lang
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => GetType ();
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { _handle = value; }
+		protected internal void SetHandle (IntPtr value, JniHandleOwnership transfer) { _handle = value; }
 
 		public void Dispose ()
 		{
@@ -35,29 +35,26 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 	}
 
-	/// <summary>Base of every bound Java exception; a managed exception as in Xamarin.Android.</summary>
+	/// <summary>
+	/// Base of every bound Java exception; a managed exception as in Xamarin.Android, so it cannot
+	/// derive from <see cref="Object"/>: an Object keeps its peer's handle for it.
+	/// </summary>
 	public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
-		IntPtr _handle;
+		readonly Object _peer = new Object ();
 
-		public Throwable (IntPtr handle, JniHandleOwnership transfer) { _handle = handle; }
+		public Throwable (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 
-		public IntPtr Handle => _handle;
+		public IntPtr Handle => _peer.Handle;
 		public virtual JniPeerMembers JniPeerMembers => _members;
-		public JniObjectReference PeerReference => new JniObjectReference (_handle);
+		public JniObjectReference PeerReference => _peer.PeerReference;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => GetType ();
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { _handle = value; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => _peer.SetHandle (value, transfer);
 
-		public void Dispose ()
-		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
-		}
-
-		protected virtual void Dispose (bool disposing) { _handle = IntPtr.Zero; }
+		public void Dispose () => _peer.Dispose ();
 	}
 
 	public class Exception : Throwable

@@ -1,25 +1,10 @@
-using System;
-using System.Globalization;
-using Xamarin.Forms;
-
 namespace NorteVia.Core.Converters
 {
     /// <summary>
-    /// Shows the distance to a station in kilometres, in metres below one kilometre.
+    /// Shows the distance to a station in kilometres, in metres below one kilometre, as
+    /// <see cref="SiteDistanceConverter"/> shows a site's.
     /// </summary>
-    public class StationFinderDistanceConverter : IValueConverter
+    public class StationFinderDistanceConverter : SiteDistanceConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            if (value == null)
-                return string.Empty;
-            var kilometres = System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
-            return kilometres < 1 ? $"{kilometres * 1000:0} m" : $"{kilometres.ToString("0.0", CultureInfo.InvariantCulture)} km";
-        }
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            throw new NotImplementedException();
-        }
     }
 }
