@@ -476,14 +476,15 @@ namespace NorteVia.Tests.Jobs
         public void F14_OrderConfirmation()
         {
             var runner = AtCheckout();
-            // The slot a user picks on TimeSlots (F11).
-            Resolve<NorteVia.Core.Services.Contracts.IConvenienceStateService>(runner).SetSelectedTimeSlot(new NorteVia.Core.Models.TimeSlotLocal
-                { OrderSlotId = "SLOT-1", FromDateTimeLocal = DateTime.Today.AddDays(1).AddHours(10), ToDateTimeLocal = DateTime.Today.AddDays(1).AddHours(10.5) });
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).NavigateToTimeSlotsCommand.Execute());
+            var slots = Vm<TimeSlotsViewModel>(runner);
+            Tap(runner, () => slots.LoadTimeSlotsForDateCommand.Execute(slots.DaysWithTimeSlots.Single(d => d.DateTimeLocal == DateTime.Today.AddDays(1))));
+            Tap(runner, () => slots.ChangeTimeSlotSelectedCommand.Execute(slots.AvailableTimeSlots[1]));
             PayByBankCard(runner);
             // Nothing in the app opens the confirmation page: reached by its navigation name.
             Tap(runner, () => Back(runner).NavigateAsync("CheckoutSuccess", new Prism.Navigation.NavigationParameters { { "GaldeTiaTransactionId", LastOrder()["GaldetiaTransactionId"].ToString() } }));
             var success = Vm<CheckoutSuccessViewModel>(runner);
-            Assert.Equal(("NorteVia Rosebank", "Tomorrow,", "10:00 - 10:30"), (success.Site.StationName, success.CollectionTimeDay, success.CollectionTimeSlot));
+            Assert.Equal(("NorteVia Rosebank", "Tomorrow,", "12:00 - 19:00"), (success.Site.StationName, success.CollectionTimeDay, success.CollectionTimeSlot));
 
             Tap(runner, () => success.NavigateToOrderDetailsCommand.Execute());
             Assert.Equal(LastOrder()["Reference"].ToString(), Vm<OrderDetailsViewModel>(runner).OrderNumber);
