@@ -6,7 +6,6 @@ using NorteVia.Core.Events.MasterPass;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Authentication;
 using NorteVia.Core.Repositories.Contracts;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.Authentication;
@@ -353,7 +352,6 @@ namespace NorteVia
             containerRegistry.RegisterSingleton<IMobileConvenienceCategoryRepository, DataAccess.Repositories.MobileConvenienceCategoryRepository>();
             containerRegistry.RegisterSingleton<IUserVehicleRepository, DataAccess.Repositories.UserVehicleRepository>();
             containerRegistry.RegisterSingleton<IVehicleRepository, DataAccess.Repositories.VehicleRepository>();
-            containerRegistry.RegisterSingleton<Core.Repositories.Contracts.IVehicleRepository, DataAccess.Repositories.VehicleRepository>();
             containerRegistry.RegisterSingleton<IVoucherRepository, DataAccess.Repositories.VoucherRepository>();
             containerRegistry.RegisterSingleton<ILogbookRepository, DataAccess.Repositories.LogbookRepository>();
 

@@ -20,7 +20,6 @@ using Servers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 
 namespace NorteVia.Tests.Jobs
 {

@@ -2,7 +2,6 @@ using AutoMapper;
 using NorteVia.Core.DTOs.Filters;
 using NorteVia.Core.Models;
 using NorteVia.Core.Repositories.Contracts;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.DataAccess.Repositories.Contracts;
 using System;

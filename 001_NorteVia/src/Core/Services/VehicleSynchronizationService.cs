@@ -1,7 +1,6 @@
 using AutoMapper;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Repositories.Contracts;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services.Contracts;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using NorteVia.Common.Enums;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Models;
 using NorteVia.Core.Repositories.Contracts;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.DataAccess.Database;
 using NorteVia.DataAccess.Entities;

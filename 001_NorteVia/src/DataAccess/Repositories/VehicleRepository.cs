@@ -10,7 +10,6 @@ using NorteVia.DataAccess.Database;
 using NorteVia.DataAccess.Entities;
 using NorteVia.Core.Models;
 using NorteVia.Core.Repositories.Contracts;
-using IVehicleRepository = NorteVia.DataAccess.Repositories.Contracts.IVehicleRepository;
 using NorteVia.Core.DTOs.Logbook;
 using NorteVia.Core.Services.Contracts.Authentication;
 
@@ -19,7 +18,7 @@ namespace NorteVia.DataAccess.Repositories
 	/// <summary>
 	/// Implementation of the Vehicle Repository
 	/// </summary>
-	public class VehicleRepository : IVehicleRepository, Core.Repositories.Contracts.IVehicleRepository
+	public class VehicleRepository : IVehicleRepository
 	{
 		private readonly IMapper _mapper;
 		private readonly IAuthenticationService _authenticationService;
