@@ -215,6 +215,25 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void G6_DeleteAManualFuelLogEntry()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Tazz");
+            CaptureEntry(runner, dashboard, "NorteVia Braamfontein", "8000", "25", "22");
+            var captured = Assert.Single(dashboard.LogbookEntries);
+
+            runner.Run(() => { dashboard.EditLogbookEntryComand.Execute(captured); return Task.CompletedTask; });
+            var entry = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            Assert.True(entry.IsEditMode);
+            runner.Run(() => { entry.DeletePopupCommand.Execute(); entry.DeleteCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            Assert.Empty(dashboard.LogbookEntries);
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries").Single(e => e["Id"]?.ToString() == captured.Id.ToString());
+            Assert.Equal("true", sent["IsDeleted"]?.ToString());
+        }
+
+        [Fact]
         public void G6_AnIncompleteEntryIsRefused()
         {
             var runner = OpenLogbook();
