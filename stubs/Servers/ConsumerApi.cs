@@ -18,13 +18,18 @@ namespace Servers
             var seed = store.Seed;
 
             // Posts that keep the records as sent (one list per user, replaced by key).
-            void Keep(string route, string list, Func<JsonObject, string> key) =>
+            // stamp fills in what the back end sets on a record before keeping it.
+            void Keep(string route, string list, Func<JsonObject, string> key, Action<JsonObject> stamp = null) =>
                 api.MapPost(route, async (HttpRequest r) =>
                 {
                     var email = Identity.UserEmail(r);
                     var body = await Store.BodyAsync(r);
                     foreach (var item in body is JsonArray ? body.Items().ToList() : new() { body.AsObject() })
-                        store.Upsert(store.List(email, list), (JsonObject)item.DeepClone(), key);
+                    {
+                        var record = (JsonObject)item.DeepClone();
+                        stamp?.Invoke(record);
+                        store.Upsert(store.List(email, list), record, key);
+                    }
                     return Results.Ok();
                 });
             Keep("/transactions/with-detail", "transactions", x => x.Get("Transaction").Str("Reference"));
@@ -32,7 +37,15 @@ namespace Servers
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
             Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"));
-            Keep("/drivers", "drivers", x => x.Str("DriverEmail"));
+            // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
+            // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
+            Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), x =>
+            {
+                var driver = x.Get("DriverCreateRequest") ?? x;
+                var driverEmail = driver.Str("DriverEmail")?.Trim().ToLowerInvariant() ?? "";
+                driver["DriverUserId"] = store.Accounts.TryGetValue(driverEmail, out var account) ? account.Str("sub")
+                    : new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(driverEmail))).ToString();
+            });
             Keep("/transactions/ratings", "transactionRatings", x => x.Str("TransactionReference") ?? x.Str("TransactionId"));
             Keep("/convenience/reversals", "reversals", x => x.Str("TransactionId"));
             Keep("/beneficiaries", "beneficiaries", x => x.Str("Email") ?? x.Str("Id"));

@@ -116,26 +116,32 @@ namespace NorteVia.Tests.Jobs
             Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == yaris + " Cross");
         }
 
-        [Fact]
-        public void G7_AddADriver()
+        /// <summary>On the logbook's drivers tab, taps ADD DRIVER, fills in the driver by e-mail and taps ADD DRIVER.</summary>
+        private static void AddDriver(HostRunner runner, string firstName, string lastName, string email)
         {
-            var runner = OpenLogbook();
-            var email = $"sipho.{Guid.NewGuid():N}@example.com";
             var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
             runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
             var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
-
             runner.Run(() =>
             {
-                add.FirstName = "Sipho";
-                add.LastName = "Dlamini";
+                add.FirstName = firstName;
+                add.LastName = lastName;
                 add.EmailSelected = true;
                 add.Email = email;
                 add.AddDriverCommand.Execute();
                 return Task.CompletedTask;
             });
+        }
 
-            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+        [Fact]
+        public void G7_AddADriver()
+        {
+            var runner = OpenLogbook();
+            var email = $"sipho.{Guid.NewGuid():N}@example.com";
+
+            AddDriver(runner, "Sipho", "Dlamini", email);
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
             Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Sipho");
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email));
         }
@@ -171,6 +177,65 @@ namespace NorteVia.Tests.Jobs
             Assert.NotEqual(sameEmail, add.ErrorMessage);
             Assert.False(string.IsNullOrWhiteSpace(add.ErrorMessage));
             Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+        }
+
+        /// <summary>From the logbook's drivers tab, opens the driver with this e-mail for editing.</summary>
+        private static LogbookDriverEditViewModel OpenDriver(HostRunner runner, string email)
+        {
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.EditDriverCommand.Execute(logbook.DriversList.Single(d => d.DriverEmail == email)); return Task.CompletedTask; });
+            return Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+        }
+
+        [Fact]
+        public void G8_EditADriverAssignAVehicleThenRemoveTheDriver()
+        {
+            var runner = OpenLogbook();
+            var quantum = "Quantum " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var email = $"lwazi.{Guid.NewGuid():N}@example.com";
+            AddVehicle(runner, "Toyota", quantum, "GP 777-888");
+            AddDriver(runner, "Lwazi", "Nkosi", email);
+
+            var edit = OpenDriver(runner, email);
+            var vehicle = edit.VehiclesList.Single(v => v.Model == quantum);
+            Assert.False(vehicle.IsSelected);
+            runner.Run(() =>
+            {
+                edit.VehicleSelectedCommand.Execute(vehicle);
+                edit.FirstName = "Lwazikazi";
+                edit.EditDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Lwazikazi");
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email));
+            Assert.Equal("Lwazikazi", sent["DriverCreateRequest"]["FirstName"].ToString());
+            Assert.Contains(sent["VehicleAssignments"].AsArray(), a => a["VehicleId"].ToString() == vehicle.VehicleId.ToString() && a["IsAssigned"].ToString() == "true");
+            edit = OpenDriver(runner, email);
+            Assert.True(edit.VehiclesList.Single(v => v.Model == quantum).IsSelected);
+
+            PhoneState.DialogAnswers.Enqueue("Remove");
+            runner.Run(() => { edit.RemoveDriverCommand.Execute(); return Task.CompletedTask; });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(logbook.DriversList, d => d.DriverEmail == email);
+            sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email));
+            Assert.Equal("true", sent["DriverCreateRequest"]["IsDeleted"].ToString());
+        }
+
+        [Fact]
+        public void G8_ADriverWithoutAFirstNameIsRefused()
+        {
+            var runner = OpenLogbook();
+            var email = $"zanele.{Guid.NewGuid():N}@example.com";
+            AddDriver(runner, "Zanele", "Khumalo", email);
+
+            var edit = OpenDriver(runner, email);
+            runner.Run(() => { edit.FirstName = " "; edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Specify a valid First Name"));
         }
     
         /// <summary>Adds a vehicle and opens its logbook dashboard from the vehicles tab.</summary>
