@@ -237,6 +237,65 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
             Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Specify a valid First Name"));
         }
+
+        [Fact]
+        public void G10_DriverSpendComparison()
+        {
+            var runner = OpenLogbook();
+            var condor = "Condor " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var email = $"nomsa.{Guid.NewGuid():N}@example.com";
+            AddVehicle(runner, "Toyota", condor, "GP 321-654");
+            AddDriver(runner, "Nomsa", "Zulu", email);
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var driverUserId = store.List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email))["DriverCreateRequest"]["DriverUserId"].ToString();
+            // Nomsa filled up the Condor on her phone: the back end lists her entry to the vehicle's owner.
+            store.Upsert(store.List("thandi.mokoena@example.com", "logbookEntries"), new System.Text.Json.Nodes.JsonObject
+            {
+                ["Id"] = Guid.NewGuid().ToString(), ["VehicleId"] = logbook.VehiclesList.Single(v => v.Model == condor).VehicleId.ToString(), ["UserId"] = driverUserId,
+                ["EntryDate"] = DateTime.UtcNow.ToString("o"), ["FuelProviderId"] = 3, ["StationName"] = "NorteVia Rosebank", ["OdometerReading"] = 1000,
+                ["Quantity"] = 30, ["PricePerLitre"] = 20, ["IsFullTank"] = true, ["IsDeleted"] = false,
+            }, x => x.Str("Id"));
+
+            runner.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { logbook.NavigateToDriverAnalyticsCommand.Execute(); return Task.CompletedTask; });
+            var analytics = Assert.IsType<LogbookDriverAnalyticsViewModel>(runner.TopPage.BindingContext);
+            var spend = analytics.DriversList.Select(_ =>
+            {
+                var shown = (analytics.DriverName, analytics.DriverTotal);
+                runner.Run(() => { analytics.IncreaseIndexCommand.Execute(); return Task.CompletedTask; });
+                return shown;
+            }).ToList();
+
+            Assert.Contains(("NOMSA ZULU", 600m), spend);
+            Assert.True(analytics.AllDriversTotal >= 600m);
+            runner.Run(() => { analytics.DecreaseIndexCommand.Execute(); return Task.CompletedTask; });
+            Assert.Equal(spend.Last().DriverName, analytics.DriverName);
+        }
+
+        [Fact]
+        public void G10_WithoutDriversNoSpendIsShown()
+        {
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var phoneAccount = store.PhoneAccount;
+            store.PhoneAccount = "anna.botha@example.com";
+            try
+            {
+                var runner = OpenLogbook();
+                var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+                runner.Run(() => { logbook.NavigateToDriverAnalyticsCommand.Execute(); return Task.CompletedTask; });
+                var analytics = Assert.IsType<LogbookDriverAnalyticsViewModel>(runner.TopPage.BindingContext);
+                runner.Run(() => { analytics.IncreaseIndexCommand.Execute(); return Task.CompletedTask; });
+
+                Assert.Empty(analytics.DriversList);
+                Assert.Equal(string.Empty, analytics.DriverName);
+                Assert.Equal(0m, analytics.AllDriversTotal);
+            }
+            finally
+            {
+                store.PhoneAccount = phoneAccount;
+            }
+        }
     
         /// <summary>Adds a vehicle and opens its logbook dashboard from the vehicles tab.</summary>
         private static LogbookDashboardViewModel OpenVehicleLogbook(HostRunner runner, string model)
