@@ -225,7 +225,7 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
-        public void G8_ADriverWithoutAFirstNameIsRefused()
+        public void G8_ADriverWithoutAFirstNameIsRefused_CancelKeepsTheDriver()
         {
             var runner = OpenLogbook();
             var email = $"zanele.{Guid.NewGuid():N}@example.com";
@@ -236,6 +236,11 @@ namespace NorteVia.Tests.Jobs
 
             Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
             Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Specify a valid First Name"));
+
+            PhoneState.DialogAnswers.Enqueue("Cancel");
+            runner.Run(() => { edit.RemoveDriverCommand.Execute(); return Task.CompletedTask; });
+            Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email) && d["DriverCreateRequest"]["IsDeleted"].ToString() == "true");
         }
 
         [Fact]
