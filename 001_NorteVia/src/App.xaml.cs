@@ -415,6 +415,7 @@ namespace NorteVia
             containerRegistry.RegisterForNavigation<Views.PaymentFailed>();
             containerRegistry.RegisterForNavigation<Views.PaymentLoyaltySelection>();
             containerRegistry.RegisterForNavigation<Views.PaymentOption>();
+            containerRegistry.RegisterForNavigation<Views.PaymentOptionV2>();
             containerRegistry.RegisterForNavigation<Views.PaymentProcessing>();
             containerRegistry.RegisterForNavigation<Views.PaymentSuccessful>();
             containerRegistry.RegisterForNavigation<Views.PaymentVehicleSelection>();

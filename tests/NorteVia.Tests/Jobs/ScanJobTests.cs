@@ -122,6 +122,34 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(250m, option.TransactionAmount);
         }
 
+        [Fact]
+        public void E1_ScanToPayOnTheNewPaymentPage()
+        {
+            LoyaltyJobTests.WithFlags(() =>
+            {
+                var runner = LoyaltyJobTests.SignedInAtDashboard();
+                var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
+                runner.Run(() => cards.CreateAsync("6001777788889999", "Clubcard"));
+                runner.Run(() => cards.CreateAsync("6009876500002222", "Lanvofen"));
+                runner.Run(() => { Vm<DashboardViewModel>(runner).ShowScanQRPageCommand.Execute(); return Task.CompletedTask; });
+                PointCameraAt(runner, QrPicture(NewSale(400m)));
+
+                Assert.IsType<PaymentOptionV2>(runner.TopPage);
+                var page = Vm<PaymentOptionV2ViewModel>(runner);
+                Assert.Equal("NorteVia Rosebank", page.TransactionInformation.MerchantName);
+                Assert.False(page.LoadingLoyaltyCards);
+                Assert.False(page.LoyaltyCardsErrorLoading);
+                Tap(runner, page.PaymentOptionSelectedCommand, page.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
+                var lanvofen = page.LoyaltyCards.Single(c => c.Title == "Lanvofen");
+                Tap(runner, page.LoyaltyCardSelectedCommand, lanvofen);
+                Assert.Same(lanvofen, page.SelectedLoyaltyCard);
+
+                Tap(runner, page.PayNowCommand);
+                Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
+                Assert.Same(lanvofen, runner.TopPage.BindingContext.GetType().GetProperty("LoyaltySelection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(runner.TopPage.BindingContext));
+            }, ("scan-and-pay-flow-under-construction", true));
+        }
+
         static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 
         static void Tap(HostRunner runner, System.Windows.Input.ICommand command, object parameter = null)
