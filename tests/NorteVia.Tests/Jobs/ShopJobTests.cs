@@ -98,7 +98,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("NorteVia Rosebank", confirm.StationName);
         }
 
-        /// <summary>The site saved as WORK lands in the phone's store; the next visit offers it.</summary>
+        /// <summary>The site saved as WORK lands in the phone's store; the next visit offers it, and choosing it opens its shop.</summary>
         [Fact]
         public void F3_SaveAFavouriteSite()
         {
@@ -118,6 +118,32 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<SitePreferences>(runner.TopPage);
             var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllPreferredSitesAsync().Result);
             Assert.Equal(("WORK", "ST002"), (saved.SiteAlias, saved.SiteId));
+
+            var preferences = Vm<SitePreferencesViewModel>(runner);
+            var work = Assert.Single(preferences.SitePreferenceList);
+            Assert.Equal(("WORK", "NorteVia Sandton"), (work.PreferredSite.SiteAlias, work.Site.StationName));
+            Tap(runner, () => preferences.SiteSelectedCommand.Execute(work));
+            Tap(runner, () => preferences.NavigateToConvenienceHomePageCommand.Execute());
+            Assert.Equal("NorteVia Sandton", Vm<HomeViewModel>(runner).StationName);
+        }
+
+        /// <summary>A saved site the lookup no longer lists shows the retry; confirming with none chosen asks for one.</summary>
+        [Fact]
+        public void F3_SavedSiteNotFound_ShowsTheRetry()
+        {
+            var runner = SignedInOnDashboard();
+            Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).CreateOrUpdatePreferredSiteAsync(
+                new NorteVia.Core.Models.Convenience.PreferredSite { SiteAlias = "HOME", SiteId = "ST999" }).Wait();
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndCollect")));
+
+            var preferences = Vm<SitePreferencesViewModel>(runner);
+            Tap(runner, () => preferences.RetryLoadingSitesCommand.Execute());
+            Assert.True(preferences.ShowSitesErrorLayout);
+            Assert.Empty(preferences.SitePreferenceList);
+            Tap(runner, () => preferences.NavigateToConvenienceHomePageCommand.Execute());
+            Assert.Contains("No option selected: Please select a site to continue", PhoneState.DialogsShown);
         }
 
         /// <summary>No subscription yet: the notify-me pop-up, then the subscription is sent for the phone's spot.</summary>
@@ -163,7 +189,7 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        /// <summary>The address saved as HOME lands in the phone's store; the sites delivering there follow.</summary>
+        /// <summary>The address saved as HOME lands in the phone's store; the sites delivering there follow; the next visit offers it again.</summary>
         [Fact]
         public void F6_SaveADeliveryAddress()
         {
@@ -177,6 +203,15 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("NorteVia Rosebank", Assert.Single(sites.FilteredSiteList).StationName);
             var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllDeliveryAddressesAsync().Result);
             Assert.Equal("HOME", saved.AddressAlias);
+
+            Tap(runner, () => Resolve<Prism.Navigation.INavigationService>(runner).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndDeliver")));
+            var addresses = Vm<AddressPreferencesViewModel>(runner);
+            var home = Assert.Single(addresses.SavedAddressList);
+            Tap(runner, () => addresses.SavedAddressOptionSelectedCommand.Execute(home));
+            Assert.Equal("NorteVia Rosebank", Assert.Single(Vm<SiteSelectionViewModel>(runner).FilteredSiteList).StationName);
         }
 
         /// <summary>Continue with no name picked shows the pop-up; OTHER without a name marks the entry; nothing is saved.</summary>
@@ -221,7 +256,7 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<SubcategoryAisles>(runner.TopPage);
         }
     
-        /// <summary>Home → Browse aisles → an aisle.</summary>
+        /// <summary>Home → Browse aisles → an aisle and its sub-categories → a sub-category's products.</summary>
         [Fact]
         public void F8_BrowseAisles()
         {
@@ -229,18 +264,29 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => Vm<HomeViewModel>(runner).NavigateToBrowseAislesCommand.Execute());
             var aisles = Vm<BrowseAislesViewModel>(runner);
             Assert.Equal(3, aisles.Categories.Count);
-            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Snacks")));
-            Assert.Equal("Snacks", Vm<SubcategoryAislesViewModel>(runner).Category.Title);
+            Tap(runner, () => aisles.SelectedCategoryCommand.Execute(aisles.Categories.Single(c => c.Title == "Cold drinks")));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Assert.Equal("Cold drinks", aisle.CategoryTitle);
+            Assert.Equal(new[] { "Soft drinks", "Water" }, aisle.Subcategories.Select(c => c.Title));
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Subcategories[1]));
+            Assert.Equal("Still water 500ml", Assert.Single(Vm<ProductPageViewModel>(runner).Products).Product.Name);
+        }
+
+        /// <summary>From the shop home into a sub-category's products.</summary>
+        static HostRunner InTheAisle(string category, string subcategory)
+        {
+            var runner = AtTheShopHome();
+            var home = Vm<HomeViewModel>(runner);
+            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == category)));
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Subcategories.Single(c => c.Title == subcategory)));
+            return runner;
         }
 
         /// <summary>An aisle's products from the site's stock; + puts one in the basket.</summary>
         static HostRunner WithAColaInTheBasket(int count = 2)
         {
-            var runner = AtTheShopHome();
-            var home = Vm<HomeViewModel>(runner);
-            Tap(runner, () => home.SelectedCategoryCommand.Execute(home.Categories.Single(c => c.Title == "Cold drinks")));
-            var aisle = Vm<SubcategoryAislesViewModel>(runner);
-            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Category));
+            var runner = InTheAisle("Cold drinks", "Soft drinks");
             var products = Vm<ProductPageViewModel>(runner);
             var cola = products.Products.Single(p => p.Product.ItemId == "SKU-1001").Product;
             cola.TotalInBasket = count;
@@ -254,9 +300,35 @@ namespace NorteVia.Tests.Jobs
             var runner = WithAColaInTheBasket();
             var products = Vm<ProductPageViewModel>(runner);
             Show(runner);
-            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml", "Still water 500ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
-            Assert.Equal("3 ITEMS", products.TotalItems);
+            Assert.Equal(new[] { "Coca-Cola 330ml", "Iced tea 440ml" }, products.Products.Select(p => p.Product.Name).OrderBy(n => n));
+            Assert.Equal("2 ITEMS", products.TotalItems);
             Assert.Equal(2, products.ConvenienceStateService.BasketSize);
+        }
+
+        /// <summary>More than a page of water: the first page shows, the next follows on request, then no more.</summary>
+        [Fact]
+        public void F9_LoadMoreProducts()
+        {
+            var stock = _store.Seed["stock"].AsArray();
+            var more = Enumerable.Range(1, 20).Select(n =>
+            {
+                var item = stock.Single(i => (string)i["ItemId"] == "SKU-1002").DeepClone();
+                item["ItemId"] = $"SKU-19{n:00}";
+                return item;
+            }).ToList();
+            more.ForEach(stock.Add);
+            try
+            {
+                var runner = InTheAisle("Cold drinks", "Water");
+                var products = Vm<ProductPageViewModel>(runner);
+                Assert.Equal((20, true, "21 ITEMS"), (products.Products.Count, products.CanLoadMore, products.TotalItems));
+                Tap(runner, () => products.LoadMoreProductsCommand.Execute());
+                Assert.Equal((21, false), (products.Products.Count, products.CanLoadMore));
+            }
+            finally
+            {
+                more.ForEach(i => stock.Remove(i));
+            }
         }
 
         /// <summary>The basket lists the cola; removing the last item empties it and returns to the shop home.</summary>
@@ -282,6 +354,25 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
             Tap(runner, () => Vm<BasketViewModel>(runner).CheckoutCommand.Execute());
             return runner;
+        }
+
+        /// <summary>The week's days with the site's slots still open; a slot picked for tomorrow shows on the checkout.</summary>
+        [Fact]
+        public void F11_ChooseATimeSlot()
+        {
+            var runner = AtCheckout();
+            Tap(runner, () => Vm<CheckoutViewModel>(runner).NavigateToTimeSlotsCommand.Execute());
+            var slots = Vm<TimeSlotsViewModel>(runner);
+            Assert.InRange(slots.DaysWithTimeSlots.Count, 6, 7);
+            Assert.All(slots.DaysWithTimeSlots.SelectMany(d => d.AvailableTimeSlots), t => Assert.True(t.ToDateTimeLocal > DateTime.Now));
+
+            Tap(runner, () => slots.LoadTimeSlotsForDateCommand.Execute(slots.DaysWithTimeSlots.Single(d => d.DateTimeLocal == DateTime.Today.AddDays(1))));
+            Assert.Equal(new[] { "SLOT-001-AM", "SLOT-001-PM" }, slots.AvailableTimeSlots.Select(t => t.OrderSlotId));
+            Assert.StartsWith("Tomorrow", slots.EarliestTimeSlotMessage);
+            Tap(runner, () => slots.ChangeTimeSlotSelectedCommand.Execute(slots.AvailableTimeSlots[1]));
+
+            var checkout = Vm<CheckoutViewModel>(runner);
+            Assert.Equal(("Tomorrow, ", "12:00 - 19:00"), (checkout.CollectionOrDeliveryTimeDay, checkout.CollectionOrDeliveryTimeSlot));
         }
 
         /// <summary>Checkout fills the contact details from the profile and totals the basket and the service fee.</summary>
