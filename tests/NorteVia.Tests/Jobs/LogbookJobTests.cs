@@ -266,26 +266,32 @@ namespace NorteVia.Tests.Jobs
             Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == yaris + " Cross");
         }
 
-        [Fact]
-        public void G7_AddADriver()
+        /// <summary>On the logbook's drivers tab, taps ADD DRIVER, fills in the driver by e-mail and taps ADD DRIVER.</summary>
+        private static void AddDriver(HostRunner runner, string firstName, string lastName, string email)
         {
-            var runner = OpenLogbook();
-            var email = $"sipho.{Guid.NewGuid():N}@example.com";
             var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
             runner.Run(() => { logbook.AddDriverCommand.Execute(); return Task.CompletedTask; });
             var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
-
             runner.Run(() =>
             {
-                add.FirstName = "Sipho";
-                add.LastName = "Dlamini";
+                add.FirstName = firstName;
+                add.LastName = lastName;
                 add.EmailSelected = true;
                 add.Email = email;
                 add.AddDriverCommand.Execute();
                 return Task.CompletedTask;
             });
+        }
 
-            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+        [Fact]
+        public void G7_AddADriver()
+        {
+            var runner = OpenLogbook();
+            var email = $"sipho.{Guid.NewGuid():N}@example.com";
+
+            AddDriver(runner, "Sipho", "Dlamini", email);
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
             Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Sipho");
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email));
         }
@@ -321,6 +327,129 @@ namespace NorteVia.Tests.Jobs
             Assert.NotEqual(sameEmail, add.ErrorMessage);
             Assert.False(string.IsNullOrWhiteSpace(add.ErrorMessage));
             Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+        }
+
+        /// <summary>From the logbook's drivers tab, opens the driver with this e-mail for editing.</summary>
+        private static LogbookDriverEditViewModel OpenDriver(HostRunner runner, string email)
+        {
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.EditDriverCommand.Execute(logbook.DriversList.Single(d => d.DriverEmail == email)); return Task.CompletedTask; });
+            return Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+        }
+
+        [Fact]
+        public void G8_EditADriverAssignAVehicleThenRemoveTheDriver()
+        {
+            var runner = OpenLogbook();
+            var quantum = "Quantum " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var email = $"lwazi.{Guid.NewGuid():N}@example.com";
+            AddVehicle(runner, "Toyota", quantum, "GP 777-888");
+            AddDriver(runner, "Lwazi", "Nkosi", email);
+
+            var edit = OpenDriver(runner, email);
+            var vehicle = edit.VehiclesList.Single(v => v.Model == quantum);
+            Assert.False(vehicle.IsSelected);
+            runner.Run(() =>
+            {
+                edit.VehicleSelectedCommand.Execute(vehicle);
+                edit.FirstName = "Lwazikazi";
+                edit.EditDriverCommand.Execute();
+                return Task.CompletedTask;
+            });
+
+            var logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(logbook.DriversList, d => d.DriverEmail == email && d.FirstName == "Lwazikazi");
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email));
+            Assert.Equal("Lwazikazi", sent["DriverCreateRequest"]["FirstName"].ToString());
+            Assert.Contains(sent["VehicleAssignments"].AsArray(), a => a["VehicleId"].ToString() == vehicle.VehicleId.ToString() && a["IsAssigned"].ToString() == "true");
+            edit = OpenDriver(runner, email);
+            Assert.True(edit.VehiclesList.Single(v => v.Model == quantum).IsSelected);
+
+            PhoneState.DialogAnswers.Enqueue("Remove");
+            runner.Run(() => { edit.RemoveDriverCommand.Execute(); return Task.CompletedTask; });
+
+            logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(logbook.DriversList, d => d.DriverEmail == email);
+            sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email));
+            Assert.Equal("true", sent["DriverCreateRequest"]["IsDeleted"].ToString());
+        }
+
+        [Fact]
+        public void G8_ADriverWithoutAFirstNameIsRefused_CancelKeepsTheDriver()
+        {
+            var runner = OpenLogbook();
+            var email = $"zanele.{Guid.NewGuid():N}@example.com";
+            AddDriver(runner, "Zanele", "Khumalo", email);
+
+            var edit = OpenDriver(runner, email);
+            runner.Run(() => { edit.FirstName = " "; edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Specify a valid First Name"));
+
+            PhoneState.DialogAnswers.Enqueue("Cancel");
+            runner.Run(() => { edit.RemoveDriverCommand.Execute(); return Task.CompletedTask; });
+            Assert.IsType<LogbookDriverEditViewModel>(runner.TopPage.BindingContext);
+            Assert.DoesNotContain(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers"), d => d.ToJsonString().Contains(email) && d["DriverCreateRequest"]["IsDeleted"].ToString() == "true");
+        }
+
+        [Fact]
+        public void G10_DriverSpendComparison()
+        {
+            var runner = OpenLogbook();
+            var condor = "Condor " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var email = $"nomsa.{Guid.NewGuid():N}@example.com";
+            AddVehicle(runner, "Toyota", condor, "GP 321-654");
+            AddDriver(runner, "Nomsa", "Zulu", email);
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var driverUserId = store.List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email))["DriverCreateRequest"]["DriverUserId"].ToString();
+            // Nomsa filled up the Condor on her phone: the back end lists her entry to the vehicle's owner.
+            store.Upsert(store.List("thandi.mokoena@example.com", "logbookEntries"), new System.Text.Json.Nodes.JsonObject
+            {
+                ["Id"] = Guid.NewGuid().ToString(), ["VehicleId"] = logbook.VehiclesList.Single(v => v.Model == condor).VehicleId.ToString(), ["UserId"] = driverUserId,
+                ["EntryDate"] = DateTime.UtcNow.ToString("o"), ["FuelProviderId"] = 3, ["StationName"] = "NorteVia Rosebank", ["OdometerReading"] = 1000,
+                ["Quantity"] = 30, ["PricePerLitre"] = 20, ["IsFullTank"] = true, ["IsDeleted"] = false,
+            }, x => x.Str("Id"));
+
+            runner.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => { logbook.NavigateToDriverAnalyticsCommand.Execute(); return Task.CompletedTask; });
+            var analytics = Assert.IsType<LogbookDriverAnalyticsViewModel>(runner.TopPage.BindingContext);
+            var spend = analytics.DriversList.Select(_ =>
+            {
+                var shown = (analytics.DriverName, analytics.DriverTotal);
+                runner.Run(() => { analytics.IncreaseIndexCommand.Execute(); return Task.CompletedTask; });
+                return shown;
+            }).ToList();
+
+            Assert.Contains(("NOMSA ZULU", 600m), spend);
+            Assert.True(analytics.AllDriversTotal >= 600m);
+            runner.Run(() => { analytics.DecreaseIndexCommand.Execute(); return Task.CompletedTask; });
+            Assert.Equal(spend.Last().DriverName, analytics.DriverName);
+        }
+
+        [Fact]
+        public void G10_WithoutDriversNoSpendIsShown()
+        {
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var phoneAccount = store.PhoneAccount;
+            store.PhoneAccount = "anna.botha@example.com";
+            try
+            {
+                var runner = OpenLogbook();
+                var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+                runner.Run(() => { logbook.NavigateToDriverAnalyticsCommand.Execute(); return Task.CompletedTask; });
+                var analytics = Assert.IsType<LogbookDriverAnalyticsViewModel>(runner.TopPage.BindingContext);
+                runner.Run(() => { analytics.IncreaseIndexCommand.Execute(); return Task.CompletedTask; });
+
+                Assert.Empty(analytics.DriversList);
+                Assert.Equal(string.Empty, analytics.DriverName);
+                Assert.Equal(0m, analytics.AllDriversTotal);
+            }
+            finally
+            {
+                store.PhoneAccount = phoneAccount;
+            }
         }
     
         /// <summary>Adds a vehicle and opens its logbook dashboard from the vehicles tab.</summary>
@@ -363,6 +492,25 @@ namespace NorteVia.Tests.Jobs
             var entry = Assert.Single(dashboard.LogbookEntries);
             Assert.Equal(40m, entry.Quantity);
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+        }
+
+        [Fact]
+        public void G6_DeleteAManualFuelLogEntry()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Tazz");
+            CaptureEntry(runner, dashboard, "NorteVia Braamfontein", "8000", "25", "22");
+            var captured = Assert.Single(dashboard.LogbookEntries);
+
+            runner.Run(() => { dashboard.EditLogbookEntryComand.Execute(captured); return Task.CompletedTask; });
+            var entry = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            Assert.True(entry.IsEditMode);
+            runner.Run(() => { entry.DeletePopupCommand.Execute(); entry.DeleteCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
+            Assert.Empty(dashboard.LogbookEntries);
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries").Single(e => e["Id"]?.ToString() == captured.Id.ToString());
+            Assert.Equal("true", sent["IsDeleted"]?.ToString());
         }
 
         [Fact]
