@@ -39,16 +39,16 @@ namespace NorteVia.Tests.Jobs
         public void Dispose() => ServersApp.StoreOf(_servers.Servers).Seed["stations"].AsArray().Remove(_station);
 
         /// <summary>Opens the app by the competition link and signs in: the running competition's entry page shows.</summary>
-        private static (SignedInPhone, CompetitionEntryViewModel) OpenCompetition()
+        private static (SignedInApp, CompetitionEntryViewModel) OpenCompetition()
         {
-            var phone = new SignedInPhone(new Uri("comengenoilconsumerapp://fuelapp.example/competition"));
+            var phone = new SignedInApp(new Uri("comengenoilconsumerapp://fuelapp.example/competition"), null);
             return (phone, phone.Shown<CompetitionEntryViewModel>());
         }
 
-        private static void Submit(SignedInPhone phone, CompetitionEntryViewModel entry, string code)
+        private static void Submit(SignedInApp phone, CompetitionEntryViewModel entry, string code)
         {
             entry.Entries.Last().FinalString = code;
-            phone.Tap(() => entry.SubmitCodeCommand.Execute());
+            phone.Run(() => entry.SubmitCodeCommand.Execute());
         }
 
         private static IEnumerable<Element> Descendants(Element element)
@@ -65,7 +65,7 @@ namespace NorteVia.Tests.Jobs
 
             Assert.True(entry.Entries[0].IsSubmitted);
             Assert.Equal(2, entry.Entries.Count);
-            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List(SignedInPhone.UserEmail, "competitionEntries"), e => e.Str("UniqueEntryCode") == "ST03-01-00001-00001");
+            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List(SignedInApp.UserEmail, "competitionEntries"), e => e.Str("UniqueEntryCode") == "ST03-01-00001-00001");
         }
 
         [Fact]
@@ -111,9 +111,9 @@ namespace NorteVia.Tests.Jobs
             using var _ = phone;
             Submit(phone, entry, "ST03-01-00003-00003");
 
-            phone.Tap(() => entry.NavigateToHistoryCommand.Execute());
+            phone.Run(() => entry.NavigateToHistoryCommand.Execute());
             var history = phone.Shown<CompetitionEntryHistoryViewModel>();
-            phone.Tap(() => history.RefreshCommand.Execute());
+            phone.Run(() => history.RefreshCommand.Execute());
 
             Assert.Contains(history.Entries, e => e.UniqueEntryCode == "ST03-01-00003-00003");
         }
@@ -121,7 +121,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void H3_ClaimAPrizeSendsTheDeliveryDetails()
         {
-            using var phone = new SignedInPhone();
+            using var phone = new SignedInApp();
             var navigation = Prism.Navigation.Xaml.Navigation.GetNavigationService(phone.TopPage);
             phone.Runner.Run(() => navigation.NavigateAsync("WinnerInformation", new NavigationParameters
             {
@@ -130,24 +130,24 @@ namespace NorteVia.Tests.Jobs
             var winner = phone.Shown<WinnerInformationViewModel>();
 
             winner.DeliveryAddress = null;
-            phone.Tap(() => winner.ContinueClickedCommand.Execute());
+            phone.Run(() => winner.ContinueClickedCommand.Execute());
             Assert.Equal("Missing details", winner.PopUpMessageTitleLabel);
 
             winner.DeliveryAddress = "1 Oxford Road, Rosebank";
-            phone.Tap(() => winner.ContinueClickedCommand.Execute());
+            phone.Run(() => winner.ContinueClickedCommand.Execute());
 
             Assert.Equal("Prize claimed", winner.PopUpMessageTitleLabel);
             var prize = ServersApp.StoreOf(_servers.Servers).Seed.Arr("competitions").SelectMany(c => c.Arr("PrizeWinners")).Single();
             Assert.Equal("1 Oxford Road, Rosebank", prize.Str("Address"));
 
-            phone.Tap(() => winner.ContinueClickedCommand.Execute());
+            phone.Run(() => winner.ContinueClickedCommand.Execute());
             Assert.Equal("Already claimed", winner.PopUpMessageTitleLabel);
         }
 
         [Fact]
         public void H4_PlayAGameOpensTheGameUrl()
         {
-            using var phone = new SignedInPhone("gamification");
+            using var phone = new SignedInApp(("gamification", true));
             phone.Menu("menuPlayAGame");
 
             var game = phone.Shown<QuickeesViewModel>();

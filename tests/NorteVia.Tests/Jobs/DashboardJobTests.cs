@@ -1,17 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.IO;
 using System.Linq;
-using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using LaunchDarkly.Sdk.Client;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.Views;
 using Phone;
 using Prism.Commands;
@@ -24,47 +20,6 @@ using Xunit;
 
 namespace NorteVia.Tests.Jobs
 {
-    /// <summary>Starts the app on a new phone, with extra feature flags, and signs in to the dashboard.</summary>
-    public sealed class SignedInApp : IDisposable
-    {
-        private static readonly string DefaultFlagsFile = Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json");
-
-        public HostRunner Runner { get; } = new HostRunner();
-
-        public SignedInApp(params (string Flag, bool On)[] flags)
-        {
-            ServersFixture.NewPhone();
-            PhoneState.DialogsShown.Clear();
-            PhoneState.Requests.Clear();
-            var values = JsonSerializer.Deserialize<Dictionary<string, bool>>(File.ReadAllText(DefaultFlagsFile));
-            foreach (var (flag, on) in flags)
-                values[flag] = on;
-            Directory.CreateDirectory(PhoneState.DataFolder);
-            LdClient.FlagsFilePath = Path.Combine(PhoneState.DataFolder, "flags.json");
-            File.WriteAllText(LdClient.FlagsFilePath, JsonSerializer.Serialize(values));
-
-            Preferences.Set("UserHasAcceptedTerms", true);
-            Runner.Start();
-            var signIn = (AuthenticationPageViewModel)Runner.TopPage.BindingContext;
-            Run(() => signIn.LoginOrRegisterCommand.Execute());
-        }
-
-        public Page TopPage => Runner.TopPage;
-
-        public DashboardViewModel Dashboard => (DashboardViewModel)TopPage.BindingContext;
-
-        public void Run(Action tap) => Runner.Run(() => { tap(); return Task.CompletedTask; });
-
-        public void Back() => Runner.Run(() => TopPage.Navigation.PopAsync());
-
-        public void Dispose()
-        {
-            LdClient.FlagsFilePath = DefaultFlagsFile;
-            PhoneState.DialogAnswers.Clear();
-            PhoneState.ARCompatible = true;
-        }
-    }
-
     /// <summary>
     /// The azurite blob emulator on 127.0.0.1:10000 (the promotions store), started once with npx
     /// when nothing answers there (ended with the test run), and seeded with the servers' promotion pictures.

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using NorteVia.Core.Models;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using OxyPlot.Series;
 using OxyPlot.Xamarin.Forms;
 using Phone;
@@ -27,16 +26,9 @@ namespace NorteVia.Tests.Jobs
         /// <summary>Signs in on a new phone and taps LOGBOOK in the menu.</summary>
         private static HostRunner OpenLogbook()
         {
-            ServersFixture.NewPhone();
-            PhoneState.DialogsShown.Clear();
-            Preferences.Set("UserHasAcceptedTerms", true);
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            var menu = (FlyoutPageViewModel)((FlyoutPage)runner.App.MainPage).Flyout.BindingContext;
-            runner.Run(() => { menu.ItemTappedCommand.Execute(menu.MenuItems.Single(i => i.AutomationId == "menuLogbook")); return Task.CompletedTask; });
-            return runner;
+            var app = new SignedInApp();
+            app.Menu("menuLogbook");
+            return app.Runner;
         }
 
         /// <summary>On the logbook's vehicles tab, taps ADD VEHICLE, fills in the vehicle and taps ADD VEHICLE.</summary>

@@ -1,13 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using LaunchDarkly.Sdk.Client;
 using NorteVia.Core.Repositories.Contracts;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Wallet.Loyalty;
 using NorteVia.ViewModels.Wallet.Loyalty.LoyaltyBrandsControls;
 using NorteVia.Views;
@@ -29,120 +26,74 @@ namespace NorteVia.Tests.Jobs
 
         public LoyaltyJobTests(ServersFixture servers) => _servers = servers;
 
-        /// <summary>Starts the app on a new phone and signs in: the dashboard shows.</summary>
-        internal static HostRunner SignedInAtDashboard()
-        {
-            ServersFixture.NewPhone();
-            PhoneState.DialogsShown.Clear();
-            Preferences.Set("UserHasAcceptedTerms", true);
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            Assert.IsType<DashboardView>(runner.TopPage);
-            return runner;
-        }
-
-        /// <summary>Signs in on a new phone and opens the wallet from the menu.</summary>
-        internal static HostRunner SignedInAtWallet()
-        {
-            var runner = SignedInAtDashboard();
-
-            var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
-            runner.Run(() => menu.HandleMenuItemTappedAsync(menu.MenuItems.Single(i => i.AutomationId == "menuWallet")));
-            Assert.IsType<WalletDashboard>(runner.TopPage);
-            return runner;
-        }
-
-        /// <summary>Runs body with the flags file's values, the named flags switched on or off.</summary>
-        internal static void WithFlags(Action body, params (string Flag, bool Value)[] changes)
-        {
-            var original = LdClient.FlagsFilePath;
-            var path = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".flags.json");
-            var flags = System.Text.Json.Nodes.JsonNode.Parse(File.ReadAllText(original)).AsObject();
-            foreach (var (flag, value) in changes)
-                flags[flag] = value;
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, flags.ToJsonString());
-            LdClient.FlagsFilePath = path;
-            try { body(); }
-            finally { LdClient.FlagsFilePath = original; }
-        }
-
         static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 
         [Fact]
         public void D12_LoyaltyCardsV1_AddListEditDelete()
         {
-            WithFlags(() =>
-            {
-                var runner = SignedInAtWallet();
-                var wallet = Vm<WalletDashboardViewModel>(runner);
-                runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
-                var list = Vm<WalletLoyaltyViewModel>(runner);
-                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
+            var runner = WalletJobTests.OpenWallet(("wallet-loyalty-v-2", false));
+            var wallet = Vm<WalletDashboardViewModel>(runner);
+            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
+            var list = Vm<WalletLoyaltyViewModel>(runner);
+            runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
 
-                var add = Vm<WalletLoyaltyAddViewModel>(runner);
-                add.CardName = "My card";
-                add.CardNumber = "6001 7777 8888 9999";
-                runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
+            var add = Vm<WalletLoyaltyAddViewModel>(runner);
+            add.CardName = "My card";
+            add.CardNumber = "6001 7777 8888 9999";
+            runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
 
-                Assert.IsType<WalletLoyalty>(runner.TopPage);
-                // Cards already at the loyalty provider for this user may be listed too.
-                var card = list.CardList.Single(c => c.Title == "My card");
+            Assert.IsType<WalletLoyalty>(runner.TopPage);
+            // Cards already at the loyalty provider for this user may be listed too.
+            var card = list.CardList.Single(c => c.Title == "My card");
 
-                runner.Run(() => list.ItemTappedAsync(card));
-                var edit = Vm<WalletLoyaltyEditViewModel>(runner);
-                edit.SelectedCard.Title = "Renamed";
-                runner.Run(() => { edit.UpdateCommand.Execute(); return Task.CompletedTask; });
-                card = list.CardList.Single(c => c.CardNumber == card.CardNumber);
-                Assert.Equal("Renamed", card.Title);
+            runner.Run(() => list.ItemTappedAsync(card));
+            var edit = Vm<WalletLoyaltyEditViewModel>(runner);
+            edit.SelectedCard.Title = "Renamed";
+            runner.Run(() => { edit.UpdateCommand.Execute(); return Task.CompletedTask; });
+            card = list.CardList.Single(c => c.CardNumber == card.CardNumber);
+            Assert.Equal("Renamed", card.Title);
 
-                runner.Run(() => list.ItemTappedAsync(card));
-                edit = Vm<WalletLoyaltyEditViewModel>(runner);
-                PhoneState.DialogAnswers.Enqueue("Delete");
-                runner.Run(() => { edit.DeleteCommand.Execute(); return Task.CompletedTask; });
-                Assert.IsType<WalletLoyalty>(runner.TopPage);
-                Assert.DoesNotContain(list.CardList, c => c.CardNumber == card.CardNumber);
-            }, ("wallet-loyalty-v-2", false));
+            runner.Run(() => list.ItemTappedAsync(card));
+            edit = Vm<WalletLoyaltyEditViewModel>(runner);
+            PhoneState.DialogAnswers.Enqueue("Delete");
+            runner.Run(() => { edit.DeleteCommand.Execute(); return Task.CompletedTask; });
+            Assert.IsType<WalletLoyalty>(runner.TopPage);
+            Assert.DoesNotContain(list.CardList, c => c.CardNumber == card.CardNumber);
         }
 
         [Fact]
         public void D12_ScannedCardNumberIsFilledIn_InvalidAndDuplicateNumbersShowAPopup()
         {
-            WithFlags(() =>
-            {
-                var runner = SignedInAtWallet();
-                var wallet = Vm<WalletDashboardViewModel>(runner);
-                runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
-                var list = Vm<WalletLoyaltyViewModel>(runner);
-                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
-                var add = Vm<WalletLoyaltyAddViewModel>(runner);
+            var runner = WalletJobTests.OpenWallet(("wallet-loyalty-v-2", false));
+            var wallet = Vm<WalletDashboardViewModel>(runner);
+            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
+            var list = Vm<WalletLoyaltyViewModel>(runner);
+            runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
+            var add = Vm<WalletLoyaltyAddViewModel>(runner);
 
-                PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("LOYALTY\n6001 7777 8888 9999\nVALID THRU 12/30");
-                try { runner.Run(() => { add.ScanImageCommand.Execute(); return Task.CompletedTask; }); }
-                finally { PhoneState.CameraPicture = null; }
-                Assert.Equal("6001777788889999", add.CardNumber);
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("LOYALTY\n6001 7777 8888 9999\nVALID THRU 12/30");
+            try { runner.Run(() => { add.ScanImageCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+            Assert.Equal("6001777788889999", add.CardNumber);
 
-                add.CardNumber = "12345";
-                runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
-                Assert.True(add.Popup.IsVisible);
-                Assert.Equal("Invalid card", add.Popup.Title);
+            add.CardNumber = "12345";
+            runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
+            Assert.True(add.Popup.IsVisible);
+            Assert.Equal("Invalid card", add.Popup.Title);
 
-                add.CardNumber = "6001777788889999";
-                runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
-                runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
-                add = Vm<WalletLoyaltyAddViewModel>(runner);
-                add.CardNumber = "6001777788889999";
-                runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
-                Assert.Equal("Card already added", add.Popup.Title);
-            }, ("wallet-loyalty-v-2", false));
+            add.CardNumber = "6001777788889999";
+            runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
+            add = Vm<WalletLoyaltyAddViewModel>(runner);
+            add.CardNumber = "6001777788889999";
+            runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
+            Assert.Equal("Card already added", add.Popup.Title);
         }
 
         /// <summary>Signs in and opens Loyalty points v2 from the wallet.</summary>
-        static (HostRunner, LoyaltyPointsViewModel) AtLoyaltyPoints()
+        static (HostRunner, LoyaltyPointsViewModel) AtLoyaltyPoints(params (string Flag, bool On)[] flags)
         {
-            var runner = SignedInAtWallet();
+            var runner = WalletJobTests.OpenWallet(flags);
             var wallet = Vm<WalletDashboardViewModel>(runner);
             runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "LoyaltyPoints")));
             Assert.IsType<LoyaltyPoints>(runner.TopPage);
@@ -216,60 +167,54 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D14_RegisterForLanvofenLoyalty()
         {
-            WithFlags(() =>
-            {
-                var (runner, loyalty) = AtLoyaltyPoints();
-                var lanvofen = loyalty.LanvofenLoyaltyUi;
-                Assert.True(lanvofen.LanvofenLoyaltyFeatureIsEnabled);
+            var (runner, loyalty) = AtLoyaltyPoints(("lanvofen-loyalty-under-construction", true));
+            var lanvofen = loyalty.LanvofenLoyaltyUi;
+            Assert.True(lanvofen.LanvofenLoyaltyFeatureIsEnabled);
 
-                Tap(runner, lanvofen.OpenRegisterDialogCommand);
-                Assert.True(lanvofen.RegisterDialogIsVisible);
-                Tap(runner, lanvofen.ViewTermsCommand);
-                Assert.Contains(PhoneState.Requests, r => r.EndsWith("/pages/loyalty-terms"));
+            Tap(runner, lanvofen.OpenRegisterDialogCommand);
+            Assert.True(lanvofen.RegisterDialogIsVisible);
+            Tap(runner, lanvofen.ViewTermsCommand);
+            Assert.Contains(PhoneState.Requests, r => r.EndsWith("/pages/loyalty-terms"));
 
-                lanvofen.UsersTitle = "Ms";
-                lanvofen.UsersName = "Thandi";
-                lanvofen.UsersSurname = "Mokoena";
-                lanvofen.SelectedIdType = lanvofen.IdTypes[0];
-                lanvofen.UsersIdNumber = "9001010000080";
-                lanvofen.UsersCellnumber = "0821234567";
-                Tap(runner, lanvofen.RegisterCommand);
-                Assert.Equal("Please accept the Terms & Conditions", lanvofen.ValidationError);
-                Assert.True(lanvofen.RegisterDialogIsVisible);
+            lanvofen.UsersTitle = "Ms";
+            lanvofen.UsersName = "Thandi";
+            lanvofen.UsersSurname = "Mokoena";
+            lanvofen.SelectedIdType = lanvofen.IdTypes[0];
+            lanvofen.UsersIdNumber = "9001010000080";
+            lanvofen.UsersCellnumber = "0821234567";
+            Tap(runner, lanvofen.RegisterCommand);
+            Assert.Equal("Please accept the Terms & Conditions", lanvofen.ValidationError);
+            Assert.True(lanvofen.RegisterDialogIsVisible);
 
-                lanvofen.UserHasAcceptedTermsAndConditions = true;
-                Tap(runner, lanvofen.RegisterCommand);
-                Assert.False(lanvofen.RegisterDialogIsVisible);
-                Assert.True(lanvofen.UserIsRegisteredForLanvofenLoyalty);
-                var card = loyalty.LoyaltyCards.Single(c => c.Issuer == "Lanvofen" && c.CardNumber == null);
-                Assert.False(card.IsEditable);
-            }, ("lanvofen-loyalty-under-construction", true));
+            lanvofen.UserHasAcceptedTermsAndConditions = true;
+            Tap(runner, lanvofen.RegisterCommand);
+            Assert.False(lanvofen.RegisterDialogIsVisible);
+            Assert.True(lanvofen.UserIsRegisteredForLanvofenLoyalty);
+            var card = loyalty.LoyaltyCards.Single(c => c.Issuer == "Lanvofen" && c.CardNumber == null);
+            Assert.False(card.IsEditable);
         }
 
         [Fact]
         public void D15_LinkMyPhoneNumberToPartnerBrands()
         {
-            WithFlags(() =>
-            {
-                var (runner, loyalty) = AtLoyaltyPoints();
-                Tap(runner, loyalty.ViewLoyaltyBrandsCommand);
-                Assert.True(loyalty.LoyaltyBrandsSelected);
-                Assert.Equal(2, loyalty.LoyaltyVendors.Count);
+            var (runner, loyalty) = AtLoyaltyPoints(("loyalty-vendors-under-construction", true));
+            Tap(runner, loyalty.ViewLoyaltyBrandsCommand);
+            Assert.True(loyalty.LoyaltyBrandsSelected);
+            Assert.Equal(2, loyalty.LoyaltyVendors.Count);
 
-                Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "82123");
-                Assert.Equal("Enter the 9 digits of your number after +27", loyalty.RegisterPhoneNumberResultMessage);
+            Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "82123");
+            Assert.Equal("Enter the 9 digits of your number after +27", loyalty.RegisterPhoneNumberResultMessage);
 
-                Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "821234567");
-                Assert.True(loyalty.PhoneNumberHasBeenRegistered);
-                Assert.Equal("Updated", loyalty.RegisterPhoneNumberResultMessage);
+            Tap(runner, loyalty.RegisterPhoneNumberForLoyaltyEarnCommand, "821234567");
+            Assert.True(loyalty.PhoneNumberHasBeenRegistered);
+            Assert.Equal("Updated", loyalty.RegisterPhoneNumberResultMessage);
 
-                var brands = Assert.IsType<LoyaltyBrandsCardViewModel>(Descendants(runner.TopPage).OfType<LoyaltyBrandsCard>().Single().BindingContext);
-                Assert.All(brands.UserLoyaltyVendors, v => Assert.Equal("821234567", v.UserIdForVendor));
+            var brands = Assert.IsType<LoyaltyBrandsCardViewModel>(Descendants(runner.TopPage).OfType<LoyaltyBrandsCard>().Single().BindingContext);
+            Assert.All(brands.UserLoyaltyVendors, v => Assert.Equal("821234567", v.UserIdForVendor));
 
-                var email = runner.App.Container.Resolve<IUserManager>().GetEmailAsync().Result;
-                var sent = ServersApp.StoreOf(_servers.Servers).List(email, "userLoyaltyVendors");
-                Assert.All(sent, v => Assert.Equal("+27821234567", v["UserIdForVendor"].ToString()));
-            }, ("loyalty-vendors-under-construction", true));
+            var email = runner.App.Container.Resolve<IUserManager>().GetEmailAsync().Result;
+            var sent = ServersApp.StoreOf(_servers.Servers).List(email, "userLoyaltyVendors");
+            Assert.All(sent, v => Assert.Equal("+27821234567", v["UserIdForVendor"].ToString()));
         }
 
         /// <summary>A voucher the payment provider has issued, not yet in anybody's wallet.</summary>
@@ -288,7 +233,7 @@ namespace NorteVia.Tests.Jobs
         /// <summary>Signs in and opens the voucher wallet (no menu entry leads there).</summary>
         static (HostRunner, WalletVoucherViewModel) AtVouchers()
         {
-            var runner = SignedInAtWallet();
+            var runner = WalletJobTests.OpenWallet();
             runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("WalletVoucher"));
             return (runner, Vm<WalletVoucherViewModel>(runner));
         }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -9,12 +8,10 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.DataAccess.Repositories.Contracts;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Payment;
 using NorteVia.ViewModels.TipAnAttendant;
 using NorteVia.Views;
 using NorteVia.Views.LoginOrRegister;
-using LaunchDarkly.Sdk.Client;
 using Phone;
 using Prism.Ioc;
 using Prism.Navigation;
@@ -42,19 +39,6 @@ namespace NorteVia.Tests.Jobs
 
         /// <summary>The user's seeded 1card fuel keeps its balance for the other jobs' tests.</summary>
         public void Dispose() => _fuelCard["Balance"] = _fuelCardBalance;
-
-        /// <summary>A signed-in user on the dashboard.</summary>
-        static HostRunner SignedIn()
-        {
-            ServersFixture.NewPhone();
-            PhoneState.CardDeclined = false;
-            Preferences.Set("UserHasAcceptedTerms", true);
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            return runner;
-        }
 
         /// <summary>The till rings up a sale; its 10-digit reference is the QR code.</summary>
         string NewSale(decimal amount) => Fdl.Create(_store, new JsonObject
@@ -111,7 +95,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E5_PayByBankCardViaMasterPass()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var sale = NewSale(80m);
 
             Pay(runner, "BankCardPayment", sale);
@@ -124,7 +108,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E5_DeclinedCardShowsTheError()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var sale = NewSale(80m);
             PhoneState.CardDeclined = true;
 
@@ -138,7 +122,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E6_PayWithThe1CardBalance()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var card = Fund1Card(runner, 200m);
             var sale = NewSale(80m);
 
@@ -156,7 +140,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E6_AmountAbove1CardBalanceIsRefused()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 50m);
             var sale = NewSale(80m);
 
@@ -173,7 +157,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E7_PayWith1CardFuelAndBankCardForTheRest()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             _fuelCard["Balance"] = 30m;
             var sale = NewSale(80m);
 
@@ -192,7 +176,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E7_EmptyFuelCardSaysSo()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             _fuelCard["Balance"] = 0m;
 
             Pay(runner, "PaymentFuelCard", NewSale(80m));
@@ -205,7 +189,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E8_PayWithAVoucher()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var number = _store.NewNumber();
             _store.Vouchers[number] = new JsonObject
             {
@@ -228,7 +212,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E8_NoVoucherSaysSo()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
 
             Pay(runner, "PaymentVoucherSelection", NewSale(80m));
 
@@ -240,7 +224,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E9_CompleteAndRecordThePayment()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 100m);
             var sale = NewSale(60m);
 
@@ -256,7 +240,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E9_ServerErrorOnPaymentShowsTheErrorPage()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 100m);
             var sale = NewSale(60m);
             Pay(runner, "PaymentECard", sale);
@@ -270,7 +254,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E10_PaymentResultOkOpensRating()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 100m);
             var sale = NewSale(60m);
             Pay(runner, "PaymentECard", sale);
@@ -286,7 +270,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E10_SaleOverTheSpinTheWheelAmountOffersTheWheel()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 200m);
             var sale = NewSale(150m);
             Pay(runner, "PaymentECard", sale);
@@ -302,7 +286,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E11_TipAForecourtAttendant()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var attendant = _store.NewNumber();
 
             // What ScanQR does with a tip QR (the scanner page itself is E1's).
@@ -321,7 +305,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E11_TipWithoutAnAttendantCodeIsRefused()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Open(runner, "PaymentTipAnAttendant");
             var page = Assert.IsType<PaymentTipAnAttendantViewModel>(runner.TopPage.BindingContext);
             page.AmountToTip = "R 20";
@@ -337,7 +321,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E12_RateTheStationAfterPaying()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             Fund1Card(runner, 100m);
             var sale = NewSale(60m);
             Pay(runner, "PaymentECard", sale);
@@ -357,16 +341,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E13_GiveGeneralFeedback()
         {
-            var flags = LdClient.FlagsFilePath;
-            var withFeedback = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", "flags-feedback.json");
-            var values = JsonNode.Parse(File.ReadAllText(flags)).AsObject();
-            values["give-us-feedback-v-1-enabled"] = true;
-            Directory.CreateDirectory(Path.GetDirectoryName(withFeedback));
-            File.WriteAllText(withFeedback, values.ToJsonString());
-            LdClient.FlagsFilePath = withFeedback;
-            HostRunner runner;
-            try { runner = SignedIn(); }
-            finally { LdClient.FlagsFilePath = flags; }
+            var runner = new SignedInApp(("give-us-feedback-v-1-enabled", true)).Runner;
             var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
             var feedback = menu.MenuItems.Single(i => i.UserActivity == NorteVia.Core.Enums.UserActivity.NavigateToGiveUsFeedback);
             Assert.True(feedback.FeatureEnabled);
@@ -384,7 +359,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E14_LegacyResultPages()
         {
-            var runner = SignedIn();
+            var runner = new SignedInApp().Runner;
             var sale = NewSale(45m);
 
             Open(runner, "Success", new NavigationParameters { { "TransactionInformation", Scanned(runner, sale) }, { "TransactionAmount", 45m } });

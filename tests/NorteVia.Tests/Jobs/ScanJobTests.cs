@@ -84,9 +84,9 @@ namespace NorteVia.Tests.Jobs
         }
 
         /// <summary>Signs in and opens Scan & Pay from the dashboard.</summary>
-        static HostRunner AtScanQR()
+        static HostRunner AtScanQR(params (string Flag, bool On)[] flags)
         {
-            var runner = LoyaltyJobTests.SignedInAtDashboard();
+            var runner = new SignedInApp(flags).Runner;
             var dashboard = Assert.IsType<DashboardViewModel>(runner.TopPage.BindingContext);
             runner.Run(() => { dashboard.ShowScanQRPageCommand.Execute(); return Task.CompletedTask; });
             Assert.IsType<ScanQR>(runner.TopPage);
@@ -125,29 +125,26 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E1_ScanToPayOnTheNewPaymentPage()
         {
-            LoyaltyJobTests.WithFlags(() =>
-            {
-                var runner = LoyaltyJobTests.SignedInAtDashboard();
-                var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
-                runner.Run(() => cards.CreateAsync("6001777788889999", "Clubcard"));
-                runner.Run(() => cards.CreateAsync("6009876500002222", "Lanvofen"));
-                runner.Run(() => { Vm<DashboardViewModel>(runner).ShowScanQRPageCommand.Execute(); return Task.CompletedTask; });
-                PointCameraAt(runner, QrPicture(NewSale(400m)));
+            var runner = new SignedInApp(("scan-and-pay-flow-under-construction", true)).Runner;
+            var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
+            runner.Run(() => cards.CreateAsync("6001777788889999", "Clubcard"));
+            runner.Run(() => cards.CreateAsync("6009876500002222", "Lanvofen"));
+            runner.Run(() => { Vm<DashboardViewModel>(runner).ShowScanQRPageCommand.Execute(); return Task.CompletedTask; });
+            PointCameraAt(runner, QrPicture(NewSale(400m)));
 
-                Assert.IsType<PaymentOptionV2>(runner.TopPage);
-                var page = Vm<PaymentOptionV2ViewModel>(runner);
-                Assert.Equal("NorteVia Rosebank", page.TransactionInformation.MerchantName);
-                Assert.False(page.LoadingLoyaltyCards);
-                Assert.False(page.LoyaltyCardsErrorLoading);
-                Tap(runner, page.PaymentOptionSelectedCommand, page.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
-                var lanvofen = page.LoyaltyCards.Single(c => c.Title == "Lanvofen");
-                Tap(runner, page.LoyaltyCardSelectedCommand, lanvofen);
-                Assert.Same(lanvofen, page.SelectedLoyaltyCard);
+            Assert.IsType<PaymentOptionV2>(runner.TopPage);
+            var page = Vm<PaymentOptionV2ViewModel>(runner);
+            Assert.Equal("NorteVia Rosebank", page.TransactionInformation.MerchantName);
+            Assert.False(page.LoadingLoyaltyCards);
+            Assert.False(page.LoyaltyCardsErrorLoading);
+            Tap(runner, page.PaymentOptionSelectedCommand, page.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
+            var lanvofen = page.LoyaltyCards.Single(c => c.Title == "Lanvofen");
+            Tap(runner, page.LoyaltyCardSelectedCommand, lanvofen);
+            Assert.Same(lanvofen, page.SelectedLoyaltyCard);
 
-                Tap(runner, page.PayNowCommand);
-                Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
-                Assert.Same(lanvofen, runner.TopPage.BindingContext.GetType().GetProperty("LoyaltySelection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(runner.TopPage.BindingContext));
-            }, ("scan-and-pay-flow-under-construction", true));
+            Tap(runner, page.PayNowCommand);
+            Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
+            Assert.Same(lanvofen, runner.TopPage.BindingContext.GetType().GetProperty("LoyaltySelection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(runner.TopPage.BindingContext));
         }
 
         static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
@@ -158,36 +155,33 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E1_InvalidCodeIsSaid_UnknownSaleShowsTheErrorPage_DeniedCameraSaysHowToAllowIt()
         {
-            LoyaltyJobTests.WithFlags(() =>
+            var runner = AtScanQR(("tip-an-attendant-v-2-enabled", false));
+            var scan = Vm<ScanQRViewModel>(runner);
+            PointCameraAt(runner, QrPicture("NOT-A-SALE"), 3000);
+            Assert.IsType<ScanQR>(runner.TopPage);
+            Assert.Equal("Invalid QR Code", scan.ScanStatus);
+
+            PointCameraAt(runner, QrPicture("1234567890"));
+            Assert.IsType<Error>(runner.TopPage);
+            Assert.Equal("Unable to obtain transaction details", Vm<ErrorViewModel>(runner).Message);
+
+            // The camera is asked for from the second visit on.
+            PhoneState.DeniedPermissions.Add("Camera");
+            try
             {
-                var runner = AtScanQR();
-                var scan = Vm<ScanQRViewModel>(runner);
-                PointCameraAt(runner, QrPicture("NOT-A-SALE"), 3000);
-                Assert.IsType<ScanQR>(runner.TopPage);
-                Assert.Equal("Invalid QR Code", scan.ScanStatus);
-
-                PointCameraAt(runner, QrPicture("1234567890"));
-                Assert.IsType<Error>(runner.TopPage);
-                Assert.Equal("Unable to obtain transaction details", Vm<ErrorViewModel>(runner).Message);
-
-                // The camera is asked for from the second visit on.
-                PhoneState.DeniedPermissions.Add("Camera");
-                try
-                {
-                    var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
-                    runner.Run(() => menu.HandleMenuItemTappedAsync(menu.MenuItems.Single(i => i.AutomationId == "menuScanQR")));
-                    scan = Vm<ScanQRViewModel>(runner);
-                    Assert.True(scan.ShowError);
-                    Assert.False(scan.ShowQR);
-                    Assert.Contains("Turn the Camera on", scan.ErrorText);
-                }
-                finally
-                {
-                    PhoneState.DeniedPermissions.Remove("Camera");
-                    // Leaves the scanner, so its camera stops.
-                    runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
-                }
-            }, ("tip-an-attendant-v-2-enabled", false));
+                var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
+                runner.Run(() => menu.HandleMenuItemTappedAsync(menu.MenuItems.Single(i => i.AutomationId == "menuScanQR")));
+                scan = Vm<ScanQRViewModel>(runner);
+                Assert.True(scan.ShowError);
+                Assert.False(scan.ShowQR);
+                Assert.Contains("Turn the Camera on", scan.ErrorText);
+            }
+            finally
+            {
+                PhoneState.DeniedPermissions.Remove("Camera");
+                // Leaves the scanner, so its camera stops.
+                runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("/FlyoutPageView/NavigationPage/DashboardView"));
+            }
         }
 
         /// <summary>Adds a vehicle on the logbook's vehicles tab, as the logbook jobs do, then goes back to the dashboard.</summary>
@@ -209,7 +203,7 @@ namespace NorteVia.Tests.Jobs
         public void E2_LogVehicleOdometerAndTank()
         {
             var reference = NewSale(300m);
-            var runner = LoyaltyJobTests.SignedInAtDashboard();
+            var runner = new SignedInApp().Runner;
             AddVehicle(runner, "Quantum");
             PointCameraAt(runner, QrPicture(reference));
 
@@ -243,33 +237,30 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E3_ChooseHowToPay()
         {
-            LoyaltyJobTests.WithFlags(() =>
-            {
-                var runner = LoyaltyJobTests.SignedInAtDashboard();
-                var options = AtPaymentOptions(runner, NewSale(86.5m, "Hot"));
+            var runner = new SignedInApp(("payment-1-card", false), ("payment-1-card-fuel", true)).Runner;
+            var options = AtPaymentOptions(runner, NewSale(86.5m, "Hot"));
 
-                // Paying with the 1card balance is offered only while its flag is on.
-                var ecard = options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.ECard);
-                Assert.False(ecard.FeatureFlagEnabled);
-                Tap(runner, options.PaymentOptionTappedCommand, ecard);
-                Assert.IsType<PaymentOption>(runner.TopPage);
+            // Paying with the 1card balance is offered only while its flag is on.
+            var ecard = options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.ECard);
+            Assert.False(ecard.FeatureFlagEnabled);
+            Tap(runner, options.PaymentOptionTappedCommand, ecard);
+            Assert.IsType<PaymentOption>(runner.TopPage);
 
-                // A shop sale earns no loyalty, so the voucher choice goes straight to the vouchers.
-                Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
-                Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
+            // A shop sale earns no loyalty, so the voucher choice goes straight to the vouchers.
+            Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
+            Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
 
-                runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
-                var fuel = options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.FuelOnlyCard);
-                Assert.True(fuel.FeatureFlagEnabled);
-                Tap(runner, options.PaymentOptionTappedCommand, fuel);
-                Assert.IsType<NorteVia.Views.Payment.PaymentFuelCard>(runner.TopPage);
-            }, ("payment-1-card", false), ("payment-1-card-fuel", true));
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+            var fuel = options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.FuelOnlyCard);
+            Assert.True(fuel.FeatureFlagEnabled);
+            Tap(runner, options.PaymentOptionTappedCommand, fuel);
+            Assert.IsType<NorteVia.Views.Payment.PaymentFuelCard>(runner.TopPage);
         }
 
         [Fact]
         public void E4_ChooseALoyaltyCardToEarnOn()
         {
-            var runner = LoyaltyJobTests.SignedInAtDashboard();
+            var runner = new SignedInApp().Runner;
             runner.Run(() => ((NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService))).CreateAsync("6001777788889999", "Clubcard"));
             var options = AtPaymentOptions(runner, NewSale(400m));
 

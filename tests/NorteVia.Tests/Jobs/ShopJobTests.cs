@@ -1,12 +1,9 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using LaunchDarkly.Sdk.Client;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.Convenience;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.Views;
 using NorteVia.Views.Convenience;
 using Phone;
@@ -33,20 +30,7 @@ namespace NorteVia.Tests.Jobs
 
         /// <summary>A signed-in phone on the dashboard, the shop's flags on.</summary>
         static HostRunner SignedInOnDashboard()
-        {
-            ServersFixture.NewPhone();
-            var flags = Path.Combine(PhoneState.DataFolder, "flags.json");
-            Directory.CreateDirectory(PhoneState.DataFolder);
-            File.WriteAllText(flags, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json"))
-                .TrimEnd().TrimEnd('}') + ", \"convenience-enabled\": true, \"convenience-click-and-deliver-enabled-under-construction\": true }");
-            LdClient.FlagsFilePath = flags;
-            Preferences.Set("UserHasAcceptedTerms", true);
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            return runner;
-        }
+            => new SignedInApp(("convenience-enabled", true), ("convenience-click-and-deliver-enabled-under-construction", true)).Runner;
 
         static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 

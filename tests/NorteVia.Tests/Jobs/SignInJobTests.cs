@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Analytics;
@@ -12,7 +11,6 @@ using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.Views;
 using NorteVia.Views.LoginOrRegister;
-using LaunchDarkly.Sdk.Client;
 using Phone;
 using Prism.Ioc;
 using Prism.Navigation;
@@ -42,7 +40,6 @@ namespace NorteVia.Tests.Jobs
             PhoneState.BiometricsAvailable = true;
             PhoneState.BiometricAccepted = true;
             PhoneState.DialogAnswers.Clear();
-            PhoneState.DialogsShown.Clear();
             Preferences.Set("UserHasAcceptedTerms", true);
         }
 
@@ -58,14 +55,11 @@ namespace NorteVia.Tests.Jobs
         private static void NavigateTo(HostRunner runner, string path, INavigationParameters parameters = null)
             => runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync(path, parameters));
 
-        /// <summary>Starts the app on a new phone and signs in from the sign-in page: the dashboard shows.</summary>
-        private static HostRunner StartAndSignIn()
+        /// <summary>Starts the app on a new phone (the named flags switched on or off) and signs in from the sign-in page: the dashboard shows.</summary>
+        private static HostRunner StartAndSignIn(params (string Flag, bool On)[] flags)
         {
             NewPhone();
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
-            Press(runner, signIn.LoginOrRegisterCommand);
+            var runner = new SignedInApp(flags).Runner;
             Assert.IsType<DashboardView>(runner.TopPage);
             return runner;
         }
@@ -291,25 +285,13 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void N2_FeatureFlagsPickTheLoyaltyPath()
         {
-            var flagsFile = LdClient.FlagsFilePath;
-            var changedFlags = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".json");
-            Directory.CreateDirectory(Path.GetDirectoryName(changedFlags));
-            File.WriteAllText(changedFlags, File.ReadAllText(flagsFile).Replace("\"wallet-loyalty-v-2\": true", "\"wallet-loyalty-v-2\": false"));
-            LdClient.FlagsFilePath = changedFlags;
-            try
-            {
-                var runner = StartAndSignIn();
-                var dashboard = Assert.IsType<DashboardViewModel>(runner.TopPage.BindingContext);
+            var runner = StartAndSignIn(("wallet-loyalty-v-2", false));
+            var dashboard = Assert.IsType<DashboardViewModel>(runner.TopPage.BindingContext);
 
-                PhoneState.DialogAnswers.Enqueue("Yes");
-                Press(runner, dashboard.MasterpassPopUpOKClickedCommand);
+            PhoneState.DialogAnswers.Enqueue("Yes");
+            Press(runner, dashboard.MasterpassPopUpOKClickedCommand);
 
-                Assert.IsType<WalletLoyaltyAdd>(runner.TopPage);
-            }
-            finally
-            {
-                LdClient.FlagsFilePath = flagsFile;
-            }
+            Assert.IsType<WalletLoyaltyAdd>(runner.TopPage);
         }
 
         [Fact]

@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
-using LaunchDarkly.Sdk.Client;
 using NorteVia.Core.Maps.Models;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.StationFinder;
 using NorteVia.ViewModels.StationFinder.StationFinderControls;
 using Phone;
@@ -36,25 +33,10 @@ namespace NorteVia.Tests.Jobs
         /// <summary>Signs in on a new phone and taps the dashboard's station finder tile; the v2 finder flag is on unless asked otherwise.</summary>
         private static HostRunner OpenStationFinder(bool finderV2 = true, bool googleServices = false)
         {
-            ServersFixture.NewPhone();
-            PhoneState.DialogsShown.Clear();
-            PhoneState.Requests.Clear();
-            Preferences.Set("UserHasAcceptedTerms", true);
-            Preferences.Set("UserHasGoogleServices", googleServices);
-            var flags = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json")));
-            flags["station-finder-v-2"] = finderV2;
-            LdClient.FlagsFilePath = Path.Combine(PhoneState.DataFolder, "flags.json");
-            Directory.CreateDirectory(PhoneState.DataFolder);
-            File.WriteAllText(LdClient.FlagsFilePath, flags.ToJsonString());
-
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = (AuthenticationPageViewModel)runner.TopPage.BindingContext;
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            var dashboard = Assert.IsType<DashboardViewModel>(runner.TopPage.BindingContext);
-            runner.Run(() => { dashboard.ShowStationFinderPageCommand.Execute(); return Task.CompletedTask; });
-            LdClient.FlagsFilePath = Path.Combine(AppContext.BaseDirectory, "launchdarkly.flags.json");
-            return runner;
+            var app = new SignedInApp(null, () => Preferences.Set("UserHasGoogleServices", googleServices), ("station-finder-v-2", finderV2));
+            var dashboard = app.Shown<DashboardViewModel>();
+            app.Run(() => dashboard.ShowStationFinderPageCommand.Execute());
+            return app.Runner;
         }
 
         private static T RegionView<T>(Page page) where T : class

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -8,7 +7,6 @@ using System.Windows.Input;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Host;
 using NorteVia.ViewModels;
-using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.ViewModels.Wallet;
 using NorteVia.ViewModels.Wallet.Beneficiaries;
 using NorteVia.ViewModels.Wallet.FuelCard;
@@ -16,7 +14,6 @@ using NorteVia.ViewModels.Payment;
 using NorteVia.Views;
 using NorteVia.Views.Payment;
 using NorteVia.Views.Wallet;
-using LaunchDarkly.Sdk.Client;
 using Phone;
 using Prism.Ioc;
 using Servers;
@@ -31,7 +28,6 @@ namespace NorteVia.Tests.Jobs
     {
         private const string Me = "thandi.mokoena@example.com";
         private readonly Store _store;
-        private readonly string _flagsFile = LdClient.FlagsFilePath;
 
         private readonly decimal _fuelBalance;
 
@@ -41,43 +37,22 @@ namespace NorteVia.Tests.Jobs
             _fuelBalance = CardOf(Me, "FuelOnly")["Balance"].GetValue<decimal>();
         }
 
-        /// <summary>The flags go back, and the user's fuel card to the balance other tests expect.</summary>
+        /// <summary>The user's fuel card goes back to the balance other tests expect.</summary>
         public void Dispose()
         {
-            LdClient.FlagsFilePath = _flagsFile;
             CardOf(Me, "FuelOnly")["Balance"] = _fuelBalance;
-        }
-
-        /// <summary>Sets a feature flag for the next start of the app.</summary>
-        private void SetFlag(string flag, bool value)
-        {
-            var flags = JsonNode.Parse(File.ReadAllText(_flagsFile)).AsObject();
-            flags[flag] = value;
-            LdClient.FlagsFilePath = Path.Combine(Path.GetTempPath(), "NorteVia.Tests", Guid.NewGuid().ToString("N") + ".flags.json");
-            Directory.CreateDirectory(Path.GetDirectoryName(LdClient.FlagsFilePath));
-            File.WriteAllText(LdClient.FlagsFilePath, flags.ToJsonString());
         }
 
         /// <summary>The user's newest card of that type ("Wallet" or "FuelOnly") on the payment provider.</summary>
         private JsonObject CardOf(string email, string type) => _store.Cards.Values.LastOrDefault(c => (string)c["Owner"] == email && (string)c["CardType"] == type);
 
-        /// <summary>Starts the app on a fresh phone, signs in and opens the wallet from the menu.</summary>
-        private static HostRunner OpenWallet()
+        /// <summary>Starts the app on a fresh phone, the named flags switched on or off, signs in and opens the wallet from the menu.</summary>
+        internal static HostRunner OpenWallet(params (string Flag, bool On)[] flags)
         {
-            ServersFixture.NewPhone();
-            PhoneState.DialogsShown.Clear();
-            PhoneState.DialogAnswers.Clear();
-            PhoneState.Requests.Clear();
-            PhoneState.CardDeclined = false;
-            Preferences.Set("UserHasAcceptedTerms", true);
-            var runner = new HostRunner();
-            runner.Start();
-            var signIn = Assert.IsType<AuthenticationPageViewModel>(runner.TopPage.BindingContext);
-            runner.Run(() => { signIn.LoginOrRegisterCommand.Execute(); return Task.CompletedTask; });
-            var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
-            runner.Run(() => menu.HandleMenuItemTappedAsync(menu.BuildMenuItems().Single(i => i.Navigation == "WalletDashboard")));
-            Assert.IsType<WalletDashboard>(runner.TopPage);
-            return runner;
+            var app = new SignedInApp(flags);
+            app.Menu("menuWallet");
+            Assert.IsType<WalletDashboard>(app.TopPage);
+            return app.Runner;
         }
 
         /// <summary>Taps the wallet tile that opens the page by that navigation name.</summary>
@@ -210,8 +185,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D3_TopUpMy1CardByBankCard()
         {
-            SetFlag("e-card-top-up-v-1-enabled", false);
-            var runner = OpenWallet();
+            var runner = OpenWallet(("e-card-top-up-v-1-enabled", false));
             TapTile(runner, "WalletECard");
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
             Assert.IsType<Wallet1CardTopUpViewModel>(runner.TopPage.BindingContext);
@@ -447,8 +421,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D3_ADeclinedCardOrNoAmountTopsNothingUp()
         {
-            SetFlag("e-card-top-up-v-1-enabled", false);
-            var runner = OpenWallet();
+            var runner = OpenWallet(("e-card-top-up-v-1-enabled", false));
             TapTile(runner, "WalletECard");
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
             var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
