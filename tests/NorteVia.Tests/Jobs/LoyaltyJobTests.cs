@@ -28,16 +28,21 @@ namespace NorteVia.Tests.Jobs
 
         static T Vm<T>(HostRunner runner) => Assert.IsType<T>(runner.TopPage.BindingContext);
 
-        [Fact]
-        public void D12_LoyaltyCardsV1_AddListEditDelete()
+        /// <summary>Signs in with the v1 loyalty cards, opens the wallet's loyalty cards and taps "add".</summary>
+        static (HostRunner, WalletLoyaltyViewModel, WalletLoyaltyAddViewModel) AtLoyaltyCardAdd()
         {
             var runner = WalletJobTests.OpenWallet(("wallet-loyalty-v-2", false));
             var wallet = Vm<WalletDashboardViewModel>(runner);
             runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
             var list = Vm<WalletLoyaltyViewModel>(runner);
             runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
+            return (runner, list, Vm<WalletLoyaltyAddViewModel>(runner));
+        }
 
-            var add = Vm<WalletLoyaltyAddViewModel>(runner);
+        [Fact]
+        public void D12_LoyaltyCardsV1_AddListEditDelete()
+        {
+            var (runner, list, add) = AtLoyaltyCardAdd();
             add.CardName = "My card";
             add.CardNumber = "6001 7777 8888 9999";
             runner.Run(() => { add.AddLoyaltyCardCommand.Execute(); return Task.CompletedTask; });
@@ -64,12 +69,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D12_ScannedCardNumberIsFilledIn_InvalidAndDuplicateNumbersShowAPopup()
         {
-            var runner = WalletJobTests.OpenWallet(("wallet-loyalty-v-2", false));
-            var wallet = Vm<WalletDashboardViewModel>(runner);
-            runner.Run(() => wallet.HandleWalletItemSelected(wallet.DashboardListItems.Single(i => i.Navigation == "WalletLoyalty")));
-            var list = Vm<WalletLoyaltyViewModel>(runner);
-            runner.Run(() => list.ItemTappedAsync(list.CardList.Single(c => c.Navigation == "WalletLoyaltyAdd")));
-            var add = Vm<WalletLoyaltyAddViewModel>(runner);
+            var (runner, list, add) = AtLoyaltyCardAdd();
 
             PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes("LOYALTY\n6001 7777 8888 9999\nVALID THRU 12/30");
             try { runner.Run(() => { add.ScanImageCommand.Execute(); return Task.CompletedTask; }); }
