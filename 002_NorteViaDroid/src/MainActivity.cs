@@ -5,6 +5,8 @@ using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Droid.Services.MasterPass;
 using Plugin.CurrentActivity;
+using Plugin.Fingerprint;
+using Plugin.Permissions;
 using Prism.Events;
 using Prism.Ioc;
 using Xamarin.Forms.Platform.Android;
@@ -12,9 +14,9 @@ using Xamarin.Forms.Platform.Android;
 namespace NorteVia.Droid
 {
     /// <summary>
-    /// The app's one activity (declared in AndroidManifest.xml): starts Xamarin.Forms and the shared App
-    /// with the Droid services, keeps the services the push services read, and hands the MasterPass
-    /// results and app links on.
+    /// The app's one activity (declared in AndroidManifest.xml): starts Xamarin.Forms, the packages and the
+    /// shared App with the Droid services, keeps the services the push services read, and hands the
+    /// MasterPass and permission results on. FormsAppCompatActivity hands app links to App.
     /// </summary>
     public class MainActivity : FormsAppCompatActivity
     {
@@ -31,8 +33,12 @@ namespace NorteVia.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            Xamarin.FormsGoogleMaps.Init(this, savedInstanceState);
+            ZXing.Net.Mobile.Forms.Android.Platform.Init();
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
+            CrossFingerprint.SetCurrentActivityResolver(() => CrossCurrentActivity.Current.Activity);
             NotificationManager.FromContext(this).CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "NorteVia", NotificationImportance.Default));
 
             _app = new App(new AndroidInitializer());
@@ -41,13 +47,6 @@ namespace NorteVia.Droid
             ConfigManager = _app.Container.Resolve<IConfigurationManager>();
             SecretManager = _app.Container.Resolve<ISecretManager>();
             LoadApplication(_app);
-            SendAppLink(Intent);
-        }
-
-        protected override void OnNewIntent(Intent intent)
-        {
-            base.OnNewIntent(intent);
-            SendAppLink(intent);
         }
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
@@ -60,10 +59,11 @@ namespace NorteVia.Droid
             }
         }
 
-        private void SendAppLink(Intent intent)
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
         {
-            if (!string.IsNullOrEmpty(intent?.DataString))
-                _app.SendOnAppLinkRequestReceived(new System.Uri(intent.DataString));
+            Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            PermissionsImplementation.Current.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Mono.Android types only the Android head (002) uses: Android.App, the content provider,
-// resources and assets, Webkit, Util.Log, the resource-id fix-up and Xamarin.Android.Net's handler. Plain
+// permissions, resources and assets, Webkit, Util.Log, the resource-id fix-up and Xamarin.Android.Net's handler. Plain
 // stand-in: no Java runs on this machine, so no activity, service or notification is ever made; every body
 // returns a default.
 using System;
@@ -15,10 +15,9 @@ namespace Android.App
 	{
 		public Activity () { }
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual Intent Intent => null;
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
-		protected virtual void OnNewIntent (Intent intent) { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) { }
+		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults) { }
 		public virtual void FinishAffinity () { }
 		public virtual void StartActivityForResult (Intent intent, int requestCode) { }
 		public void RunOnUiThread (Action action) { }
@@ -112,6 +111,11 @@ namespace Android.Content
 	{
 		internal ContentValues (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+}
+
+namespace Android.Content.PM
+{
+	public enum Permission { Denied = -1, Granted = 0 }
 }
 
 namespace Android.Content.Res

@@ -66,7 +66,6 @@ namespace Android.Content
 	{
 		public Intent (Context packageContext, Type type) { }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual string DataString => null;
 		public virtual Intent AddFlags (ActivityFlags flags) => this;
 		public virtual Intent PutExtra (string name, string value) => this;
 		public virtual Intent PutExtra (string name, double value) => this;
