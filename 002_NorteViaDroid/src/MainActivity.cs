@@ -1,6 +1,8 @@
 using Android.App;
 using Android.Content;
+using Android.Gms.Common;
 using Android.OS;
+using NorteVia.Common.Constants;
 using NorteVia.Core.Configuration.Contracts;
 using NorteVia.Core.Services.Contracts;
 using NorteVia.Droid.Services.MasterPass;
@@ -42,6 +44,8 @@ namespace NorteVia.Droid
             NotificationManager.FromContext(this).CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "NorteVia", NotificationImportance.Default));
 
             _app = new App(new AndroidInitializer());
+            _app.Container.Resolve<IPreferences>().Set(ApplicationPreferences.Keys.UserHasGoogleServices,
+                GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(this) == ConnectionResult.Success);
             FeatureService = _app.Container.Resolve<IFeatureService>();
             AnalyticsService = _app.Container.Resolve<IAnalyticsService>();
             ConfigManager = _app.Container.Resolve<IConfigurationManager>();

@@ -3,16 +3,20 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using NorteVia.Common.Constants;
 using NorteVia.Configuration;
+using NorteVia.Core.Services.Contracts;
 using Phone;
 using Prism.Common;
+using Prism.Ioc;
 using Xamarin.Forms;
 
 namespace NorteVia.Host
 {
     /// <summary>
     /// Starts the app as the phone does (the activity creates App with the platform's
-    /// initializer, hands over an app link if it was opened by one, then starts it) and tells
+    /// initializer, tells it whether the phone has Google's services, hands over an app link if
+    /// it was opened by one, then starts it) and tells
     /// what it shows. The host program and the tests share it.
     /// </summary>
     public class HostRunner
@@ -40,6 +44,8 @@ namespace NorteVia.Host
             PhoneHost.Run(() =>
             {
                 App = new App(new HostInitializer());
+                // As MainActivity does from Google Play services' availability.
+                App.Container.Resolve<IPreferences>().Set(ApplicationPreferences.Keys.UserHasGoogleServices, PhoneState.HasGoogleServices);
                 if (appLink != null)
                     App.SendOnAppLinkRequestReceived(appLink);
                 return Task.CompletedTask;

@@ -41,6 +41,9 @@ namespace Phone
         /// <summary>Whether the phone supports the augmented reality the games need.</summary>
         public static bool ARCompatible { get; set; } = true;
 
+        /// <summary>Whether the phone has Google's services (Play services); the host tells the app at start, as MainActivity does.</summary>
+        public static bool HasGoogleServices { get; set; } = true;
+
         /// <summary>The picture the camera takes (a PNG/JPEG file's bytes); null when the user cancels.</summary>
         public static byte[] CameraPicture { get; set; }
 

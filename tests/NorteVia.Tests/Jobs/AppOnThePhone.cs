@@ -40,6 +40,7 @@ namespace NorteVia.Tests.Jobs
             PhoneState.DialogsShown.Clear();
             PhoneState.Requests.Clear();
             PhoneState.CardDeclined = false;
+            PhoneState.HasGoogleServices = true;
             LdClient.FlagsFilePath = SignedInApp.DefaultFlagsFile;
         }
 

@@ -33,7 +33,7 @@ namespace NorteVia.Tests.Jobs
         /// <summary>Signs in on a new phone and taps the dashboard's station finder tile; the v2 finder flag is on unless asked otherwise.</summary>
         private static HostRunner OpenStationFinder(bool finderV2 = true, bool googleServices = false)
         {
-            var app = new SignedInApp(null, () => Preferences.Set("UserHasGoogleServices", googleServices), ("station-finder-v-2", finderV2));
+            var app = new SignedInApp(null, () => PhoneState.HasGoogleServices = googleServices, ("station-finder-v-2", finderV2));
             var dashboard = app.Shown<DashboardViewModel>();
             app.Run(() => dashboard.ShowStationFinderPageCommand.Execute());
             return app.Runner;
@@ -162,10 +162,12 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(new[] { "LANVOFEN NorteVia Rosebank", "LANVOFEN NorteVia Sandton", "Rosebank Motor Spares" }, finder.FilteredMapItems.Select(x => x.Name).OrderBy(x => x));
         }
 
-        [Fact]
-        public void C5_GetDirectionsToAStation()
+        [Theory]
+        [InlineData(true, "geo:-26.1076,28.0567?q=-26.1076,28.0567")]
+        [InlineData(false, "https://www.petalmaps.com/navigate/?daddr=-26.1076,28.0567")]
+        public void C5_GetDirectionsToAStation(bool googleServices, string directions)
         {
-            var runner = OpenStationFinder(googleServices: true);
+            var runner = OpenStationFinder(googleServices: googleServices);
             var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
             var sandton = finder.FilteredMapItems.First(x => x.Name.EndsWith("Sandton"));
 
@@ -178,7 +180,7 @@ namespace NorteVia.Tests.Jobs
 
             Assert.True(finder.ShowMapItemDetailsCard);
             Assert.Equal(0, finder.DistanceBetweenPoints.Value, 3);
-            Assert.Contains(PhoneState.Requests, r => r.Contains("geo:-26.1076,28.0567?q=-26.1076,28.0567"));
+            Assert.Contains(PhoneState.Requests, r => r.Contains(directions));
         }
     
         [Fact]
