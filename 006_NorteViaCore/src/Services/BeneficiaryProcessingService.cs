@@ -39,9 +39,8 @@ namespace NorteVia.Core.Services
                 var dbBeneficiaryUser = benefitiaryusers?.FirstOrDefault();
                 if (dbBeneficiaryUser == null)
                 {
-                    // ToList makes a copy, so the unmatched beneficiary stays in the message and
-                    // is still passed to CreateOrUpdateAsync below.
-                    beneficiaryQueueMessage.Beneficiaries.ToList().Remove(beneficiaryToAdd);
+                    // Dropped from the message, so only beneficiaries with an account are saved below.
+                    beneficiaryQueueMessage.Beneficiaries = beneficiaryQueueMessage.Beneficiaries.Where(b => b != beneficiaryToAdd).ToList();
                     continue;
                 }
                 beneficiaryToAdd.BeneficiaryUserId = dbBeneficiaryUser.Id;

@@ -183,7 +183,7 @@ namespace NorteVia.Tests.Libraries
             await service.CreateOrUpdateBeneficiaryProcessingAsync(new BeneficiaryQueueMessage
             {
                 User = new User { Email = user.Email },
-                Beneficiaries = new[] { new Beneficiary { Id = Guid.NewGuid(), Email = "bo@mail.example " } },
+                Beneficiaries = new[] { new Beneficiary { Id = Guid.NewGuid(), Email = "bo@mail.example " }, new Beneficiary { Id = Guid.NewGuid(), Email = "cy@mail.example" } },
             });
 
             Assert.Equal((user.Id, beneficiary.Id), _backend.Memory<IBeneficiaryRepository>().Stored<Beneficiary>().Select(b => (b.UserId, b.BeneficiaryUserId)).Single());
