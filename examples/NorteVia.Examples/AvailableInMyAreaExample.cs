@@ -25,7 +25,7 @@ namespace NorteVia.Examples
             backend.Memory<IUserRepository>().Items.Add(user);
             var requests = backend.Memory<IAvailableInMyAreaNotificationRepository>();
             requests.On(nameof(IAvailableInMyAreaNotificationRepository.SaveNotifyMeAsync), a => requests.Object.CreateAsync((AvailableInMyArea)a[0]))
-                .On(nameof(IAvailableInMyAreaNotificationRepository.GetNotifyMe), a => requests.Stored<AvailableInMyArea>().Where(r => r.UserId == (Guid)a[0]).Select(r => !r.IsNotifed));
+                .On(nameof(IAvailableInMyAreaNotificationRepository.GetNotifyMe), a => requests.Stored<AvailableInMyArea>().Where(r => r.UserId == (Guid)a[0] && r.Latitude == (decimal)a[1] && r.Longitude == (decimal)a[2]).Select(r => !r.IsNotifed));
             var notifyMe = new AvailableInMyAreaNotificationService(requests.Object, backend.Mapper);
             var service = new AvailableSiteInMyAreaService(requests.Object, backend.Mapper, backend.Logger<AvailableSiteInMyAreaService>(), backend.Repo<IUserRepository>(),
                 backend.Configuration, backend.Repo<IQueueService>(), backend.Notifier, backend.InternalNotifications());

@@ -15,8 +15,8 @@ namespace NorteVia.Examples
 {
     /// <summary>
     /// 006 (LB10): a back end estimates and creates an Uber Direct delivery (its in-memory IUberDirectService
-    /// keeps the orders), stores it from the delivery queue message, reads its status, pushes it to the
-    /// user and cancels it.
+    /// keeps the orders' statuses), stores it from the delivery queue message, reads its status by the
+    /// GaldeTia transaction, pushes it to the user and cancels it.
     /// </summary>
     public class DeliveryExample : IExample
     {
@@ -27,26 +27,32 @@ namespace NorteVia.Examples
             var backend = Backend.ForExamples(serversUrl);
             var user = new User { Id = Guid.NewGuid(), Email = "ana@mail.example", DidAcceptUberTsAndCs = true };
             backend.Memory<IUserRepository>().On(nameof(IUserRepository.GetUserAsync), a => (string)a[0] == user.Email ? user : null);
-            var orders = 0;
-            var uber = backend.Memory<IUberDirectService>()
-                .On(nameof(IUberDirectService.GetDeliveryEstimateAsync), _ => new DeliveryEstimate())
-                .On(nameof(IUberDirectService.CreateDeliveryAsync), _ => new DeliveryOrder { OrderId = $"uber-{++orders}" })
-                .On(nameof(IUberDirectService.GetDeliveryStatus), a => new DeliveryStatus { OrderId = (string)a[0], OrderStatus = DeliveryState.EnRouteToDropoff });
+            var transaction = new Transaction { Id = Guid.NewGuid(), GaldetiaTransactionId = Guid.NewGuid() };
+            var transactions = backend.Memory<ITransactionRepository>();
+            transactions.Items.Add(transaction);
+            var uber = backend.Memory<IUberDirectService>();
+            uber.On(nameof(IUberDirectService.GetDeliveryEstimateAsync), a => new DeliveryEstimate { Estimates = ((DeliveryEstimateRequest)a[0]).PickupTimes.Select(t => new Estimate { PickupAt = t }).ToList() })
+                .On(nameof(IUberDirectService.CreateDeliveryAsync), a => { var status = new DeliveryStatus { OrderId = $"uber-{uber.Items.Count + 1}", OrderStatus = DeliveryState.Scheduled }; uber.Items.Add(status); return new DeliveryOrder { OrderId = status.OrderId, Status = status }; })
+                .On(nameof(IUberDirectService.GetDeliveryStatus), a => uber.Stored<DeliveryStatus>().Single(s => s.OrderId == (string)a[0]))
+                .On(nameof(IUberDirectService.CancelDeliveryAsync), a => uber.Items.Remove(uber.Stored<DeliveryStatus>().Single(s => s.OrderId == (string)a[0])));
             var deliveries = backend.Memory<IConvenienceDeliveryRepository>();
-            deliveries.On(nameof(IConvenienceDeliveryRepository.GetDeliveryByGaldetiaTransactionId), _ => deliveries.Stored<Delivery>().LastOrDefault());
+            deliveries.On(nameof(IConvenienceDeliveryRepository.GetDeliveryByGaldetiaTransactionId),
+                a => deliveries.Stored<Delivery>().FirstOrDefault(d => transactions.Stored<Transaction>().Any(t => t.Id == d.TransactionId && t.GaldetiaTransactionId.ToString() == (string)a[0])));
             var service = new ConvenienceDeliveryService(uber.Object, backend.Repo<IUserRepository>(), deliveries.Object, backend.Logger<ConvenienceDeliveryService>());
             var processing = new ConvenienceDeliveryProcessingService(backend.Logger<ConvenienceDeliveryProcessingService>(), deliveries.Object, backend.Mapper, uber.Object, backend.Repo<IUserRepository>(),
                 backend.Notifier, new TransactionService(backend.Repo<ITransactionRepository>()), backend.Users(), backend.InternalNotifications(), backend.Repo<IQueueService>(), backend.Configuration);
 
-            var estimate = await service.GetDeliveryEstimateAsync(new DeliveryEstimateRequest(), user.Email);
+            var estimate = await service.GetDeliveryEstimateAsync(new DeliveryEstimateRequest { PickupTimes = new[] { DateTime.Today.AddHours(14.5) } }, user.Email);
             var order = await service.CreateDeliveryAsync(new DeliveryOrderRequest(), user.Email);
-            await processing.ProcessDeliveryOrderMessageAsync(new DeliveryOrderQueueMessage { DeliveryOrderId = order.OrderId, TransactionId = Guid.NewGuid(), UserEmail = user.Email });
-            var status = await service.GetDeliveryStatusAsync("galdetia-1");
+            await processing.ProcessDeliveryOrderMessageAsync(new DeliveryOrderQueueMessage { DeliveryOrderId = order.OrderId, TransactionId = transaction.Id, UserEmail = user.Email });
+            // The courier picks the order up.
+            uber.Stored<DeliveryStatus>().Single().OrderStatus = DeliveryState.EnRouteToDropoff;
+            var status = await service.GetDeliveryStatusAsync(transaction.GaldetiaTransactionId.ToString());
             await processing.SendPushNotificationAsync(status.OrderStatus, user.Email);
-            var cancelled = await service.CancelDeliveryAsync("galdetia-1", new DeliveryCancelRequest());
+            var cancelled = await service.CancelDeliveryAsync(transaction.GaldetiaTransactionId.ToString(), new DeliveryCancelRequest());
 
-            Console.WriteLine($"Estimate (Uber terms accepted: {estimate.DidAcceptUberTsAndCs}); order {order.OrderId} stored as {deliveries.Stored<Delivery>().Single().DeliveryStatus}");
-            Console.WriteLine($"Status {status.OrderStatus} pushed to {user.Email}; cancelled: {cancelled}");
+            Console.WriteLine($"Estimate for pickup at {estimate.Estimates.Single().PickupAt:HH:mm} (Uber terms accepted: {estimate.DidAcceptUberTsAndCs}); order {order.OrderId} stored as {deliveries.Stored<Delivery>().Single().DeliveryStatus}");
+            Console.WriteLine($"Status {status.OrderStatus} pushed to {user.Email}; cancelled: {cancelled}, orders left with Uber: {uber.Items.Count}");
         }
     }
 }

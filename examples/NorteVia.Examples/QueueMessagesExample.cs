@@ -25,7 +25,8 @@ namespace NorteVia.Examples
             var backend = Backend.ForExamples(serversUrl);
             var owner = new User { Email = "ana@mail.example", FirstName = "Ana", LastName = "Silva" };
             var vehicle = new Vehicle { Id = Guid.NewGuid(), InitialOdometerDistance = 20000 };
-            backend.Memory<IVehicleRepository>().On(nameof(IVehicleRepository.GetVehicleByIdAsync), _ => vehicle);
+            var vehicles = backend.Memory<IVehicleRepository>();
+            vehicles.On(nameof(IVehicleRepository.GetVehicleByIdAsync), a => vehicles.Stored<Vehicle>().FirstOrDefault(v => v.Id == (Guid)a[0]));
             backend.Memory<IUserRepository>().Items.Add(new User { Id = Guid.NewGuid(), Email = "bo@mail.example" });
 
             await new VehicleWithDetailProcessingService(backend.Mapper, backend.Logger<VehicleWithDetailProcessingService>(), backend.Users(),
@@ -38,7 +39,7 @@ namespace NorteVia.Examples
             var cards = await new LoyaltyCardProcessingService(backend.Mapper, backend.Logger<LoyaltyCardProcessingService>(), backend.Users(), backend.Repo<ILoyaltyCardsRepository>())
                 .ProcessLoyaltyCardsMessageAsync(new LoyaltyCardsQueueMessage { User = owner, LoyaltyCards = new[] { new LoyaltyCard { Token = 5100000001, Name = "1card", Balance = 250m } } });
             await new BeneficiaryProcessingService(backend.Repo<IBeneficiaryRepository>(), backend.Repo<IUserRepository>())
-                .CreateOrUpdateBeneficiaryProcessingAsync(new BeneficiaryQueueMessage { User = owner, Beneficiaries = new[] { new Beneficiary { Email = "bo@mail.example" } } });
+                .CreateOrUpdateBeneficiaryProcessingAsync(new BeneficiaryQueueMessage { User = owner, Beneficiaries = new[] { new Beneficiary { Email = "bo@mail.example" }, new Beneficiary { Email = "dee@mail.example" } } });
 
             Console.WriteLine($"Users: {string.Join(", ", backend.Memory<IUserRepository>().Stored<User>().Select(u => u.Email))}");
             Console.WriteLine($"{backend.Memory<IVehicleRepository>().Items.Count} vehicle, {drivers.Count()} driver invited, {backend.Memory<ILogbookEntryRepository>().Items.Count} logbook entry, " +

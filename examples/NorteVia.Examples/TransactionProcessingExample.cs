@@ -12,8 +12,8 @@ using NorteVia.Core.Services;
 namespace NorteVia.Examples
 {
     /// <summary>
-    /// 006 (LB1): a back end processes a transaction queue message: the user, transaction, items,
-    /// loyalty entry, payment and logbook entry land in its repositories.
+    /// 006 (LB1): a back end processes two transaction queue messages paying one transaction: the user,
+    /// transaction, items, loyalty entry, payments and logbook entries land in its repositories.
     /// </summary>
     public class TransactionProcessingExample : IExample
     {
@@ -22,27 +22,38 @@ namespace NorteVia.Examples
         public async Task RunAsync(string serversUrl)
         {
             var backend = Backend.ForExamples(serversUrl);
-            var vehicleId = Guid.NewGuid();
-            backend.Memory<IVehicleRepository>().On(nameof(IVehicleRepository.GetVehicleByIdAsync), a => new Vehicle { Id = (Guid)a[0], InitialOdometerDistance = 0 });
-            var service = new TransactionProcessingService(backend.Mapper, backend.Logger<TransactionProcessingService>(), backend.Repo<ITransactionRepository>(), backend.Users(),
-                backend.Repo<IPaymentRepository>(), backend.Repo<ITransactionItemRepository>(), backend.Repo<ITransactionLoyaltyRepository>(), backend.Repo<ILogbookEntryRepository>(), backend.Reminders());
+            var vehicle = new Vehicle { Id = Guid.NewGuid(), InitialOdometerDistance = 0 };
+            var vehicles = backend.Memory<IVehicleRepository>();
+            vehicles.Items.Add(vehicle);
+            vehicles.On(nameof(IVehicleRepository.GetVehicleByIdAsync), a => vehicles.Stored<Vehicle>().FirstOrDefault(v => v.Id == (Guid)a[0]));
+            var transactions = backend.Memory<ITransactionRepository>();
+            var payments = backend.Memory<IPaymentRepository>();
+            payments.On(nameof(IPaymentRepository.CreatePaymentsAsync), a => { payments.Items.AddRange((IEnumerable<Payment>)a[1]); return a[1]; })
+                .On(nameof(IPaymentRepository.GetPaymentsByTransactionReferenceAsync), a => payments.Stored<Payment>().Where(p => transactions.Stored<Transaction>().Any(t => t.Id == p.TransactionId && t.Reference == (string)a[0])));
+            var service = new TransactionProcessingService(backend.Mapper, backend.Logger<TransactionProcessingService>(), transactions.Object, backend.Users(),
+                payments.Object, backend.Repo<ITransactionItemRepository>(), backend.Repo<ITransactionLoyaltyRepository>(), backend.Repo<ILogbookEntryRepository>(), backend.Reminders());
 
-            await service.ProcessTransactionMessageAsync(new TransactionQueueMessage
+            // The same transaction paid in two parts: its status follows the payments stored for its reference.
+            var transactionId = Guid.NewGuid();
+            foreach (var paid in new[] { 200m, 150m })
             {
-                User = new User { Email = "ana@mail.example", FirstName = "Ana" },
-                Transaction = new TransactionCreateRequest
+                await service.ProcessTransactionMessageAsync(new TransactionQueueMessage
                 {
-                    Reference = "QR-FUEL-0001", Amount = 350m, PaymentAmount = 350m, PaymentStatus = PaymentStatus.Succeeded, PaymentOption = PaymentOptionType.ECard, PaymentDate = DateTime.UtcNow,
-                    SiteId = "ST001", LoyaltyCardToken = 5100000001, TransactionItems = new List<BasketItem> { new BasketItem { Name = "Unleaded 95", Quantity = 15m, Amount = 350m } },
-                    LogbookEntry = new LogbookEntry { VehicleId = vehicleId, OdometerReading = 12345, Quantity = 15m },
-                },
-            });
+                    User = new User { Email = "ana@mail.example", FirstName = "Ana" },
+                    Transaction = new TransactionCreateRequest
+                    {
+                        Id = transactionId, Reference = "QR-FUEL-0001", Amount = 350m, PaymentAmount = paid, PaymentStatus = PaymentStatus.Succeeded, PaymentOption = PaymentOptionType.ECard, PaymentDate = DateTime.UtcNow,
+                        SiteId = "ST001", LoyaltyCardToken = 5100000001, TransactionItems = new List<BasketItem> { new BasketItem { Name = "Unleaded 95", Quantity = 15m, Amount = 350m } },
+                        LogbookEntry = new LogbookEntry { VehicleId = vehicle.Id, OdometerReading = 12345, Quantity = 15m },
+                    },
+                });
+                var transaction = transactions.Stored<Transaction>().Single();
+                Console.WriteLine($"Paid {paid}: transaction {transaction.Reference} of {transaction.Amount} {transaction.StatusId}");
+            }
 
-            var transaction = backend.Memory<ITransactionRepository>().Stored<Transaction>().Single();
             var user = backend.Memory<IUserRepository>().Stored<User>().Single();
-            Console.WriteLine($"Transaction {transaction.Reference} {transaction.StatusId} for {user.Email} (referral code {user.ReferralCode})");
-            Console.WriteLine($"{backend.Memory<ITransactionItemRepository>().Items.Count} item, {backend.Memory<ITransactionLoyaltyRepository>().Items.Count} loyalty entry, " +
-                $"{backend.Memory<IPaymentRepository>().Calls.Count(c => c.Name == nameof(IPaymentRepository.CreatePaymentsAsync))} payment, {backend.Memory<ILogbookEntryRepository>().Items.Count} logbook entry stored");
+            Console.WriteLine($"For {user.Email} (referral code {user.ReferralCode}): {backend.Memory<ITransactionItemRepository>().Items.Count} item, {backend.Memory<ITransactionLoyaltyRepository>().Items.Count} loyalty entry, " +
+                $"{payments.Items.Count} payments, {backend.Memory<ILogbookEntryRepository>().Items.Count} logbook entries stored");
         }
     }
 }

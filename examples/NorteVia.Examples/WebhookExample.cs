@@ -21,7 +21,9 @@ namespace NorteVia.Examples
         public async Task RunAsync(string serversUrl)
         {
             var backend = Backend.ForExamples(serversUrl);
-            backend.Memory<IUserRepository>().On(nameof(IUserRepository.GetUserAsync), a => new User { Email = (string)a[0], FirstName = "Bo", LastName = "Lee" });
+            var users = backend.Memory<IUserRepository>();
+            users.Items.Add(new User { Email = "bo@mail.example", FirstName = "Bo", LastName = "Lee" });
+            users.On(nameof(IUserRepository.GetUserAsync), a => users.Stored<User>().FirstOrDefault(u => u.Email == (string)a[0]));
             var gameRewards = new GameRewardProcessingService(backend.Configuration, backend.Logger<GameRewardProcessingService>(), backend.Notifier, backend.InternalNotifications());
             var topUps = new TopUpNotifyProcessingService(backend.Configuration, backend.Logger<TopUpNotifyProcessingService>(), backend.Notifier, backend.InternalNotifications(), backend.Repo<IUserRepository>());
             var now = DateTime.UtcNow.ToString("o");
