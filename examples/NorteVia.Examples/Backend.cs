@@ -101,6 +101,7 @@ namespace NorteVia.Examples
                 ["IdentityService:ClientSecret"] = "backend-secret",
                 ["IdentityService:Scopes"] = "notificationservice",
                 ["CurrentEnvironment"] = "Development",
+                ["Competition:LanvofenEmployeeRecipientEmail"] = "competitions@norteVia.example",
             });
             backend.Notifier = new NotificationService(loggers.CreateLogger<NotificationService>(), backend.Configuration);
             return backend;
