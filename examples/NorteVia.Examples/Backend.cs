@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net.Http;
+using System.Text.Json.Nodes;
 using AutoMapper;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
@@ -103,9 +106,16 @@ namespace NorteVia.Examples
                 ["CurrentEnvironment"] = "Development",
                 ["Competition:LanvofenEmployeeRecipientEmail"] = "competitions@norteVia.example",
             });
+            DiagnosticListener.AllListeners.Subscribe(new SentRecorder(backend.Sent, serversUrl + "/notificationservice/api/notifications/"));
             backend.Notifier = new NotificationService(loggers.CreateLogger<NotificationService>(), backend.Configuration);
             return backend;
         }
+
+        /// <summary>
+        /// What the notification service stand-in accepted from ForExamples' Notifier: the JSON of each send
+        /// (recipients, subject, notificationID, placeholderValues), seen through .NET's HTTP diagnostics.
+        /// </summary>
+        public List<JsonObject> Sent { get; } = new List<JsonObject>();
 
         public string ServersUrl { get; }
 
@@ -147,5 +157,31 @@ namespace NorteVia.Examples
             new LogbookReminderService(Repo<IVehicleRepository>(), Configuration, InternalNotifications(), Notifier, Repo<ILogbookEntryRepository>(), Repo<IUserRepository>());
 
         public BannerService Banners() => new BannerService(Repo<IUserBannerRepository>(), Repo<IBannerRepository>());
+
+        /// <summary>Keeps the body of each POST to sendUrl that was answered with success.</summary>
+        private class SentRecorder : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+        {
+            private readonly List<JsonObject> _sent;
+            private readonly string _sendUrl;
+
+            public SentRecorder(List<JsonObject> sent, string sendUrl) => (_sent, _sendUrl) = (sent, sendUrl);
+
+            public void OnNext(DiagnosticListener listener)
+            {
+                if (listener.Name == "HttpHandlerDiagnosticListener") listener.Subscribe(this);
+            }
+
+            public void OnNext(KeyValuePair<string, object> e)
+            {
+                var response = e.Key == "System.Net.Http.Response" ? e.Value?.GetType().GetProperty("Response")?.GetValue(e.Value) as HttpResponseMessage : null;
+                var request = response?.RequestMessage;
+                if (response?.IsSuccessStatusCode == true && request.Method == HttpMethod.Post && request.RequestUri.ToString().StartsWith(_sendUrl))
+                    lock (_sent) _sent.Add(JsonNode.Parse(request.Content.ReadAsStringAsync().Result).AsObject());
+            }
+
+            public void OnCompleted() { }
+
+            public void OnError(Exception error) { }
+        }
     }
 }

@@ -45,7 +45,8 @@ namespace NorteVia.Examples
                 });
             }
 
-            Console.WriteLine($"Prize claimed: {await competitions.IsPrizeClaimedAsync(winner.Id)}, to be delivered to {winner.Address}; winner details emailed");
+            var details = backend.Sent.Last();
+            Console.WriteLine($"Prize claimed: {await competitions.IsPrizeClaimedAsync(winner.Id)}, to be delivered to {winner.Address}; the notification service took \"{details["subject"]}\" for {string.Join(", ", details["recipients"].AsArray())}");
         }
     }
 }

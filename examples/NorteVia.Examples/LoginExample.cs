@@ -32,7 +32,8 @@ namespace NorteVia.Examples
             });
 
             var registration = hub.Calls.Single().Args;
-            Console.WriteLine($"New user {backend.Memory<IUserRepository>().Stored<User>().Single().Email}, welcome email sent");
+            var welcome = backend.Sent.Single();
+            Console.WriteLine($"New user {backend.Memory<IUserRepository>().Stored<User>().Single().Email}; the notification service took \"{welcome["subject"]}\" for {string.Join(", ", welcome["recipients"].AsArray())}");
             Console.WriteLine($"Device {registration[0]} ({registration[1]}) registered with tags {string.Join(", ", (HashSet<string>)registration[2])}");
         }
     }
