@@ -683,9 +683,13 @@ namespace NorteVia.ViewModels.Convenience
                 _preferences.Set("HasAcceptedUberTerms", true);
             }
 
+            // The order is finalized with the contact shown when payment starts.
+            ConvenienceStateService.SetCustomerContactName(Name);
+            ConvenienceStateService.SetCustomerContactCellphoneNumber(PhoneNumber);
+
             // Drop-off type, contact and instructions are copied at this point, not when the
             // estimate loads, so the values sent are the ones on screen when payment starts. With
-            // no loaded estimate nothing is stored and only the navigation happens.
+            // no loaded estimate no delivery details are stored.
             if (_deliveryOrderDetails != null)
             {
                 _deliveryOrderDetails.DropOff.Type = _deliveryOptionSelected;
@@ -726,7 +730,7 @@ namespace NorteVia.ViewModels.Convenience
                 AppVersion = _appVersion,
                 CreatedUtc = DateTime.UtcNow,
                 DriverTipAmount = ClickAndCollectSelected ? decimal.Zero : DriverTipAmount,
-                ServiceFee = ServiceFee
+                ServiceFee = ClickAndCollectSelected ? decimal.Zero : ServiceFee
             });
             _analyticsService.TrackEvent(UserActivity.ConvenienceCheckout_InitializeOrder_ResponseCode, new Dictionary<string, string> { { "ResponseCode", response.ResponseCode.ToString() } });
 
