@@ -1,11 +1,14 @@
 using AutoMapper;
 using NorteVia.Controls.Models;
 using NorteVia.Core.Models.Convenience.Requests.Filters;
+using NorteVia.Core.Models.Convenience.Response;
 using NorteVia.Core.Models.Convenience.Views;
 using NorteVia.Core.Services.Contracts;
 using Prism.Commands;
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -15,12 +18,13 @@ namespace NorteVia.Controls.Controls
     {
         #region Constructors
         /// <summary>
-        /// AddToCartCommand raises no change notification, so it is assigned before
-        /// InitializeComponent, and bindings set up there already see it.
+        /// AddToCartCommand and SearchProductsCommand raise no change notification, so they are
+        /// assigned before InitializeComponent, and bindings set up there already see them.
         /// </summary>
         public ProductAutoCompleteBar()
         {
             AddToCartCommand = new DelegateCommand<SearchPrediction>((SearchPrediction prediction) => AddToCart(prediction));
+            SearchProductsCommand = new DelegateCommand<string>(async (string searchText) => await SearchProductsAsync(searchText));
             InitializeComponent();
             // The background stays hidden until PredictionsVisible is set to true.
             bxBackground.IsVisible = false;
@@ -68,6 +72,12 @@ namespace NorteVia.Controls.Controls
             BindableProperty.Create(nameof(Mapper), typeof(IMapper), typeof(ProductAutoCompleteBar), default, BindingMode.OneWay);
 
         /// <summary>
+        /// The consumer API's stock look-up (filter, skip, take, search text) that a search runs.
+        /// </summary>
+        public static BindableProperty LookupStockProperty =
+            BindableProperty.Create(nameof(LookupStock), typeof(Func<StockFilters, int, int, string, Task<LookupStockResponse>>), typeof(ProductAutoCompleteBar), default, BindingMode.OneWay);
+
+        /// <summary>
         /// Mirrors PredictionsVisible and binds two-way, so the host page can follow whether
         /// results are shown.
         /// </summary>
@@ -75,6 +85,7 @@ namespace NorteVia.Controls.Controls
             BindableProperty.Create(nameof(ResultsShowing), typeof(bool), typeof(ProductAutoCompleteBar), default(bool), BindingMode.TwoWay);
         #endregion
         #region Private Members
+        private const int SEARCH_PAGE_SIZE = 20;
         private List<SearchPrediction> _products;
         private bool _predictionsVisible = false;
         private bool _isLoadingData;
@@ -274,6 +285,11 @@ namespace NorteVia.Controls.Controls
                 OnPropertyChanged(nameof(Mapper));
             }
         }
+        public Func<StockFilters, int, int, string, Task<LookupStockResponse>> LookupStock
+        {
+            get => (Func<StockFilters, int, int, string, Task<LookupStockResponse>>)GetValue(LookupStockProperty);
+            set => SetValue(LookupStockProperty, value);
+        }
 
 
         #endregion
@@ -304,6 +320,46 @@ namespace NorteVia.Controls.Controls
                 return text.Substring(0, maxLength);
             }
             return text;
+        }
+
+        /// <summary>
+        /// Looks the text up in the filter's stock and lists the matches; blank text clears the
+        /// list, and a search that finds nothing or fails shows "No products found".
+        /// </summary>
+        private async Task SearchProductsAsync(string searchText)
+        {
+            if (string.IsNullOrWhiteSpace(searchText))
+            {
+                ShowErrorMessage = PredictionsVisible = false;
+                return;
+            }
+
+            IsLoadingData = true;
+
+            try
+            {
+                var response = await LookupStock(StockFilter, 0, SEARCH_PAGE_SIZE, searchText);
+                Products = response.DataSet.Select(product => new SearchPrediction
+                {
+                    Name = product.Name,
+                    Description = product.Description,
+                    Image = product.ImageThumbprintUrl + ProductSasToken,
+                    PriceIncludingTax = product.PriceIncludingTax,
+                    AdditionalInfo = product
+                }).ToList();
+                TotalItemsFoundText = response.RowCount.ToString();
+                ShowErrorMessage = Products.Count == 0;
+                PredictionsVisible = Products.Count > 0;
+            }
+            catch
+            {
+                ShowErrorMessage = true;
+                PredictionsVisible = false;
+            }
+            finally
+            {
+                IsLoadingData = false;
+            }
         }
 
         /// <summary>

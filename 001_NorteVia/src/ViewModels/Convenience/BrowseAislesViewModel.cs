@@ -9,6 +9,7 @@ using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Requests.Filters;
+using NorteVia.Core.Models.Convenience.Response;
 using NorteVia.Core.Models.Convenience.Views;
 using NorteVia.Core.Resources;
 using NorteVia.Core.Services.Contracts;
@@ -61,7 +62,8 @@ namespace NorteVia.ViewModels.Convenience
 			IConvenienceStateService convenienceStateService,
 			IConfigurationManager configurationManager,
 			IMapper mapper,
-			IConvenienceService convenienceService) : base(navigationService)
+			IConvenienceService convenienceService,
+			IConsumerAppAPIService consumerAppAPIService) : base(navigationService)
 		{
 			// Configuration is read once here, so the two tokens below keep the values loaded at
 			// construction.
@@ -73,6 +75,7 @@ namespace NorteVia.ViewModels.Convenience
 			ConvenienceStateService = convenienceStateService;
 			Mapper = mapper;
 			DialogService = pageDialogService;
+			LookupStock = consumerAppAPIService.LookupStockAsync;
 			_mapper = mapper;
 			_convenienceService = convenienceService;
 
@@ -111,6 +114,8 @@ namespace NorteVia.ViewModels.Convenience
 		public IMapper Mapper { get; }
 
 		public IPageDialogService DialogService { get; }
+
+		public Func<StockFilters, int, int, string, Task<LookupStockResponse>> LookupStock { get; }
 
 		public StockFilters StockFilter {
 			get => _stockFilter;

@@ -12,6 +12,7 @@ using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience;
 using NorteVia.Core.Models.Convenience.Requests.Filters;
+using NorteVia.Core.Models.Convenience.Response;
 using NorteVia.Core.Models.Convenience.Views;
 using NorteVia.Core.Resources;
 using NorteVia.Core.Services.Contracts;
@@ -73,7 +74,7 @@ namespace NorteVia.ViewModels.Convenience
             IMobileConvenienceCategoryService mobileConvenienceCategoryService, IPreferences preferences,
             IUserManager userManager, IConvenienceStateService convenienceStateService,
             IPageDialogService pageDialogService, IConfigurationManager configurationManager, IMapper mapper,
-            IConvenienceService convenienceService, IFeatureService featureService)
+            IConvenienceService convenienceService, IFeatureService featureService, IConsumerAppAPIService consumerAppAPIService)
             : base(navigationService)
         {
             var config = configurationManager.Get(true);
@@ -91,6 +92,7 @@ namespace NorteVia.ViewModels.Convenience
             Mapper = mapper;
             DialogService = pageDialogService;
             _pageDialogService = pageDialogService;
+            LookupStock = consumerAppAPIService.LookupStockAsync;
             // The filter object is created once and mutated in place by SetupProductSearchBar. The
             // search bar bound to it sees the same instance.
             StockFilter = new StockFilters();
@@ -128,6 +130,8 @@ namespace NorteVia.ViewModels.Convenience
         public IMapper Mapper { get; }
 
         public IPageDialogService DialogService { get; }
+
+        public Func<StockFilters, int, int, string, Task<LookupStockResponse>> LookupStock { get; }
 
         public StockFilters StockFilter
         {
