@@ -465,7 +465,7 @@ namespace NorteVia.ViewModels.Convenience
             RetailSubTotal = order.StockLineItems?.Sum(x => x.TotalInclAmount);
             ShowCollectionTime = order.FoodService != null && order.FoodService.FromDateTimeSlotUtc != default;
             CollectionTime = ShowCollectionTime ? TimeSlotHelper.GenerateTimeSlotString(order.FoodService.FromDateTimeSlotUtc.ToLocalTime(), order.FoodService.ToDateTimeSlotUtc.ToLocalTime()) : null;
-            ProductsOrdered = order.StockLineItems?.Select((x, i) => new ProductOrdered { QuantityAndName = $"{x.Quantity:0} x {x.Name}", Cost = x.TotalInclAmount, ProductImage = $"{_productBlobStorageUrl}{x.ItemId}{_productImageSASToken}", DisplayLine = i < order.StockLineItems.Count - 1 }).ToList();
+            ProductsOrdered = order.StockLineItems?.Select((x, i) => new ProductOrdered { QuantityAndName = $"{x.Quantity:0} x {x.Name}", Cost = x.TotalInclAmount, ProductImage = ProductImageUrlBuilderHelper.BuildThumbnailImageUrl(x.POSItemId, _productBlobStorageUrl, _productImageSASToken), DisplayLine = i < order.StockLineItems.Count - 1 }).ToList();
             NumberProductsOrdered = (int)(order.StockLineItems?.Sum(x => x.Quantity) ?? 0);
             SiteLabelText = IsCollectionOrder ? "COLLECT FROM" : "DELIVERED FROM";
             PhoneLabelText = "CALL THE SITE";

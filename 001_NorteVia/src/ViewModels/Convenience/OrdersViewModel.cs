@@ -148,7 +148,7 @@ namespace NorteVia.ViewModels.Convenience
                 OrderNumber = order.FoodService?.OrderReference ?? order.GaldeTiaInfo?.SiteTransactionId ?? order.TransactionId.ToString(),
                 DateLabelTitle = isDelivery ? "DELIVERY TIME" : "COLLECTION TIME",
                 DateLabel = (order.FoodService != null && order.FoodService.FromDateTimeSlotUtc != default ? order.FoodService.FromDateTimeSlotUtc : order.DateTimeUtc).ToLocalTime(),
-                ItemsToDisplay = lineItems.Take(ITEMS_SHOWN_PER_ORDER).Select(x => new OrderItemUiModel { ProductImageUrl = $"{_productBlobStorageUrl}{x.ItemId}{_productImageSASToken}" }).ToList(),
+                ItemsToDisplay = lineItems.Take(ITEMS_SHOWN_PER_ORDER).Select(x => new OrderItemUiModel { ProductImageUrl = ProductImageUrlBuilderHelper.BuildThumbnailImageUrl(x.POSItemId, _productBlobStorageUrl, _productImageSASToken) }).ToList(),
                 ShouldTruncateOrderItems = lineItems.Count > ITEMS_SHOWN_PER_ORDER,
                 ShouldDisplayOrderRatingOption = isDone && !rated
             };
