@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Host;
@@ -8,6 +9,7 @@ using NorteVia.Views;
 using NorteVia.Views.Convenience;
 using Phone;
 using Xamarin.Essentials;
+using Xamarin.Forms;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -48,6 +50,9 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
+        static IEnumerable<Element> Descendants(Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
         void Show(HostRunner runner)
         {
             _output.WriteLine(runner.DescribeTopPage());
@@ -76,6 +81,9 @@ namespace NorteVia.Tests.Jobs
             Show(runner);
 
             Assert.Equal(new[] { "NorteVia Sandton", "NorteVia Rosebank" }, sites.FilteredSiteList.Select(s => s.StationName));
+            // The site's facilities and rental units come from its station (Sandton's seeded ones have no icon).
+            Assert.False(sites.FilteredSiteList[1].RentalsFailedToLoad);
+            Assert.Contains("icoWimpy.png", sites.FilteredSiteList[1].PrioritisedRentalIconsList);
             Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList[1]));
 
             var confirm = Vm<SiteConfirmAndSaveViewModel>(runner);
@@ -240,6 +248,28 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<SubcategoryAisles>(runner.TopPage);
         }
     
+        /// <summary>A product's name searched on Home lists it and its + puts one in the basket; a name no product has finds nothing.</summary>
+        [Fact]
+        public void F7_SearchForAProduct()
+        {
+            var runner = AtTheShopHome();
+            var bar = Descendants(runner.TopPage).OfType<NorteVia.Controls.Controls.ProductAutoCompleteBar>().Single();
+            var searchBar = Descendants(bar).OfType<NorteVia.Controls.Controls.PredictiveSearchBar>().Single();
+            // Typed, then sent by the search bar after its pause.
+            Tap(runner, () => { searchBar.SearchText = "iced tea"; searchBar.ParseResultsCommand.Execute("iced tea"); });
+            Assert.Equal(("Iced tea 440ml", "1 ITEMS FOUND"), (Assert.Single(bar.Products).Name, bar.TotalItemsFoundText));
+
+            var cell = (ViewCell)((ITemplatedItemsView<Cell>)Descendants(bar).OfType<ListView>().Single()).TemplatedItems[0];
+            var plus = Descendants(cell.View).OfType<Button>().Single(b => b.Text == "+");
+            Assert.True(plus.IsVisible);
+            Tap(runner, () => ((IButtonController)plus).SendClicked());
+            var tea = Assert.Single(Vm<HomeViewModel>(runner).ConvenienceStateService.BasketItems);
+            Assert.Equal(("SKU-1003", 1), (tea.ItemId, tea.TotalInBasket));
+
+            Tap(runner, () => searchBar.ParseResultsCommand.Execute("caviar"));
+            Assert.True(bar.ShowErrorMessage);
+        }
+
         /// <summary>Home → Browse aisles → an aisle and its sub-categories → a sub-category's products.</summary>
         [Fact]
         public void F8_BrowseAisles()
@@ -372,6 +402,39 @@ namespace NorteVia.Tests.Jobs
             Assert.True(checkout.PayNowIsEnabled);
         }
 
+        /// <summary>Delivery to the address saved as HOME from its one site: at checkout, the quote in and the delivery terms accepted.</summary>
+        static HostRunner AtDeliveryCheckout()
+        {
+            var runner = OnAddressConfirm();
+            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.SaveAddressOptionSelectedCommand.Execute(confirm.SaveAddressOptions.Single(o => o.Name == "HOME")));
+            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList.Single()));
+            AtCheckout(runner);
+            var checkout = Vm<CheckoutViewModel>(runner);
+            checkout.HasAcceptedUberTerms = true;
+            Tap(runner, () => checkout.GetDeliveryEstimateCommand.Execute());
+            return runner;
+        }
+
+        /// <summary>Delivery: the R20 tip and the meet-outside drop-off chosen on the page; the card pays basket, fee, service fee and tip, and the drop-off is sent.</summary>
+        [Fact]
+        public void F12_DeliveryTipAndDropOff()
+        {
+            var runner = AtDeliveryCheckout();
+            var checkout = Vm<CheckoutViewModel>(runner);
+            var page = runner.TopPage;
+            Tap(runner, () => Descendants(page).OfType<RadioButton>().Single(b => (string)b.Content == "R20").IsChecked = true);
+            Tap(runner, () => ((IButtonController)Descendants(page).OfType<Button>().Single(b => b.Text == "MEET OUTSIDE")).SendClicked());
+            var deliveryFee = checkout.DeliveryEstimate.Estimates.First().DeliveryFee.TotalInCents / 100m;
+            PayByBankCard(runner);
+
+            var order = LastOrder();
+            Assert.Equal(31.98m + deliveryFee + 5 + 20, _store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>());
+            Assert.Equal("Curbside", order["Finalize"]["DeliveryOrderDetails"]["DropOff"]["Type"].ToString());
+        }
+
         /// <summary>A blank name is marked and no order is sent.</summary>
         [Fact]
         public void F12_BlankName_IsRefused()
@@ -409,11 +472,32 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        /// <summary>Pay now starts the order with the basket; the bank card pays its transaction and the order is finalized.</summary>
+        /// <summary>+ on a product of the page shown puts one in the basket.</summary>
+        static void AddToBasket(HostRunner runner, string itemId)
+        {
+            var products = Vm<ProductPageViewModel>(runner);
+            var product = products.Products.Single(p => p.Product.ItemId == itemId).Product;
+            product.TotalInBasket = 1;
+            Tap(runner, () => products.BasketItemTotalChangedCommand.Execute(product));
+        }
+
+        /// <summary>Pay now starts the order with three products and the contact confirmed on the checkout; the bank card pays the total the checkout shows and the order is finalized.</summary>
         [Fact]
         public void F13_PlaceTheOrder()
         {
-            var runner = AtCheckout();
+            var runner = WithAColaInTheBasket();
+            AddToBasket(runner, "SKU-1003");
+            Tap(runner, () => Back(runner).GoBackAsync());
+            var aisle = Vm<SubcategoryAislesViewModel>(runner);
+            Tap(runner, () => aisle.SelectedSubcategoryCommand.Execute(aisle.Subcategories.Single(c => c.Title == "Water")));
+            AddToBasket(runner, "SKU-1002");
+            Tap(runner, () => Vm<ProductPageViewModel>(runner).NavigateToBasketCommand.Execute());
+            Tap(runner, () => Vm<BasketViewModel>(runner).CheckoutCommand.Execute());
+            var checkout = Vm<CheckoutViewModel>(runner);
+            Tap(runner, () => checkout.ShowPanelCommand.Execute());
+            (checkout.ManuallyAddedName, checkout.ManuallyAddedphoneNumber) = ("Sipho Dlamini", "0831234567");
+            Tap(runner, () => checkout.ConfirmContactInfoCommand.Execute());
+            var total = checkout.TotalCost;
             PayByBankCard(runner);
             Show(runner);
 
@@ -421,7 +505,9 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(("ST001", "Collection", "Finalized"), (order["GaldeTiaSiteId"].ToString(), order["ServiceType"].ToString(), order["Status"].ToString()));
             Assert.Equal(2, order["BasketItems"][0]["TotalInBasket"].GetValue<int>());
             Assert.Contains($"masterpass: checkout {order["Reference"]}", PhoneState.Requests);
-            Assert.Equal((36.98m, "Paid"), (_store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>(), _store.Transactions[order["Reference"].ToString()]["Status"].ToString()));
+            Assert.Equal(("R 61.46", 61.46m, "Paid"), (total, _store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>(), _store.Transactions[order["Reference"].ToString()]["Status"].ToString()));
+            var contact = order["Finalize"]["StoreOrderDetails"];
+            Assert.Equal(("Sipho Dlamini", "+27831234567"), (contact["CustomerName"].ToString(), contact["CustomerCellphoneNumber"].ToString()));
             var tracking = Vm<OrderTrackingViewModel>(runner);
             Assert.Equal((order["Reference"].ToString(), "ORDERED"), (tracking.OrderNumber, tracking.OrderStatus));
         }
@@ -510,6 +596,7 @@ namespace NorteVia.Tests.Jobs
                 var orders = MyOrders(runner);
                 Assert.Equal(10, orders.OrderList.Count);
                 Assert.Equal((order["Reference"].ToString(), "COLLECTED", true), (orders.OrderList[0].OrderNumber, orders.OrderList[0].Status, orders.OrderList[0].ShouldDisplayOrderRatingOption));
+                Assert.EndsWith("/ThumbnailProductImages/SKU-1001-Thumbnail.png", Assert.Single(orders.OrderList[0].ItemsToDisplay).ProductImageUrl);
                 Assert.True(orders.ShowLoadButton);
                 Tap(runner, () => orders.LoadMoreOrdersCommand.Execute());
                 var finalized = _store.List(Email, "orders").Count(o => o["GaldetiaTransactionId"] != null);
@@ -558,16 +645,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void F16_TrackADelivery()
         {
-            var runner = OnAddressConfirm();
-            var confirm = Vm<AddressConfirmAndSaveViewModel>(runner);
-            Tap(runner, () => confirm.SaveAddressOptionSelectedCommand.Execute(confirm.SaveAddressOptions.Single(o => o.Name == "HOME")));
-            Tap(runner, () => confirm.ContinueClickedCommand.Execute());
-            var sites = Vm<SiteSelectionViewModel>(runner);
-            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList.Single()));
-            AtCheckout(runner);
-            var checkout = Vm<CheckoutViewModel>(runner);
-            checkout.HasAcceptedUberTerms = true;
-            Tap(runner, () => checkout.GetDeliveryEstimateCommand.Execute());
+            var runner = AtDeliveryCheckout();
             PayByBankCard(runner);
 
             var tracking = Vm<OrderTrackingViewModel>(runner);
@@ -606,7 +684,8 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, () => orders.SelectedOrderItem = orders.OrderList.Single(o => o.OrderNumber == order["Reference"].ToString()));
             var details = Vm<OrderDetailsViewModel>(runner);
             Show(runner);
-            Assert.Equal(("ORDERED", 36.98m, "2 x Coca-Cola 330ml"), (details.OrderStatus, details.TotalCost, details.ProductsOrdered.Single().QuantityAndName));
+            Assert.Equal(("ORDERED", 31.98m, "2 x Coca-Cola 330ml"), (details.OrderStatus, details.TotalCost, details.ProductsOrdered.Single().QuantityAndName));
+            Assert.EndsWith("/ThumbnailProductImages/SKU-1001-Thumbnail.png", details.ProductsOrdered.Single().ProductImage);
             Assert.Equal("1 Oxford Road, Rosebank, Johannesburg", details.SiteAddress);
 
             Tap(runner, () => details.OpenPhoneDialerCommand.Execute());
