@@ -55,6 +55,25 @@ namespace NorteVia.Tests.Jobs
         private static T Find<T>(Page page, string automationId) where T : Element
             => Descendants(page).OfType<T>().First(e => automationId == null || e.AutomationId == automationId);
 
+        /// <summary>The names on the rows the list shows, each row built from the list's item template as a phone builds it.</summary>
+        private static IEnumerable<string> RowNames(HostRunner runner, string automationId)
+        {
+            var list = Find<CollectionView>(runner.TopPage, automationId);
+            var names = new List<string>();
+            runner.Run(() =>
+            {
+                foreach (var item in (IEnumerable<object>)list.ItemsSource)
+                {
+                    var row = (View)list.ItemTemplate.CreateContent();
+                    row.BindingContext = item;
+                    list.AddLogicalChild(row);
+                    names.Add(Descendants(row).OfType<Label>().First().Text);
+                }
+                return Task.CompletedTask;
+            });
+            return names;
+        }
+
         private static void Search(HostRunner runner, string text)
         {
             var searchBar = Find<SearchBar>(runner.TopPage, "StationSearchBar");
@@ -89,7 +108,7 @@ namespace NorteVia.Tests.Jobs
             Search(runner, "Sandton");
 
             Assert.True(finder.IsResultListOpen);
-            Assert.Equal(new[] { "NorteVia Sandton" }, results.LubesOrStationsList.Select(x => x.Name));
+            Assert.Equal(new[] { "NorteVia Sandton" }, RowNames(runner, "StationResultsList"));
 
             finder.CurrentStationFinderFilter = new NorteVia.Core.Models.StationFinder.StationFinderFilter { IsLubesResellerFilterActive = true };
             Search(runner, "Foreshore");
