@@ -484,6 +484,11 @@ namespace NorteVia.Tests.Jobs
             var entry = Assert.Single(dashboard.LogbookEntries);
             Assert.Equal(40m, entry.Quantity);
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+
+            runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
+            var next = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { next.StationNameChangedCommand.Execute("ros"); return Task.CompletedTask; });
+            Assert.Equal(new[] { "NorteVia Rosebank" }, next.FilteredStations.Select(s => s.StationName));
         }
 
         [Fact]

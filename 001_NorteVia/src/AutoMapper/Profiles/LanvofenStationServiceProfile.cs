@@ -34,7 +34,7 @@ namespace NorteVia.AutoMapper.Profiles
                 .ForMember(dest => dest.Address, opt => opt.MapFrom(src => String.Format("{0} {1} {2} {3}", new object[] { (src.StreetName ?? String.Empty), (src.CityName ?? String.Empty), (src.RegionDescription ?? String.Empty), (src.CountryName ?? String.Empty) }).Replace("  "," ").Trim()))
                 .ForMember(dest => dest.Latitude, opt => opt.MapFrom(src => (string.IsNullOrWhiteSpace(src.Latitude) || !(Double.TryParse(src.Latitude, NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)) ? (double?)null : latitude)))
                 .ForMember(dest => dest.Longitude, opt => opt.MapFrom(src => (string.IsNullOrWhiteSpace(src.Longitude) || !(Double.TryParse(src.Longitude, NumberStyles.Float, CultureInfo.InvariantCulture, out longitude)) ? (double?)null : longitude)))
-                .ForMember(dest =>  dest.Id, opt => opt.Ignore())
+                .ForMember(dest =>  dest.Id, opt => opt.MapFrom(src => Guid.NewGuid()))
                 .ForMember(dest => dest.Offerings, opt => opt.Ignore())
                 .ReverseMap();
         }
