@@ -19,17 +19,6 @@ namespace NorteVia.Tests.Jobs
     [Collection("App on the phone")]
     public class StationJobTests
     {
-        /// <summary>The station service marks Rosebank and Sandton as taking mobile payment (MOBPAY), the stations the finder shows.</summary>
-        public StationJobTests(ServersFixture servers)
-        {
-            foreach (var station in ServersApp.StoreOf(servers.Servers).Seed["stations"].AsArray().Where(s => (string)s["StationCode"] != "ST003"))
-            {
-                var facilities = station["Facilities"].AsArray();
-                if (!facilities.Any(f => (string)f["FacilityId"] == "MOBPAY"))
-                    facilities.Add(new JsonObject { ["FacilityId"] = "MOBPAY", ["FacilityDescription"] = "Mobile payment" });
-            }
-        }
-
         /// <summary>Signs in on a new phone and taps the dashboard's station finder tile; the v2 finder flag is on unless asked otherwise.</summary>
         private static HostRunner OpenStationFinder(bool finderV2 = true, bool googleServices = false)
         {
