@@ -27,8 +27,8 @@ namespace NorteVia.Examples
             var place = await google.GetPlaceByPlaceIdAsync(prediction.PlaceId);
             Console.WriteLine($"{prediction.Description} -> {place.Name} at {place.Latitude}, {place.Longitude}");
 
-            var entryCode = "ST01-07-12345-67890";
-            Console.WriteLine($"Entry code {entryCode} valid: {await new CompetitionHelper(backend.StationServiceClient()).ValidateEntryAsync(entryCode)} (no station ST01)");
+            var entryCode = "ST09-07-12345-67890";
+            Console.WriteLine($"Entry code {entryCode} valid: {await new CompetitionHelper(backend.StationServiceClient()).ValidateEntryAsync(entryCode)} (no station ST09)");
 
             var principal = new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.Email, "ana@mail.example"), new Claim("given_name", "Ana"), new Claim("family_name", "Silva"), new Claim("idp", "SolvaRiaOIDC"), new Claim("phone_number", "+27821234567") }, "oidc"));
             var user = new UserHelper().GetUserDetails(principal);

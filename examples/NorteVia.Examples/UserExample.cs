@@ -29,7 +29,7 @@ namespace NorteVia.Examples
                 .On(nameof(IUserRepository.RunInactiveUserAsync), _ => backend.Memory<IUserRepository>().Stored<User>().Where(u => u.LastLogin < DateTime.UtcNow.AddMonths(-3))
                     .Select(u => new PushNotification { UserTag = u.Email, Message = "We miss you! Fill up at NorteVia this week." }));
             backend.Memory<ITransactionRepository>().On(nameof(ITransactionRepository.GetTransactionWithDetailsAsync),
-                _ => new[] { "ST001", "ST003" }.Select(site => new TransactionWithDetail { Transaction = new Transaction { SiteId = site } }));
+                _ => new[] { "ST01", "ST03" }.Select(site => new TransactionWithDetail { Transaction = new Transaction { SiteId = site } }));
 
             var ana = await users.GetOrCreateUserAsync(new User { Email = "ana@mail.example", CellphoneNumber = "+27821234567", LastLogin = DateTime.UtcNow.AddMonths(-4) });
             var checks = await users.ValidateUserCellphoneNumbersAsync(new UserCellphoneNumberValidationRequest { CellphoneNumbers = new System.Collections.Generic.List<string> { "082 123 4567", "0831234567", "12" } });

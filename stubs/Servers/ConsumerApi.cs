@@ -280,7 +280,7 @@ namespace Servers
                 return Store.Since(store.List(Identity.UserEmail(r), "beneficiaries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
 
-            // Banners: valid ones for the app version, without those the user dismissed.
+            // Banners: valid ones for the app version, without those the user dismissed or those meant for another user (Email).
             api.MapPost("/banners/search", async (HttpRequest r) =>
             {
                 var email = Identity.UserEmail(r);
@@ -291,6 +291,7 @@ namespace Servers
                 return Store.Since(seed.Arr("banners"), filter.Date("LastSynced"), false)
                     .Where(b => !filter.Bool("ExcludeInvalidBanners") || (b.Date("ValidFromUtc") <= now && now <= b.Date("ValidToUtc")))
                     .Where(b => !filter.Bool("ExcludeDismissedBanners") || !dismissed.Contains(b.Str("Id")))
+                    .Where(b => b.Str("Email") == null || b.Str("Email") == email)
                     .Where(b => filter.Str("PageToGetBannersFor") == null || b.Str("Page") == null || b.Str("Page") == filter.Str("PageToGetBannersFor"))
                     .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
             });

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json.Nodes;
 using NorteVia.Core.Enums;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.Competition;
 using NorteVia.Core.Webviews;
 using NorteVia.ViewModels.Gamification;
 using Phone;
-using Prism.Navigation;
 using Servers;
 using Xamarin.Forms;
 using Xunit;
@@ -16,27 +14,11 @@ using Xunit;
 namespace NorteVia.Tests.Jobs
 {
     [Collection("App on the phone")]
-    public class CompetitionJobTests : IDisposable
+    public class CompetitionJobTests
     {
-        private const string CompetitionId = "c1000000-0000-4000-8000-000000000001";
         private readonly ServersFixture _servers;
-        private readonly JsonObject _station;
 
-        /// <summary>
-        /// The seed's entry codes name station ST03 (the app's codes start with a 4-character station
-        /// code); the station service knows it only while these tests run, so the finder's tests don't see it.
-        /// </summary>
-        public CompetitionJobTests(ServersFixture servers)
-        {
-            _servers = servers;
-            var stations = ServersApp.StoreOf(servers.Servers).Seed["stations"].AsArray();
-            _station = (JsonObject)stations.Last().DeepClone();
-            _station["Id"] = Guid.NewGuid().ToString();
-            _station["StationCode"] = "ST03";
-            stations.Add(_station);
-        }
-
-        public void Dispose() => ServersApp.StoreOf(_servers.Servers).Seed["stations"].AsArray().Remove(_station);
+        public CompetitionJobTests(ServersFixture servers) => _servers = servers;
 
         /// <summary>Opens the app by the competition link and signs in: the running competition's entry page shows.</summary>
         private static (SignedInApp, CompetitionEntryViewModel) OpenCompetition()
@@ -66,6 +48,18 @@ namespace NorteVia.Tests.Jobs
             Assert.True(entry.Entries[0].IsSubmitted);
             Assert.Equal(2, entry.Entries.Count);
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List(SignedInApp.UserEmail, "competitionEntries"), e => e.Str("UniqueEntryCode") == "ST03-01-00001-00001");
+        }
+
+        [Fact]
+        public void H1_EnterACompetitionCodeFromTheBanner()
+        {
+            using var phone = new SignedInApp(("banners", true));
+            phone.Run(() => phone.Dashboard.BannerNavigationCommand.Execute(phone.Dashboard.Banners.Single(b => b.Banner.NavigationPath == "CompetitionEntry")));
+            var entry = phone.Shown<CompetitionEntryViewModel>();
+
+            Submit(phone, entry, "ST03-01-00005-00005");
+
+            Assert.True(entry.Entries[0].IsSubmitted);
         }
 
         [Fact]
@@ -121,12 +115,8 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void H3_ClaimAPrizeSendsTheDeliveryDetails()
         {
-            using var phone = new SignedInApp();
-            var navigation = Prism.Navigation.Xaml.Navigation.GetNavigationService(phone.TopPage);
-            phone.Runner.Run(() => navigation.NavigateAsync("WinnerInformation", new NavigationParameters
-            {
-                { "CompetitionPrizeWinnerId", "d1000000-0000-4000-8000-000000000001" }, { "CompetitionId", CompetitionId },
-            }));
+            using var phone = new SignedInApp(("banners", true));
+            phone.Run(() => phone.Dashboard.BannerNavigationCommand.Execute(phone.Dashboard.Banners.Single(b => b.Banner.NavigationPath == "WinnerInformation")));
             var winner = phone.Shown<WinnerInformationViewModel>();
 
             winner.DeliveryAddress = null;

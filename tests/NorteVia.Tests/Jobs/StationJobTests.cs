@@ -201,7 +201,7 @@ namespace NorteVia.Tests.Jobs
             var map = Descendants(runner.TopPage).OfType<Xamarin.Forms.GoogleMaps.Map>().First();
             runner.Run(async () =>
             {
-                map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST001"));
+                map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST01"));
                 await Task.Delay(1000);
             });
 

@@ -55,11 +55,11 @@ namespace NorteVia.Tests.Libraries
             var user = new User { Id = Guid.NewGuid(), Email = " ana@mail.example " };
             _backend.Memory<ITransactionRepository>().On(nameof(ITransactionRepository.GetTransactionWithDetailsAsync), a =>
                 ((TransactionFilter)a[0]).LastSynced > DateTime.UtcNow.AddMonths(-1).AddMinutes(-1)
-                    ? new[] { "ST001", "ST002", "ST001", null }.Select(site => new TransactionWithDetail { Transaction = new Transaction { SiteId = site } }) : null);
+                    ? new[] { "ST01", "ST02", "ST01", null }.Select(site => new TransactionWithDetail { Transaction = new Transaction { SiteId = site } }) : null);
 
             var tags = await _backend.Users().GetPushNotificationTagsAsync(user);
 
-            Assert.Equal(new[] { "All", "GP", "ST001", "ST002", "ana@mail.example" }, tags.OrderBy(t => t, StringComparer.Ordinal));
+            Assert.Equal(new[] { "All", "GP", "ST01", "ST02", "ana@mail.example" }, tags.OrderBy(t => t, StringComparer.Ordinal));
         }
 
         [Fact]
@@ -75,7 +75,7 @@ namespace NorteVia.Tests.Libraries
                 new GetRequest<StationFilter> { Filter = new StationFilter { Latitude = -26.14, Longitude = 28.04, RadiusInMeters = 20000, StationOfferingIds = new[] { "SHOP" } } })).ToList();
             var allOfferings = await new StationOfferingService(_backend.StationServiceClient(), offerings.Object).GetStationOfferingsAsync();
 
-            Assert.Equal(new[] { "ST001", "ST002" }, stations.Select(s => s.StationCode));
+            Assert.Equal(new[] { "ST01", "ST02" }, stations.Select(s => s.StationCode));
             Assert.Equal(new[] { "Restaurant", "SHOP", "ATM", "MOBPAY" }, stations[0].Offerings.Select(o => o.Id));
             Assert.Equal(new[] { "Restaurant", "Car wash", "SHOP", "ATM", "MOBPAY" }, allOfferings.Select(o => o.Id));
             Assert.Single(await new ConvenienceCategoryService(categories.Object).GetCategoriesAsync(new ConvenienceCategoryFilter()));
@@ -153,7 +153,7 @@ namespace NorteVia.Tests.Libraries
 
             var place = (await google.GetPlacesFromGoogleAPIAsync("Oxford Rosebank")).Single();
             Assert.Equal("1 Oxford Road", (await google.GetPlaceByPlaceIdAsync(place.PlaceId)).Name);
-            Assert.False(await new CompetitionHelper(_backend.StationServiceClient()).ValidateEntryAsync("ST01-07-12345-67890"));
+            Assert.False(await new CompetitionHelper(_backend.StationServiceClient()).ValidateEntryAsync("ST09-07-12345-67890"));
             Assert.Equal(("ana@mail.example", "Ana", "+27821234567"), new UserHelper().GetUserDetails(principal) is var u ? (u.Email, u.FirstName, u.CellphoneNumber) : default);
             Assert.Same(cookies, new HttpClientHelper().CreateHandle(cookies).CookieContainer);
             Assert.Equal(("1234********3456", true, false), (LoyaltyCardHelper.ObfuscateCardNumber("1234567890123456"), VoucherHelper.IsValid("123456789"), VoucherHelper.IsValid("12345678")));
