@@ -90,9 +90,14 @@ namespace Servers
                 store.Upsert(store.List(Identity.UserEmail(r), "notifyMe"), new JsonObject { ["Latitude"] = latitude, ["Longitude"] = longitude }, x => null);
                 return Results.Ok();
             });
+            // Drivers are answered as the app's Driver model: the sent driver, its number as DriverCellphoneNumber.
             api.MapPost("/drivers/search", async (HttpRequest r) =>
-                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate"))
-                    .Select(d => d.Get("DriverCreateRequest")?.DeepClone() ?? d.DeepClone()).ToList());
+                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate")).Select(d =>
+                {
+                    var driver = (JsonObject)(d.Get("DriverCreateRequest") ?? d).DeepClone();
+                    driver["DriverCellphoneNumber"] = driver.Str("CellphoneNumber");
+                    return driver;
+                }).ToList());
 
             // The user's own details live on the sign-in account, so a changed name reaches the next tokens.
             api.MapMethods("/users/licence", new[] { "PATCH" }, async (HttpRequest r) =>

@@ -52,6 +52,9 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenLogbook();
             AddVehicle(runner, "Toyota", "Corolla", "CA 123-456");
+            runner.Run(() => { ((LogbookMainpageViewModel)runner.TopPage.BindingContext).AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { add.FirstName = "Sipho"; add.LastName = "Dlamini"; add.EmailSelected = false; add.CellphoneNumber = "+27837654321"; add.AddDriverCommand.Execute(); return Task.CompletedTask; });
 
             var onTheNewPhone = OpenLogbook();
             var logbook = Assert.IsType<LogbookMainpageViewModel>(onTheNewPhone.TopPage.BindingContext);
@@ -59,6 +62,10 @@ namespace NorteVia.Tests.Jobs
 
             Assert.Contains(logbook.VehiclesList, v => v.Model == "Corolla");
             Assert.NotNull(logbook.OwnerDriver);
+            var edit = OpenDriver(onTheNewPhone, "sipho.dlamini@example.com");
+            onTheNewPhone.Run(() => { edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains("sipho.dlamini@example.com"));
+            Assert.Equal("+27837654321", sent["DriverCreateRequest"]["CellphoneNumber"]?.ToString());
         }
 
         [Fact]
