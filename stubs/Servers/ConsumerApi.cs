@@ -18,8 +18,8 @@ namespace Servers
             var seed = store.Seed;
 
             // Posts that keep the records as sent (one list per user, replaced by key).
-            // stamp fills in what the back end sets on a record before keeping it.
-            void Keep(string route, string list, Func<JsonObject, string> key, Action<JsonObject> stamp = null) =>
+            // stamp fills in what the back end sets on a record (for the signed-in e-mail) before keeping it.
+            void Keep(string route, string list, Func<JsonObject, string> key, Action<JsonObject, string> stamp = null) =>
                 api.MapPost(route, async (HttpRequest r) =>
                 {
                     var email = Identity.UserEmail(r);
@@ -27,7 +27,7 @@ namespace Servers
                     foreach (var item in body is JsonArray ? body.Items().ToList() : new() { body.AsObject() })
                     {
                         var record = (JsonObject)item.DeepClone();
-                        stamp?.Invoke(record);
+                        stamp?.Invoke(record, email);
                         store.Upsert(store.List(email, list), record, key);
                     }
                     return Results.Ok();
@@ -36,10 +36,14 @@ namespace Servers
             Keep("/ratings", "ratings", x => null);
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
-            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"));
+            // The app leaves a fuel-log entry's user empty; the back end sets the signed-in account's.
+            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), (x, email) =>
+            {
+                if (x.Str("UserId") is null or "00000000-0000-0000-0000-000000000000") x["UserId"] = Account(store, email).Str("sub");
+            });
             // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
             // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
-            Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), x =>
+            Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), (x, _) =>
             {
                 var driver = x.Get("DriverCreateRequest") ?? x;
                 var driverEmail = driver.Str("DriverEmail")?.Trim().ToLowerInvariant() ?? "";

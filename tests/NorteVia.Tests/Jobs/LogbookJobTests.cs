@@ -490,7 +490,8 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
             var entry = Assert.Single(dashboard.LogbookEntries);
             Assert.Equal(40m, entry.Quantity);
-            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries").Single(e => e.Str("Id") == entry.Id.ToString());
+            Assert.Equal(("NorteVia Rosebank", "2f1c8a52-6c1e-4f0b-9a57-1d2e3f4a5b6c"), (sent.Str("StationName"), sent.Str("UserId")));
 
             runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
             var next = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
