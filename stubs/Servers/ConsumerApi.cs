@@ -18,8 +18,8 @@ namespace Servers
             var seed = store.Seed;
 
             // Posts that keep the records as sent (one list per user, replaced by key).
-            // stamp fills in what the back end sets on a record before keeping it.
-            void Keep(string route, string list, Func<JsonObject, string> key, Action<JsonObject> stamp = null) =>
+            // stamp fills in what the back end sets on a record (for the signed-in e-mail) before keeping it.
+            void Keep(string route, string list, Func<JsonObject, string> key, Action<JsonObject, string> stamp = null) =>
                 api.MapPost(route, async (HttpRequest r) =>
                 {
                     var email = Identity.UserEmail(r);
@@ -27,7 +27,7 @@ namespace Servers
                     foreach (var item in body is JsonArray ? body.Items().ToList() : new() { body.AsObject() })
                     {
                         var record = (JsonObject)item.DeepClone();
-                        stamp?.Invoke(record);
+                        stamp?.Invoke(record, email);
                         store.Upsert(store.List(email, list), record, key);
                     }
                     return Results.Ok();
@@ -36,10 +36,14 @@ namespace Servers
             Keep("/ratings", "ratings", x => null);
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
-            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"));
+            // The app leaves a fuel-log entry's user empty; the back end sets the signed-in account's.
+            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), (x, email) =>
+            {
+                if (x.Str("UserId") is null or "00000000-0000-0000-0000-000000000000") x["UserId"] = Account(store, email).Str("sub");
+            });
             // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
             // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
-            Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), x =>
+            Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), (x, _) =>
             {
                 var driver = x.Get("DriverCreateRequest") ?? x;
                 var driverEmail = driver.Str("DriverEmail")?.Trim().ToLowerInvariant() ?? "";
@@ -90,9 +94,14 @@ namespace Servers
                 store.Upsert(store.List(Identity.UserEmail(r), "notifyMe"), new JsonObject { ["Latitude"] = latitude, ["Longitude"] = longitude }, x => null);
                 return Results.Ok();
             });
+            // Drivers are answered as the app's Driver model: the sent driver, its number as DriverCellphoneNumber.
             api.MapPost("/drivers/search", async (HttpRequest r) =>
-                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate"))
-                    .Select(d => d.Get("DriverCreateRequest")?.DeepClone() ?? d.DeepClone()).ToList());
+                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate")).Select(d =>
+                {
+                    var driver = (JsonObject)(d.Get("DriverCreateRequest") ?? d).DeepClone();
+                    driver["DriverCellphoneNumber"] = driver.Str("CellphoneNumber");
+                    return driver;
+                }).ToList());
 
             // The user's own details live on the sign-in account, so a changed name reaches the next tokens.
             api.MapMethods("/users/licence", new[] { "PATCH" }, async (HttpRequest r) =>
@@ -280,7 +289,7 @@ namespace Servers
                 return Store.Since(store.List(Identity.UserEmail(r), "beneficiaries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
 
-            // Banners: valid ones for the app version, without those the user dismissed.
+            // Banners: valid ones for the app version, without those the user dismissed or those meant for another user (Email).
             api.MapPost("/banners/search", async (HttpRequest r) =>
             {
                 var email = Identity.UserEmail(r);
@@ -291,6 +300,7 @@ namespace Servers
                 return Store.Since(seed.Arr("banners"), filter.Date("LastSynced"), false)
                     .Where(b => !filter.Bool("ExcludeInvalidBanners") || (b.Date("ValidFromUtc") <= now && now <= b.Date("ValidToUtc")))
                     .Where(b => !filter.Bool("ExcludeDismissedBanners") || !dismissed.Contains(b.Str("Id")))
+                    .Where(b => b.Str("Email") == null || b.Str("Email") == email)
                     .Where(b => filter.Str("PageToGetBannersFor") == null || b.Str("Page") == null || b.Str("Page") == filter.Str("PageToGetBannersFor"))
                     .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
             });

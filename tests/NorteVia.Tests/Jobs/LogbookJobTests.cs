@@ -52,6 +52,9 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenLogbook();
             AddVehicle(runner, "Toyota", "Corolla", "CA 123-456");
+            runner.Run(() => { ((LogbookMainpageViewModel)runner.TopPage.BindingContext).AddDriverCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookDriverAddViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { add.FirstName = "Sipho"; add.LastName = "Dlamini"; add.EmailSelected = false; add.CellphoneNumber = "+27837654321"; add.AddDriverCommand.Execute(); return Task.CompletedTask; });
 
             var onTheNewPhone = OpenLogbook();
             var logbook = Assert.IsType<LogbookMainpageViewModel>(onTheNewPhone.TopPage.BindingContext);
@@ -59,6 +62,10 @@ namespace NorteVia.Tests.Jobs
 
             Assert.Contains(logbook.VehiclesList, v => v.Model == "Corolla");
             Assert.NotNull(logbook.OwnerDriver);
+            var edit = OpenDriver(onTheNewPhone, "sipho.dlamini@example.com");
+            onTheNewPhone.Run(() => { edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains("sipho.dlamini@example.com"));
+            Assert.Equal("+27837654321", sent["DriverCreateRequest"]["CellphoneNumber"]?.ToString());
         }
 
         [Fact]
@@ -483,7 +490,13 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<LogbookDashboardViewModel>(runner.TopPage.BindingContext);
             var entry = Assert.Single(dashboard.LogbookEntries);
             Assert.Equal(40m, entry.Quantity);
-            Assert.Contains(ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries"), e => e.ToJsonString().Contains("NorteVia Rosebank"));
+            var sent = ServersApp.StoreOf(_servers.Servers).List("thandi.mokoena@example.com", "logbookEntries").Single(e => e.Str("Id") == entry.Id.ToString());
+            Assert.Equal(("NorteVia Rosebank", "2f1c8a52-6c1e-4f0b-9a57-1d2e3f4a5b6c"), (sent.Str("StationName"), sent.Str("UserId")));
+
+            runner.Run(() => { dashboard.ManualLogbookEntryCommand.Execute(); return Task.CompletedTask; });
+            var next = Assert.IsType<LogbookVehicleManualEntryViewModel>(runner.TopPage.BindingContext);
+            runner.Run(() => { next.StationNameChangedCommand.Execute("ros"); return Task.CompletedTask; });
+            Assert.Equal(new[] { "NorteVia Rosebank" }, next.FilteredStations.Select(s => s.StationName));
         }
 
         [Fact]

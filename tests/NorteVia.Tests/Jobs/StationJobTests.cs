@@ -19,17 +19,6 @@ namespace NorteVia.Tests.Jobs
     [Collection("App on the phone")]
     public class StationJobTests
     {
-        /// <summary>The station service marks Rosebank and Sandton as taking mobile payment (MOBPAY), the stations the finder shows.</summary>
-        public StationJobTests(ServersFixture servers)
-        {
-            foreach (var station in ServersApp.StoreOf(servers.Servers).Seed["stations"].AsArray().Where(s => (string)s["StationCode"] != "ST003"))
-            {
-                var facilities = station["Facilities"].AsArray();
-                if (!facilities.Any(f => (string)f["FacilityId"] == "MOBPAY"))
-                    facilities.Add(new JsonObject { ["FacilityId"] = "MOBPAY", ["FacilityDescription"] = "Mobile payment" });
-            }
-        }
-
         /// <summary>Signs in on a new phone and taps the dashboard's station finder tile; the v2 finder flag is on unless asked otherwise.</summary>
         private static HostRunner OpenStationFinder(bool finderV2 = true, bool googleServices = false)
         {
@@ -54,6 +43,25 @@ namespace NorteVia.Tests.Jobs
 
         private static T Find<T>(Page page, string automationId) where T : Element
             => Descendants(page).OfType<T>().First(e => automationId == null || e.AutomationId == automationId);
+
+        /// <summary>The names on the rows the list shows, each row built from the list's item template as a phone builds it.</summary>
+        private static IEnumerable<string> RowNames(HostRunner runner, string automationId)
+        {
+            var list = Find<CollectionView>(runner.TopPage, automationId);
+            var names = new List<string>();
+            runner.Run(() =>
+            {
+                foreach (var item in (IEnumerable<object>)list.ItemsSource)
+                {
+                    var row = (View)list.ItemTemplate.CreateContent();
+                    row.BindingContext = item;
+                    list.AddLogicalChild(row);
+                    names.Add(Descendants(row).OfType<Label>().First().Text);
+                }
+                return Task.CompletedTask;
+            });
+            return names;
+        }
 
         private static void Search(HostRunner runner, string text)
         {
@@ -89,7 +97,7 @@ namespace NorteVia.Tests.Jobs
             Search(runner, "Sandton");
 
             Assert.True(finder.IsResultListOpen);
-            Assert.Equal(new[] { "NorteVia Sandton" }, results.LubesOrStationsList.Select(x => x.Name));
+            Assert.Equal(new[] { "NorteVia Sandton" }, RowNames(runner, "StationResultsList"));
 
             finder.CurrentStationFinderFilter = new NorteVia.Core.Models.StationFinder.StationFinderFilter { IsLubesResellerFilterActive = true };
             Search(runner, "Foreshore");
@@ -195,7 +203,7 @@ namespace NorteVia.Tests.Jobs
             var map = Descendants(runner.TopPage).OfType<Xamarin.Forms.GoogleMaps.Map>().First();
             runner.Run(async () =>
             {
-                map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST001"));
+                map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST01"));
                 await Task.Delay(1000);
             });
 
