@@ -12,7 +12,10 @@ namespace NorteVia.Core.DTOs.Requests
     /// </summary>
     public class TransactionCreateRequest
     {
-        public Guid Id { get; set; }
+        /// <summary>
+        /// A new transaction's own key, on the phone and the back end.
+        /// </summary>
+        public Guid Id { get; set; } = Guid.NewGuid();
 
         public string ApiKey { get; set; }
 
