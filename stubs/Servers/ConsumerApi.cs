@@ -58,9 +58,28 @@ namespace Servers
                 var request = (await Store.BodyAsync(r)).AsObject();
                 var transaction = (JsonObject)request.DeepClone();
                 foreach (var part in new[] { "Basket", "TransactionItems", "LogbookEntry", "Transaction" }) transaction.Remove(part);
+                // As the back end's transaction processing: a later leg of the same sale keeps the first leg's key,
+                // date and items, and each leg adds its own payment.
+                var kept = store.List(email, "transactions").FirstOrDefault(x => x.Get("Transaction").Str("Reference") == request.Str("Reference"));
+                transaction["Id"] = kept?.Get("Transaction").Str("Id") ?? request.Str("Id");
+                transaction["CreatedDate"] = kept?.Get("Transaction").Get("CreatedDate")?.DeepClone() ?? DateTime.UtcNow;
+                var payments = (JsonArray)kept?.Get("Payments")?.DeepClone() ?? new JsonArray();
+                payments.Add(new JsonObject
+                {
+                    ["Id"] = Guid.NewGuid(), ["TransactionId"] = transaction.Str("Id"), ["Amount"] = request.Dec("PaymentAmount"), ["Result"] = request.Str("Result"),
+                    ["Status"] = request.Str("Status"), ["BankId"] = request.Str("PAN")?[..Math.Min(6, request.Str("PAN").Length)], ["ApprovalCode"] = request.Str("ApprovalCode"),
+                    ["MOP"] = request.Str("MOP"), ["PaymentOptionId"] = request.Str("PaymentOption"), ["StatusId"] = request.Str("PaymentStatus"),
+                    ["PaymentDate"] = request.Get("PaymentDate")?.DeepClone(), ["CreatedDate"] = DateTime.UtcNow, ["IsDeleted"] = false,
+                });
+                var items = kept?.Arr("TransactionItems").Any() == true ? kept.Get("TransactionItems").DeepClone() : new JsonArray(request.Arr("TransactionItems").Select(i =>
+                {
+                    var item = (JsonObject)i.DeepClone();
+                    item["Id"] = Guid.NewGuid(); item["TransactionId"] = transaction.Str("Id"); item["CreatedDate"] = DateTime.UtcNow; item["IsDeleted"] = false;
+                    return (JsonNode)item;
+                }).ToArray());
                 store.Upsert(store.List(email, "transactions"), new JsonObject
                 {
-                    ["Transaction"] = transaction, ["TransactionItems"] = request.Get("TransactionItems")?.DeepClone(), ["LogbookEntry"] = request.Get("LogbookEntry")?.DeepClone(),
+                    ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = request.Get("LogbookEntry")?.DeepClone(),
                 }, x => x.Get("Transaction").Str("Reference"));
                 return Results.Ok();
             });

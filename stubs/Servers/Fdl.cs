@@ -1,6 +1,7 @@
 // Stand-in for Figment/FDL, the payment provider: wallet and fuel cards, vouchers, transactions to pay,
 // payments, top-ups and balances. A plain payment stand-in: balances live in memory and change by what
-// is paid and topped up.
+// is paid and topped up. The phone names its user in a UserId header: a wallet card registered with no
+// number is that user's one wallet card, and a top-up voucher it registers credits that user's wallet.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,7 +38,7 @@ namespace Servers
                 return true;
             });
             fdl.MapPost("/transactions", async (HttpRequest r) => Create(store, (await Store.BodyAsync(r)).AsObject()));
-            fdl.MapPost("/cards", async (HttpRequest r) => RegisterCard(store, (await Store.BodyAsync(r)).Str("CardNumber")));
+            fdl.MapPost("/cards", async (HttpRequest r) => RegisterCard(store, (await Store.BodyAsync(r)).Str("CardNumber"), r.Headers["UserId"]));
             fdl.MapPost("/balances", async (HttpRequest r) => Balances(store, (await Store.BodyAsync(r)).AsArray().Select(x => x.ToString()), null));
             fdl.MapGet("/users/{email}/tokens", (string email) =>
             {
@@ -62,7 +63,7 @@ namespace Servers
                 var body = await Store.BodyAsync(r);
                 return TopUp(store, body.Str("Email") ?? body.Str("UserId"), body.Dec("Amount"), body.Dec("TransactionFee"), body.Str("WalletType"), null);
             });
-            fdl.MapPost("/vouchers/registrations", async (HttpRequest r) => RegisterVoucher(store, (await Store.BodyAsync(r)).Str("VoucherNumber")));
+            fdl.MapPost("/vouchers/registrations", async (HttpRequest r) => RegisterVoucher(store, (await Store.BodyAsync(r)).Str("VoucherNumber"), r.Headers["UserId"]));
             fdl.MapPost("/vouchers", async (HttpRequest r) =>
             {
                 var body = await Store.BodyAsync(r);
@@ -166,7 +167,7 @@ namespace Servers
             {
                 ["Reference"] = reference, ["RRN"] = last?.Str("RRN") ?? t.Str("RRN"), ["ApprovalCode"] = last?.Str("ApprovalCode"), ["PAN"] = last?.Str("PAN"),
                 ["MethodOfPayment"] = last?.Str("MethodOfPayment"), ["Result"] = last == null ? null : "Approved", ["Status"] = t.Str("Status"),
-                ["Amount"] = payments.Sum(p => p.Dec("Amount")),
+                ["Amount"] = last?.Dec("Amount") ?? 0m,
             };
         }
 
@@ -211,10 +212,10 @@ namespace Servers
             };
         }
 
-        /// <summary>An empty number makes a new virtual wallet card; otherwise the card with that number.</summary>
-        public static JsonObject RegisterCard(Store store, string cardNumber)
+        /// <summary>An empty number answers the user's virtual wallet card (one per user, made when missing; a new one when no user is named); otherwise the card with that number.</summary>
+        public static JsonObject RegisterCard(Store store, string cardNumber, string email = null)
         {
-            if (string.IsNullOrEmpty(cardNumber)) return Card(NewCard(store, "Wallet"));
+            if (string.IsNullOrEmpty(cardNumber)) return Card(string.IsNullOrEmpty(email) ? NewCard(store, "Wallet") : WalletCard(store, email, "Wallet"));
             var card = store.Cards.Values.FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
             return Card(card);
         }
@@ -225,15 +226,26 @@ namespace Servers
             ["Balance"] = c.Dec("Balance"), ["CanEarn"] = c.Bool("CanEarn"), ["CanPay"] = c.Bool("CanPay"), ["CanBalance"] = c.Bool("CanBalance"), ["Status"] = "Active",
         };
 
-        public static JsonObject RegisterVoucher(Store store, string number)
+        /// <summary>
+        /// Registers a voucher to the named user; a top-up voucher (any type but "Voucher") credits its value to that
+        /// user's wallet card of the voucher's wallet type, is used up, and answers the wallet's new balance.
+        /// </summary>
+        public static JsonObject RegisterVoucher(Store store, string number, string email = null)
         {
             if (number == null || !store.Vouchers.TryGetValue(number, out var v) || v.Date("Expiration") < DateTime.UtcNow) throw new ApiException(400, "InvalidVoucher", "unknown or expired voucher");
             if (v.Bool("Registered")) throw new ApiException(409, "DuplicateVoucher", "voucher already registered");
             v["Registered"] = true;
+            var wallet = string.IsNullOrEmpty(email) || v.Str("VoucherType") == "Voucher" ? null : WalletCard(store, email, v.Str("WalletType"));
+            if (wallet != null)
+                lock (store.Lock)
+                {
+                    wallet["Balance"] = wallet.Dec("Balance") + v.Dec("Balance");
+                    v["Balance"] = 0m; v["Status"] = "Redeemed"; v["RedeemedDate"] = DateTime.UtcNow;
+                }
             return new JsonObject
             {
                 ["Token"] = v["Token"].DeepClone(), ["CanBalance"] = v.Bool("CanBalance"), ["VoucherType"] = v.Str("VoucherType"), ["VoucherValue"] = v.Dec("VoucherValue"),
-                ["Expiration"] = v["Expiration"].DeepClone(), ["Balance"] = v.Dec("Balance"), ["WalletType"] = v.Str("WalletType"),
+                ["Expiration"] = v["Expiration"].DeepClone(), ["Balance"] = wallet?.Dec("Balance") ?? v.Dec("Balance"), ["WalletType"] = v.Str("WalletType"),
             };
         }
 
