@@ -117,7 +117,8 @@ namespace NorteVia.ViewModels
             Payments = (await _paymentRepository.GetTransactionPaymentsAsync(transactionId))?.ToList();
 
             var transactionType = Transaction?.TransactionType;
-            IsUIElementVisible = transactionType == TransactionType.ScanAndPay || transactionType == TransactionType.ClickAndCollect || transactionType == TransactionType.ClickAndDeliver;
+            // ScanQR types every scanned sale FuelOrConvenience.
+            IsUIElementVisible = transactionType == TransactionType.ScanAndPay || transactionType == TransactionType.FuelOrConvenience || transactionType == TransactionType.ClickAndCollect || transactionType == TransactionType.ClickAndDeliver;
             PumpNumber = TransactionItems?.FirstOrDefault(i => i.PumpNumber.HasValue)?.PumpNumber?.ToString();
             PaymentReason = Transaction?.Status;
             TransactionLoyaltyProvider = Transaction?.LoyaltyEarnSuccessful == true
