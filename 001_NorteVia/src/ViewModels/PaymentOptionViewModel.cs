@@ -8,6 +8,7 @@ using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
 using NorteVia.Core.Services.Contracts;
+using NorteVia.Core.Services.Contracts.Loyalty;
 using Prism.Commands;
 using Prism.Navigation;
 using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
@@ -21,6 +22,7 @@ namespace NorteVia.ViewModels
     public class PaymentOptionViewModel : PaymentViewModelBase
     {
         private readonly IFeatureService _featureService;
+        private readonly ILoyaltyCardService _loyaltyCardService;
 
         private List<PaymentOption> _paymentOptions;
         private string _merchantName;
@@ -31,9 +33,10 @@ namespace NorteVia.ViewModels
         private string _attendantCellphoneNumber;
         private string _totalAmountOnUI;
 
-        public PaymentOptionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService) : base(navigationService, analyticsService)
+        public PaymentOptionViewModel(INavigationService navigationService, IAnalyticsService analyticsService, IFeatureService featureService, ILoyaltyCardService loyaltyCardService) : base(navigationService, analyticsService)
         {
             _featureService = featureService;
+            _loyaltyCardService = loyaltyCardService;
 
             Title = "PAYMENT";
             PaymentOptionTappedCommand = new DelegateCommand<PaymentOption>(async option => await PaymentOptionTappedAsync(option));
@@ -130,8 +133,8 @@ namespace NorteVia.ViewModels
                 { NavigationParameterKeys.PaymentOption, option.PaymentOptionType }
             };
 
-            // Only a sale that can earn loyalty asks for the card to earn on.
-            var page = TransactionHelper.CanEarnLoyalty(TransactionInformation)
+            // Only a sale that can earn loyalty asks for the card to earn on, and only when there is one.
+            var page = TransactionHelper.CanEarnLoyalty(TransactionInformation) && (await _loyaltyCardService.GetLoyaltyCardsValidForEarningAsync())?.Any() == true
                 ? "PaymentLoyaltySelection"
                 : PaymentOptionTypeHelper.DetermineNavigationPath(option.PaymentOptionType);
 
