@@ -396,7 +396,7 @@ namespace NorteVia.ViewModels
                     // returns null, a null reference is passed on.
                     var walletTopUp = await _ecardService.WalletTopUp(topUpAmountInCents, WalletType.FuelWallet, email);
                     var result = await _ecardService.GenerateTopUpECardTransaction(walletTopUp?.Reference,
-                             TransactionType.WalletTopUp);
+                             TransactionType.TopUpECard);
 
                     // A null result leaves the user on this screen with no message.
                     if (result != null)

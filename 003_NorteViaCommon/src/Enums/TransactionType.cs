@@ -28,7 +28,5 @@ namespace NorteVia.Common.Enums
         FuelOrConvenience,
         OffsitePurchase,
         ECardFuel,
-        FuelCardTopUp,
-        WalletTopUp,
     }
 }

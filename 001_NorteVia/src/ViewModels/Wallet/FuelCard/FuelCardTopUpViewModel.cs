@@ -373,7 +373,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                     // If WalletTopUp returns null, a null token and reference are passed on rather
                     // than stopping here.
                     await _ecardService.GetOrRegisterAsync("FuelCard", walletTopUp?.Token);
-                    TransactionInformation transactionInformation = await _ecardService.GenerateTopUpECardTransaction(walletTopUp?.Reference, TransactionType.FuelCardTopUp);
+                    TransactionInformation transactionInformation = await _ecardService.GenerateTopUpECardTransaction(walletTopUp?.Reference, TransactionType.EFuelTopUp);
 
                     // Navigation to card payment happens only when a transaction was generated.
                     // Otherwise the screen just clears its busy state with no message.
