@@ -8,6 +8,7 @@ using NorteVia.Core.DTOs.Requests;
 using NorteVia.Core.Exceptions;
 using NorteVia.Core.Models;
 using NorteVia.Core.Models.Convenience.Views;
+using NorteVia.Core.Services.Contracts.Authentication;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -29,10 +30,14 @@ namespace NorteVia.Core.Clients
         private static readonly HttpClient _httpClient = new HttpClient();
         private static readonly JsonSerializerSettings _jsonSettings = new JsonSerializerSettings { Converters = { new StringEnumConverter() } };
         private readonly IConfigurationManager _configurationManager;
+        private readonly IAuthenticationService _authenticationService;
 
-        public FigmentClient(IConfigurationManager configurationManager)
+        /// <param name="authenticationService">On the phone, the signed-in user, named to the provider in a UserId header
+        /// (the user it registers cards and vouchers to); a back end has none.</param>
+        public FigmentClient(IConfigurationManager configurationManager, IAuthenticationService authenticationService = null)
         {
             _configurationManager = configurationManager;
+            _authenticationService = authenticationService;
         }
 
         public Task<TransactionInformation> GetTransactionInformationAsync(string reference, string email = null)
@@ -81,6 +86,8 @@ namespace NorteVia.Core.Clients
             var configuration = _configurationManager.Get(true);
             using var request = new HttpRequestMessage(method, $"{configuration.FDLAPIBaseUrl?.TrimEnd('/')}/{route}");
             request.Headers.Add("ApiKey", configuration.FDLAPIKey);
+            if (_authenticationService != null)
+                request.Headers.Add("UserId", await _authenticationService.GetEmailAsync().ConfigureAwait(false));
             if (body != null)
                 request.Content = new StringContent(JsonConvert.SerializeObject(body, _jsonSettings), Encoding.UTF8, "application/json");
 
