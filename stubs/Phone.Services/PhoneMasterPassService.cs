@@ -1,7 +1,8 @@
 // Stand-in for the MasterPass payment SDK as the Android head drives it (002 MasterPassService and
-// MasterPassEventHandler): the checkout pays unless the phone's state declines the card, and the answer
-// comes back on the main thread as the same events MasterPassEventHandler publishes. A checkout the bank
-// pays is paid to the payment provider (FDLAPIBaseUrl) for the transaction before the answer comes back.
+// MasterPassEventHandler): the checkout pays unless the phone's state declines the card or closes the
+// checkout, and the answer comes back on the main thread as the same events MasterPassEventHandler
+// publishes. A checkout the bank pays is paid to the payment provider (FDLAPIBaseUrl) for the
+// transaction before the answer comes back.
 using System;
 using System.Net.Http;
 using System.Text;
@@ -31,6 +32,13 @@ namespace Phone.Services
 
         public async void PerformCheckout(string transactionCode)
         {
+            if (PhoneState.CheckoutClosed)
+            {
+                // Closing the checkout pays nothing and answers cancelled, as the SDK handler's HandleCancellation does.
+                PhoneState.Requests.Add($"masterpass: checkout {transactionCode}");
+                Device.BeginInvokeOnMainThread(() => _eventAggregator.GetEvent<TransactionCancelled>().Publish());
+                return;
+            }
             // A declined card or a payment the provider refuses answers as a failed transaction.
             var declined = PhoneState.CardDeclined || !await PayProviderAsync(transactionCode);
             Pay($"masterpass: checkout {transactionCode}", declined);

@@ -59,6 +59,9 @@ namespace Phone
         /// <summary>When true the payment SDK declines the card.</summary>
         public static bool CardDeclined { get; set; }
 
+        /// <summary>When true the user closes the card checkout: the payment SDK answers cancelled.</summary>
+        public static bool CheckoutClosed { get; set; }
+
         /// <summary>Screen size in pixels and density.</summary>
         public static double ScreenWidth { get; set; } = 1080;
         public static double ScreenHeight { get; set; } = 2340;
