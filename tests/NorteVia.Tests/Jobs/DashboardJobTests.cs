@@ -83,7 +83,9 @@ namespace NorteVia.Tests.Jobs
             using var app = new SignedInApp();
 
             Assert.IsType<DashboardView>(app.TopPage);
-            Assert.Equal("1card: R 0.00", app.Dashboard.OneCardBalanceToDisplay);
+            // The user's one 1card at the provider (other jobs fund it).
+            var oneCard = ServersApp.StoreOf(_servers.Servers).Cards.Values.Single(c => c.Str("Owner") == SignedInApp.UserEmail && c.Str("CardType") == "Wallet");
+            Assert.Equal($"1card: R {oneCard.Dec("Balance"):0.00}", app.Dashboard.OneCardBalanceToDisplay);
             // The seeded fuel card's balance as the servers hold it now (other jobs spend from it).
             var fuelCard = ServersApp.StoreOf(_servers.Servers).Cards["5100000001"];
             Assert.Equal($"1card fuel: R {fuelCard.Dec("Balance"):0.00}", app.Dashboard.OneCardFuelBalanceToDisplay);

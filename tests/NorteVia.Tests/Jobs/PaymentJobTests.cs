@@ -41,10 +41,10 @@ namespace NorteVia.Tests.Jobs
         public void Dispose() => _fuelCard["Balance"] = _fuelCardBalance;
 
         /// <summary>The till rings up a sale; its 10-digit reference is the QR code.</summary>
-        string NewSale(decimal amount) => Fdl.Create(_store, new JsonObject
+        string NewSale(decimal amount, string item = "Unleaded 95") => Fdl.Create(_store, new JsonObject
         {
             ["Amount"] = amount, ["SiteId"] = "ST001", ["MerchantName"] = "NorteVia Rosebank",
-            ["Basket"] = new JsonArray(new JsonObject { ["Name"] = "Unleaded 95", ["Category"] = "Petrol", ["Quantity"] = 1, ["TotalPriceIncludingTax"] = amount, ["Amount"] = amount }),
+            ["Basket"] = new JsonArray(new JsonObject { ["Name"] = item, ["Category"] = "Petrol", ["Quantity"] = 1, ["TotalPriceIncludingTax"] = amount, ["Amount"] = amount }),
         }).Str("Reference");
 
         static T Resolve<T>(HostRunner runner) => runner.App.Container.Resolve<T>();
@@ -120,6 +120,31 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void E5_ClosingTheCheckoutAsks_CancelReopensIt_ProceedCancelsThePayment()
+        {
+            var runner = new SignedInApp().Runner;
+            var sale = NewSale(80m);
+            PhoneState.CheckoutClosed = true;
+            try
+            {
+                Pay(runner, "BankCardPayment", sale);
+                Assert.True(Assert.IsType<BankCardPaymentViewModel>(runner.TopPage.BindingContext).PopupIsVisible);
+
+                Tap(runner, ((BankCardPaymentViewModel)runner.TopPage.BindingContext).CancelCommand);
+                var page = Assert.IsType<BankCardPaymentViewModel>(runner.TopPage.BindingContext);
+                Assert.True(page.PopupIsVisible);
+                Assert.Equal(2, PhoneState.Requests.Count(r => r == $"masterpass: checkout {sale}"));
+
+                Tap(runner, page.ProceedCommand);
+            }
+            finally { PhoneState.CheckoutClosed = false; }
+
+            Assert.Equal("Cancelled", _store.Transactions[sale].Str("Status"));
+            Assert.IsType<Error>(runner.TopPage);
+            Assert.Equal("Failed", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
+        }
+
+        [Fact]
         public void E6_PayWithThe1CardBalance()
         {
             var runner = new SignedInApp().Runner;
@@ -171,6 +196,11 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(0m, _fuelCard.Dec("Balance"));
             Assert.Contains($"masterpass: checkout {sale}", PhoneState.Requests);
             ShowsSuccess(runner);
+            // Each leg keeps its own amount, on the phone and on the back end.
+            var stored = Await(runner, () => Resolve<ITransactionRepository>(runner).GetTransactionsAsync()).Single(t => t.Reference == sale);
+            var payments = Await(runner, () => Resolve<IPaymentRepository>(runner).GetTransactionPaymentsAsync(stored.Id));
+            Assert.Equal(new[] { 30m, 50m }, payments.Select(p => p.Amount).OrderBy(a => a));
+            Assert.Equal(new[] { 30m, 50m }, Recorded(sale).Arr("Payments").Select(p => p.Dec("Amount")).OrderBy(a => a));
         }
 
         [Fact]
@@ -221,20 +251,42 @@ namespace NorteVia.Tests.Jobs
             Assert.False(page.ShowList);
         }
 
-        [Fact]
-        public void E9_CompleteAndRecordThePayment()
+        /// <summary>The purchase history, opened from the menu, holds exactly these sales, each receipt with the sale's site and its own line.</summary>
+        static void HistoryHolds(SignedInApp phone, params (string Reference, string Item)[] sales)
         {
-            var runner = new SignedInApp().Runner;
-            Fund1Card(runner, 100m);
-            var sale = NewSale(60m);
+            phone.Menu("menuTransactionHistory");
+            var history = phone.Shown<TransactionHistoryViewModel>();
+            var receipts = history.TransactionOdometerAndCarList.ToList().Select(purchase =>
+            {
+                phone.Run(() => history.TransactionTappedCommand.Execute(purchase));
+                var receipt = phone.Shown<TransactionHistoryDetailViewModel>();
+                Assert.True(receipt.IsUIElementVisible);
+                phone.Run(() => receipt.OKCommand.Execute());
+                return (receipt.Transaction.Reference, Assert.Single(receipt.TransactionItems).Name);
+            }).ToList();
+            Assert.Equal(sales.OrderBy(s => s.Reference), receipts.OrderBy(r => r.Reference));
+        }
 
-            Pay(runner, "PaymentECard", sale);
-            Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+        [Fact]
+        public void E9_CompleteAndRecordThePayment_M1_TwoSalesInARowAreOnThisPhoneAndASecondOne()
+        {
+            var phone = new SignedInApp();
+            var runner = phone.Runner;
+            Fund1Card(runner, 200m);
+            _store.List(User, "transactions").Clear(); // only these sales, not those other jobs left on the shared servers
+            var sales = new[] { (NewSale(60m, "Unleaded 95"), "Unleaded 95"), (NewSale(40m, "Diesel 50"), "Diesel 50") };
 
-            ShowsSuccess(runner);
-            Assert.Equal("Succeeded", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
-            var stored = Await(runner, () => Resolve<ITransactionRepository>(runner).GetTransactionsAsync());
-            Assert.Contains(stored, t => t.Reference == sale);
+            foreach (var (sale, _) in sales)
+            {
+                Pay(runner, "PaymentECard", sale);
+                Tap(runner, ((PaymentECardViewModel)runner.TopPage.BindingContext).PayWithECardCommand);
+                ShowsSuccess(runner);
+                Assert.Equal("Succeeded", Recorded(sale).Get("Transaction").Str("PaymentStatus"));
+            }
+
+            Open(runner, "/FlyoutPageView/NavigationPage/DashboardView");
+            HistoryHolds(phone, sales);
+            HistoryHolds(new SignedInApp(), sales);
         }
 
         [Fact]

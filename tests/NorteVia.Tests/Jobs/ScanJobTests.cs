@@ -260,11 +260,16 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E4_ChooseALoyaltyCardToEarnOn()
         {
-            var runner = new SignedInApp().Runner;
-            runner.Run(() => ((NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService))).CreateAsync("6001777788889999", "Clubcard"));
+            var runner = new SignedInApp(("scan-and-pay-flow-under-construction", false)).Runner;
             var options = AtPaymentOptions(runner, NewSale(400m));
+            var voucher = options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher);
+            // With no loyalty card there is nothing to choose: the fuel sale goes straight to the vouchers.
+            Tap(runner, options.PaymentOptionTappedCommand, voucher);
+            Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+            runner.Run(() => ((NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService))).CreateAsync("6001777788889999", "Clubcard"));
 
-            Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.Voucher));
+            Tap(runner, options.PaymentOptionTappedCommand, voucher);
             var loyalty = Vm<PaymentLoyaltySelectionViewModel>(runner);
             Assert.False(loyalty.DisplayLoyaltyEarnDisclaimer);
             var card = loyalty.CardList.OfType<NorteVia.Core.Models.LoyaltySelection>().Single(c => c.Title == "Clubcard");

@@ -180,6 +180,11 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("R 123.45", eCard.Balance);
             Assert.True(eCard.ShowListView);
             Assert.Contains(eCard.TransactionHistoryResults, t => t.Amount == "-R10.00");
+
+            // A second phone shows the same 1card.
+            var onTheNewPhone = OpenWallet();
+            TapTile(onTheNewPhone, "WalletECard");
+            Assert.Equal("R 123.45", ViewModel<WalletECardViewModel>(onTheNewPhone).Balance);
         }
 
         [Fact]
@@ -192,7 +197,8 @@ namespace NorteVia.Tests.Jobs
 
             TopUp(runner, t => t.DebitCreditCardSelectCommand, "150");
 
-            Assert.IsType<PaymentResult>(runner.TopPage);
+            Assert.IsType<TransactionHistory>(runner.TopPage);
+            Assert.IsType<WalletECard>(runner.TopPage.Navigation.NavigationStack[^2]);
             var paid = PaidTopUp(Me, 150m);
             Assert.Contains($"masterpass: checkout {paid["Reference"]}", PhoneState.Requests);
         }
@@ -200,8 +206,9 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void D4_TopUpMy1CardWithAVoucher()
         {
-            var runner = OpenWallet();
+            var runner = OpenWallet(("e-card-top-up-v-1-enabled", true));
             TapTile(runner, "WalletECard");
+            CardOf(Me, "Wallet")["Balance"] = 100m;
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
             var topUp = ViewModel<WalletECardTopUpViewModel>(runner);
             var voucher = NewVoucher("VirtualWallet", 200m);
@@ -210,6 +217,7 @@ namespace NorteVia.Tests.Jobs
 
             Assert.True(_store.Vouchers[voucher]["Registered"].GetValue<bool>());
             Assert.IsType<WalletECard>(runner.TopPage);
+            Assert.Equal("R 300.00", ViewModel<WalletECardViewModel>(runner).Balance);
         }
 
         [Fact]
@@ -324,8 +332,25 @@ namespace NorteVia.Tests.Jobs
 
             TopUp(runner, t => t.DebitCreditCardSelectCommand, "40");
 
-            Assert.IsType<PaymentResult>(runner.TopPage);
+            Assert.IsType<TransactionHistory>(runner.TopPage);
+            Assert.IsType<NorteVia.Views.Wallet.FuelCard.WalletFuelOnly>(runner.TopPage.Navigation.NavigationStack[^2]);
             PaidTopUp(Me, 40m);
+            Assert.Equal(_fuelBalance + 40m, CardOf(Me, "FuelOnly")["Balance"].GetValue<decimal>());
+        }
+
+        [Fact]
+        public void D7_TopUpMyFuelCardWithAVoucher()
+        {
+            var runner = OpenWallet(("wallet-fuel-card", true));
+            TapTile(runner, "WalletFuelOnly");
+            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+            var voucher = NewVoucher("Fuel", 50m);
+
+            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = voucher; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<NorteVia.Views.Wallet.FuelCard.WalletFuelOnly>(runner.TopPage);
+            Assert.Equal("R " + (_fuelBalance + 50m).ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), ViewModel<WalletFuelOnlyViewModel>(runner).Balance);
         }
 
         [Fact]
