@@ -207,6 +207,7 @@ namespace NorteVia
                             pathToGoToOnLoginSuccess = "/FlyoutPageView/NavigationPage/DashboardView/Promotions";
                             break;
                         case "click-and-collect":
+                            Container.Resolve<IConvenienceStateService>().SetSelectedServiceType(Common.Enums.Convenience.ServiceType.Collection);
                             pathToGoToOnLoginSuccess = "/FlyoutPageView/NavigationPage/DashboardView/SiteSelection";
                             break;
                     }

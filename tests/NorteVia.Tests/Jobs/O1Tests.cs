@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using NorteVia.Host;
+using NorteVia.ViewModels.Convenience;
 using NorteVia.ViewModels.LoginOrRegister;
 using NorteVia.Views;
 using NorteVia.Views.LoginOrRegister;
@@ -31,6 +32,14 @@ namespace NorteVia.Tests.Jobs
             });
 
             Assert.IsType<Promotions>(runner.TopPage);
+        }
+
+        [Fact]
+        public void O1_ClickAndCollectLinkOpensSiteSelectionForCollection()
+        {
+            using var app = new SignedInApp(new Uri("comengenoilconsumerapp://fuelapp.example/goto?page=click-and-collect"), null);
+
+            Assert.True(app.Shown<SiteSelectionViewModel>().IsCurrentServiceTypeCollection);
         }
     }
 }
