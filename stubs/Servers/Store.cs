@@ -16,7 +16,7 @@ namespace Servers
         public JsonObject Seed { get; }
         /// <summary>Per user (by e-mail), named lists of records: "vehicles", "drivers", "beneficiaries", ...</summary>
         public Dictionary<string, Dictionary<string, List<JsonObject>>> Users { get; } = new(StringComparer.OrdinalIgnoreCase);
-        /// <summary>Sign-in accounts by e-mail (email, given_name, family_name, phone_number, idp, sub).</summary>
+        /// <summary>Sign-in accounts by e-mail, an account without one by its subject (email, given_name, family_name, phone_number, idp, sub).</summary>
         public Dictionary<string, JsonObject> Accounts { get; } = new(StringComparer.OrdinalIgnoreCase);
         /// <summary>The phone's account: the one the sign-in page signs in.</summary>
         public string PhoneAccount { get; set; }
@@ -30,7 +30,7 @@ namespace Servers
         public Store(string seedJson)
         {
             Seed = JsonNode.Parse(seedJson).AsObject();
-            foreach (var account in Seed.Arr("accounts")) Accounts[account.Str("email")] = account.DeepClone().AsObject();
+            foreach (var account in Seed.Arr("accounts")) Accounts[account.Str("email") ?? account.Str("sub")] = account.DeepClone().AsObject();
             PhoneAccount = Seed.Str("phoneAccount");
             foreach (var card in Seed.Arr("cards")) Cards[card.Str("Token")] = card.DeepClone().AsObject();
             foreach (var voucher in Seed.Arr("vouchers")) Vouchers[voucher.Str("VoucherNumber")] = voucher.DeepClone().AsObject();
@@ -49,6 +49,15 @@ namespace Servers
                 return list;
             }
         }
+
+        /// <summary>The sign-in account under that key (its e-mail, else its subject), looked up under the lock; null when there is none.</summary>
+        public JsonObject Account(string key) { lock (Lock) return Accounts.GetValueOrDefault(key ?? ""); }
+
+        /// <summary>A copy of the user's named list, taken under the lock its writes take, to read while others write.</summary>
+        public List<JsonObject> Read(string email, string name) => Read(List(email, name));
+
+        /// <summary>A copy of the records (cards, vouchers, accounts ...), taken under the lock their writes take.</summary>
+        public List<T> Read<T>(IEnumerable<T> items) { lock (Lock) return items.ToList(); }
 
         /// <summary>Adds the record or replaces the one with the same key.</summary>
         public void Upsert(List<JsonObject> list, JsonObject item, Func<JsonObject, string> key)

@@ -114,6 +114,24 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void A2_AnAccountWithoutEmailLandsOnNoAccess()
+        {
+            NewPhone();
+            var phoneAccount = Store.PhoneAccount;
+            // The seeded social sign-in that shares no e-mail, known by its subject.
+            Store.PhoneAccount = "e8f9a0b1-3c4d-4e5f-8a6b-7c8d9e0f1a2b";
+            try
+            {
+                using var app = new SignedInApp();
+                Assert.IsType<NoAccess>(app.TopPage);
+            }
+            finally
+            {
+                Store.PhoneAccount = phoneAccount;
+            }
+        }
+
+        [Fact]
         public void A3_RestartSignsInSilently_ResumeAsksForTheFingerprint()
         {
             var runner = StartAndSignIn();
