@@ -43,14 +43,26 @@ namespace Servers
             {
                 var driver = x.Get("DriverCreateRequest") ?? x;
                 var driverEmail = driver.Str("DriverEmail")?.Trim().ToLowerInvariant() ?? "";
-                driver["DriverUserId"] = store.Accounts.TryGetValue(driverEmail, out var account) ? account.Str("sub")
+                lock (store.Lock) driver["DriverUserId"] = store.Accounts.TryGetValue(driverEmail, out var account) ? account.Str("sub")
                     : new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(driverEmail))).ToString();
             });
             Keep("/transactions/ratings", "transactionRatings", x => x.Str("TransactionReference") ?? x.Str("TransactionId"));
             Keep("/convenience/reversals", "reversals", x => x.Str("TransactionId"));
             Keep("/beneficiaries", "beneficiaries", x => x.Str("Email") ?? x.Str("Id"));
-            Keep("/banners/interactions", "bannerInteractions", x => x.Str("BannerId"));
             Keep("/loyalty/cards/earn", "loyaltyEarns", x => null);
+            // A banner interaction updates only the flags sent (a null flag records nothing), so a dismissal keeps an earlier click.
+            api.MapPost("/banners/interactions", async (HttpRequest r) =>
+            {
+                var interactions = store.List(Identity.UserEmail(r), "bannerInteractions");
+                foreach (var sent in (await Store.BodyAsync(r)).Items())
+                    lock (store.Lock)
+                    {
+                        var record = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == sent.Str("BannerId"))?.DeepClone() ?? new JsonObject();
+                        foreach (var field in sent.Where(f => f.Value != null)) record[field.Key] = field.Value.DeepClone();
+                        store.Upsert(interactions, record, x => x.Str("BannerId"));
+                    }
+                return Results.Ok();
+            });
 
             api.MapPost("/transactions", async (HttpRequest r) =>
             {
@@ -65,33 +77,33 @@ namespace Servers
                 return Results.Ok();
             });
             api.MapPost("/transactions/with-detail/search", async (HttpRequest r) =>
-                Store.Since(store.List(Identity.UserEmail(r), "transactions"), (await Store.BodyAsync(r)).Date("LastSynced")));
+                Store.Since(store.Read(Identity.UserEmail(r), "transactions"), (await Store.BodyAsync(r)).Date("LastSynced")));
             api.MapPost("/transactions/history", async (HttpRequest r) =>
             {
                 var email = Identity.UserEmail(r);
                 var request = await Store.BodyAsync(r);
                 var type = request.Str("FigmentTransactionType");
-                return store.List(request.Str("Email") ?? email, "walletHistory").AsEnumerable().Reverse()
+                return store.Read(request.Str("Email") ?? email, "walletHistory").AsEnumerable().Reverse()
                     .Where(h => type == null || type == "All" || h.Str("FigmentTransactionType") == type)
                     .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
             });
             api.MapPost("/vehicles/search", async (HttpRequest r) =>
             {
                 var filter = await Store.BodyAsync(r);
-                return Store.Since(store.List(Identity.UserEmail(r), "vehicles"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+                return Store.Since(store.Read(Identity.UserEmail(r), "vehicles"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
-            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) => Store.Since(store.List(Identity.UserEmail(r), "logbookEntries"), Store.ParseDate(sinceDate)));
+            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) => Store.Since(store.Read(Identity.UserEmail(r), "logbookEntries"), Store.ParseDate(sinceDate)));
             api.MapGet("/notifications", (HttpRequest r, string sinceDate) =>
-                Store.Since(seed.Arr("notifications").Concat(store.List(Identity.UserEmail(r), "notifications")), Store.ParseDate(sinceDate), false));
+                Store.Since(seed.Arr("notifications").Concat(store.Read(Identity.UserEmail(r), "notifications")), Store.ParseDate(sinceDate), false));
             api.MapGet("/notify-me", (HttpRequest r, double latitude, double longitude) =>
-                store.List(Identity.UserEmail(r), "notifyMe").Any(n => Json.Distance(n.Dbl("Latitude") ?? 0, n.Dbl("Longitude") ?? 0, latitude, longitude) <= (double)seed.Dec("NotifyMeRadiusInMeters")));
+                store.Read(Identity.UserEmail(r), "notifyMe").Any(n => Json.Distance(n.Dbl("Latitude") ?? 0, n.Dbl("Longitude") ?? 0, latitude, longitude) <= (double)seed.Dec("NotifyMeRadiusInMeters")));
             api.MapPost("/notify-me", (HttpRequest r, double latitude, double longitude) =>
             {
                 store.Upsert(store.List(Identity.UserEmail(r), "notifyMe"), new JsonObject { ["Latitude"] = latitude, ["Longitude"] = longitude }, x => null);
                 return Results.Ok();
             });
             api.MapPost("/drivers/search", async (HttpRequest r) =>
-                Store.Since(store.List(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate"))
+                Store.Since(store.Read(Identity.UserEmail(r), "drivers"), (await Store.BodyAsync(r)).Date("SinceDate"))
                     .Select(d => d.Get("DriverCreateRequest")?.DeepClone() ?? d.DeepClone()).ToList());
 
             // The user's own details live on the sign-in account, so a changed name reaches the next tokens.
@@ -106,7 +118,7 @@ namespace Servers
             api.MapGet("/users/licence", (HttpRequest r, string email) =>
             {
                 Identity.UserEmail(r);
-                return store.Accounts.TryGetValue(email ?? "", out var a) && a.Str("DriversLicenseNumber") != null
+                lock (store.Lock) return store.Accounts.TryGetValue(email ?? "", out var a) && a.Str("DriversLicenseNumber") != null
                     ? new[] { new JsonObject { ["DriversLicenseNumber"] = a.Str("DriversLicenseNumber"), ["DriversLicenseExpiryDate"] = a.Get("DriversLicenseExpiryDate")?.DeepClone(), ["Email"] = a.Str("email") } }
                     : Array.Empty<JsonObject>();
             });
@@ -122,7 +134,7 @@ namespace Servers
             api.MapGet("/users/exists", (HttpRequest r, string email) =>
             {
                 Identity.UserEmail(r);
-                return store.Accounts.ContainsKey(email ?? "") ? Results.Ok() : throw new ApiException(404, "NoUser", $"{email} does not exist");
+                lock (store.Lock) return store.Accounts.ContainsKey(email ?? "") ? Results.Ok() : throw new ApiException(404, "NoUser", $"{email} does not exist");
             });
             api.MapPost("/users/cellphones/validate", async (HttpRequest r) =>
             {
@@ -130,7 +142,7 @@ namespace Servers
                 string last9(string n) => new string((n ?? "").Where(char.IsDigit).ToArray()) is var d && d.Length >= 9 ? d[^9..] : d;
                 return (await Store.BodyAsync(r)).AsArray().Select(n => n.ToString()).Select(number =>
                 {
-                    var a = store.Accounts.Values.FirstOrDefault(x => last9(x.Str("phone_number")) == last9(number) && last9(number) != "");
+                    var a = store.Read(store.Accounts.Values).FirstOrDefault(x => last9(x.Str("phone_number")) == last9(number) && last9(number) != "");
                     return new JsonObject { ["IsValid"] = a != null, ["Email"] = a?.Str("email"), ["CellphoneNumber"] = number };
                 }).ToList();
             });
@@ -221,7 +233,7 @@ namespace Servers
             {
                 var email = Identity.UserEmail(r);
                 var request = await Store.BodyAsync(r);
-                var order = store.List(email, "orders").FirstOrDefault(o => o.Str("TransactionId") == request.Str("TransactionId"));
+                var order = store.Read(email, "orders").FirstOrDefault(o => o.Str("TransactionId") == request.Str("TransactionId"));
                 if (order == null) return new JsonObject { ["ResponseCode"] = "InvalidRequest", ["ResponseMessage"] = "no such order" };
                 var status = Fdl.Status(store, order.Str("Reference"), null).Str("Status");
                 if (status != "Paid") return new JsonObject { ["ResponseCode"] = "PaymentFailed", ["ResponseMessage"] = $"transaction is {status}" };
@@ -243,7 +255,7 @@ namespace Servers
             });
             api.MapGet("/convenience/orders", (HttpRequest r, string galdeTiaTransactionId, int skip, int take) =>
             {
-                var orders = store.List(Identity.UserEmail(r), "orders").Where(o => o.Str("GaldetiaTransactionId") != null
+                var orders = store.Read(Identity.UserEmail(r), "orders").Where(o => o.Str("GaldetiaTransactionId") != null
                     && (string.IsNullOrEmpty(galdeTiaTransactionId) || string.Equals(o.Str("GaldetiaTransactionId"), galdeTiaTransactionId, StringComparison.OrdinalIgnoreCase)))
                     .OrderByDescending(o => o.Date("CreatedUtc")).ToList();
                 return Page(orders.Select(o => RetailTransaction(o)), orders.Count, skip, take);
@@ -268,7 +280,7 @@ namespace Servers
 
             api.MapPost("/transactions/ratings/search", async (HttpRequest r) =>
             {
-                var ratings = store.List(Identity.UserEmail(r), "transactionRatings");
+                var ratings = store.Read(Identity.UserEmail(r), "transactionRatings");
                 return (await Store.BodyAsync(r)).Items().SelectMany(f => ratings.Where(x =>
                     (f.Str("TransactionReference") != null && x.Str("TransactionReference") == f.Str("TransactionReference")) ||
                     (f.Str("TransactionId") != null && x.Str("TransactionId") == f.Str("TransactionId")) ||
@@ -277,7 +289,7 @@ namespace Servers
             api.MapPost("/beneficiaries/search", async (HttpRequest r) =>
             {
                 var filter = await Store.BodyAsync(r);
-                return Store.Since(store.List(Identity.UserEmail(r), "beneficiaries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+                return Store.Since(store.Read(Identity.UserEmail(r), "beneficiaries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
 
             // Banners: valid ones for the app version, without those the user dismissed.
@@ -286,7 +298,7 @@ namespace Servers
                 var email = Identity.UserEmail(r);
                 var request = await Store.BodyAsync(r);
                 var filter = request.Get("Filter");
-                var dismissed = store.List(email, "bannerInteractions").Where(i => i.Bool("IsDismissed")).Select(i => i.Str("BannerId")).ToHashSet();
+                var dismissed = store.Read(email, "bannerInteractions").Where(i => i.Bool("IsDismissed")).Select(i => i.Str("BannerId")).ToHashSet();
                 var now = DateTime.UtcNow;
                 return Store.Since(seed.Arr("banners"), filter.Date("LastSynced"), false)
                     .Where(b => !filter.Bool("ExcludeInvalidBanners") || (b.Date("ValidFromUtc") <= now && now <= b.Date("ValidToUtc")))
@@ -344,7 +356,7 @@ namespace Servers
             {
                 var request = await Store.BodyAsync(r);
                 var filter = request.Get("Filter");
-                return Store.Since(store.List(Identity.UserEmail(r), "competitionEntries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"))
+                return Store.Since(store.Read(Identity.UserEmail(r), "competitionEntries"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"))
                     .Where(e => filter.Str("CompetitionId") == null || e.Str("CompetitionId") == filter.Str("CompetitionId"))
                     .OrderByDescending(e => e.Date("CreatedDate"))
                     .Skip((int)request.Dec("Skip")).Take(request.Get("Take") == null ? int.MaxValue : (int)request.Dec("Take")).ToList();
@@ -368,7 +380,7 @@ namespace Servers
 
             // Loyalty.
             api.MapGet("/loyalty/vendors", (HttpRequest r, string sinceDate) => { Identity.UserEmail(r); return Store.Since(seed.Arr("loyaltyVendors"), Store.ParseDate(sinceDate)); });
-            api.MapGet("/loyalty/user-vendors", (HttpRequest r, string sinceDate) => Store.Since(store.List(Identity.UserEmail(r), "userLoyaltyVendors"), Store.ParseDate(sinceDate)));
+            api.MapGet("/loyalty/user-vendors", (HttpRequest r, string sinceDate) => Store.Since(store.Read(Identity.UserEmail(r), "userLoyaltyVendors"), Store.ParseDate(sinceDate)));
             api.MapPost("/loyalty/user-vendors", async (HttpRequest r) =>
             {
                 var email = Identity.UserEmail(r);
@@ -388,7 +400,7 @@ namespace Servers
             api.MapGet("/loyalty/cards/tokens", (HttpRequest r, string rrn) =>
             {
                 var email = Identity.UserEmail(r);
-                var tokens = store.Cards.Values.Where(c => c.Str("Owner") == email && (rrn == null || c.Bool("CanEarn")));
+                var tokens = store.Read(store.Cards.Values).Where(c => c.Str("Owner") == email && (rrn == null || c.Bool("CanEarn")));
                 return tokens.Select(c => new JsonObject
                 {
                     ["Token"] = c.Str("Token"), ["TokenType"] = c.Str("TokenType") ?? c.Str("CardType"), ["Issuer"] = c.Str("Issuer"), ["Status"] = "Active", ["RegisterDate"] = c.Str("RegisterDate"),
@@ -400,7 +412,7 @@ namespace Servers
                 var request = await Store.BodyAsync(r);
                 if (!request.Bool("AgreedTC")) return new JsonObject { ["UiError"] = "Please accept the terms and conditions." };
                 var loyalty = seed.Get("lanvofenLoyalty");
-                var card = store.Cards.Values.FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == loyalty.Str("CardType"));
+                var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == loyalty.Str("CardType"));
                 if (card == null)
                 {
                     var token = store.NewNumber();
@@ -470,7 +482,7 @@ namespace Servers
         };
 
         static JsonObject Order(Store store, string email, string galdeTiaTransactionId)
-            => store.List(email, "orders").FirstOrDefault(o => string.Equals(o.Str("GaldetiaTransactionId"), galdeTiaTransactionId, StringComparison.OrdinalIgnoreCase))
+            => store.Read(email, "orders").FirstOrDefault(o => string.Equals(o.Str("GaldetiaTransactionId"), galdeTiaTransactionId, StringComparison.OrdinalIgnoreCase))
                 ?? throw new ApiException(404, "TransactionNotFound", $"no order {galdeTiaTransactionId}");
 
         /// <summary>
@@ -537,7 +549,7 @@ namespace Servers
         }
 
         static JsonObject Account(Store store, string email)
-            => store.Accounts.TryGetValue(email, out var a) ? a : throw new ApiException(404, "NoUser", $"{email} does not exist");
+            => store.Account(email) ?? throw new ApiException(404, "NoUser", $"{email} does not exist");
 
         static JsonObject Competition(JsonObject seed, string id)
             => seed.Arr("competitions").FirstOrDefault(c => c.Str("Id") == id) ?? throw new ApiException(404, "CompetitionNotFound", $"no competition {id}");

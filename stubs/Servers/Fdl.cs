@@ -45,7 +45,7 @@ namespace Servers
             });
             fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) =>
             {
-                var history = store.List(email, "walletHistory");
+                var history = store.Read(email, "walletHistory");
                 return new JsonObject
                 {
                     ["Total"] = history.Count,
@@ -194,7 +194,7 @@ namespace Servers
         static JsonObject WalletCard(Store store, string email, string walletType)
         {
             var type = walletType?.Contains("Fuel", StringComparison.OrdinalIgnoreCase) == true ? "FuelOnly" : "Wallet";
-            var card = store.Cards.Values.FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
+            var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
             if (card != null) return card;
             card = NewCard(store, type);
             card["Owner"] = email;
@@ -215,7 +215,7 @@ namespace Servers
         public static JsonObject RegisterCard(Store store, string cardNumber)
         {
             if (string.IsNullOrEmpty(cardNumber)) return Card(NewCard(store, "Wallet"));
-            var card = store.Cards.Values.FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
+            var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
             return Card(card);
         }
 
@@ -241,7 +241,7 @@ namespace Servers
         public static JsonObject Balances(Store store, IEnumerable<string> tokens, string email)
         {
             var balances = new JsonArray();
-            foreach (var token in tokens)
+            foreach (var token in tokens) lock (store.Lock)
             {
                 if (store.Cards.TryGetValue(token, out var card))
                 {

@@ -137,7 +137,7 @@ namespace NorteVia.Tests.Jobs
             // The interaction is sent without waiting for the answer.
             var store = ServersApp.StoreOf(_servers.Servers);
             var interactions = store.List("thandi.mokoena@example.com", "bannerInteractions");
-            Assert.True(SpinWait.SpinUntil(() => { lock (store.Lock) return interactions.Any(i => i.Str("BannerId") == promotion.Banner.Id.ToString() && i.Bool("IsDismissed")); }, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { lock (store.Lock) return interactions.Any(i => i.Str("BannerId") == promotion.Banner.Id.ToString() && i.Bool("IsDismissed") && i.Bool("HasClicked")); }, 5000));
         }
 
         [Fact]
