@@ -98,7 +98,7 @@ namespace NorteVia.Tests.Jobs
         [InlineData(nameof(DashboardViewModel.ShowStationFinderPageCommand), typeof(StationFinder_deprecated))]
         public void B2_DashboardTileOpensItsPage(string tileCommand, Type page)
         {
-            using var app = new SignedInApp();
+            using var app = new SignedInApp(("station-finder-v-2", false), ("convenience-click-and-deliver-enabled-under-construction", false));
             var command = (DelegateCommand)typeof(DashboardViewModel).GetProperty(tileCommand).GetValue(app.Dashboard);
 
             app.Run(() => command.Execute());

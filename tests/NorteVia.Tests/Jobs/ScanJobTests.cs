@@ -125,7 +125,7 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void E1_ScanToPayOnTheNewPaymentPage()
         {
-            var runner = new SignedInApp(("scan-and-pay-flow-under-construction", true)).Runner;
+            var runner = new SignedInApp(("scan-and-pay-flow-under-construction", true), ("payment-flow-get-eligible-loyalty-cards-from-server-side", false)).Runner;
             var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
             runner.Run(() => cards.CreateAsync("6001777788889999", "Clubcard"));
             runner.Run(() => cards.CreateAsync("6009876500002222", "Lanvofen"));
