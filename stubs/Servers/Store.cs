@@ -56,7 +56,7 @@ namespace Servers
         /// <summary>A copy of the user's named list, taken under the lock its writes take, to read while others write.</summary>
         public List<JsonObject> Read(string email, string name) => Read(List(email, name));
 
-        /// <summary>A copy of the records (cards, vouchers, accounts ...), taken under the lock their writes take.</summary>
+        /// <summary>A copy of the records (cards, accounts ...), taken under the lock their writes take.</summary>
         public List<T> Read<T>(IEnumerable<T> items) { lock (Lock) return items.ToList(); }
 
         /// <summary>Adds the record or replaces the one with the same key.</summary>
