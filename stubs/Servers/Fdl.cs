@@ -46,7 +46,7 @@ namespace Servers
             });
             fdl.MapGet("/users/{email}/history", (string email, string limitStart, string limitQty) =>
             {
-                var history = store.List(email, "walletHistory");
+                var history = store.Read(email, "walletHistory");
                 return new JsonObject
                 {
                     ["Total"] = history.Count,
@@ -195,7 +195,7 @@ namespace Servers
         static JsonObject WalletCard(Store store, string email, string walletType)
         {
             var type = walletType?.Contains("Fuel", StringComparison.OrdinalIgnoreCase) == true ? "FuelOnly" : "Wallet";
-            var card = store.Cards.Values.FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
+            var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
             if (card != null) return card;
             card = NewCard(store, type);
             card["Owner"] = email;
@@ -216,7 +216,7 @@ namespace Servers
         public static JsonObject RegisterCard(Store store, string cardNumber, string email = null)
         {
             if (string.IsNullOrEmpty(cardNumber)) return Card(string.IsNullOrEmpty(email) ? NewCard(store, "Wallet") : WalletCard(store, email, "Wallet"));
-            var card = store.Cards.Values.FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
+            var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("CardNumber") == cardNumber) ?? throw new ApiException(400, "InvalidCard", "unknown card number");
             return Card(card);
         }
 
@@ -253,7 +253,7 @@ namespace Servers
         public static JsonObject Balances(Store store, IEnumerable<string> tokens, string email)
         {
             var balances = new JsonArray();
-            foreach (var token in tokens)
+            foreach (var token in tokens) lock (store.Lock)
             {
                 if (store.Cards.TryGetValue(token, out var card))
                 {

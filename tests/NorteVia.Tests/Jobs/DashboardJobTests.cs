@@ -100,7 +100,7 @@ namespace NorteVia.Tests.Jobs
         [InlineData(nameof(DashboardViewModel.ShowStationFinderPageCommand), typeof(StationFinder_deprecated))]
         public void B2_DashboardTileOpensItsPage(string tileCommand, Type page)
         {
-            using var app = new SignedInApp();
+            using var app = new SignedInApp(("station-finder-v-2", false), ("convenience-click-and-deliver-enabled-under-construction", false));
             var command = (DelegateCommand)typeof(DashboardViewModel).GetProperty(tileCommand).GetValue(app.Dashboard);
 
             app.Run(() => command.Execute());
@@ -139,7 +139,7 @@ namespace NorteVia.Tests.Jobs
             // The interaction is sent without waiting for the answer.
             var store = ServersApp.StoreOf(_servers.Servers);
             var interactions = store.List("thandi.mokoena@example.com", "bannerInteractions");
-            Assert.True(SpinWait.SpinUntil(() => { lock (store.Lock) return interactions.Any(i => i.Str("BannerId") == promotion.Banner.Id.ToString() && i.Bool("IsDismissed")); }, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { lock (store.Lock) return interactions.Any(i => i.Str("BannerId") == promotion.Banner.Id.ToString() && i.Bool("IsDismissed") && i.Bool("HasClicked")); }, 5000));
         }
 
         [Fact]
