@@ -88,6 +88,8 @@ namespace Phone
     {
         Timer _timer;
 
+        public override bool SystemEnabled => !PhoneState.RemoveAnimations;
+
         protected override void EnableTimer()
             => _timer = new Timer(_ => PhoneMainThread.BeginInvoke(() => SendSignals()), null, 16, 16);
 

@@ -44,6 +44,9 @@ namespace Phone
         /// <summary>Whether the phone has Google's services (Play services); the host tells the app at start, as MainActivity does.</summary>
         public static bool HasGoogleServices { get; set; } = true;
 
+        /// <summary>The accessibility setting "Remove animations": animations then jump to their end at once.</summary>
+        public static bool RemoveAnimations { get; set; }
+
         /// <summary>The picture the camera takes (a PNG/JPEG file's bytes); null when the user cancels.</summary>
         public static byte[] CameraPicture { get; set; }
 

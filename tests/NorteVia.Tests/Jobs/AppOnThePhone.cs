@@ -40,6 +40,8 @@ namespace NorteVia.Tests.Jobs
             PhoneState.DialogsShown.Clear();
             PhoneState.Requests.Clear();
             PhoneState.CardDeclined = false;
+            // As phones that run UI tests are set up: animations jump to their end.
+            PhoneState.RemoveAnimations = true;
             PhoneState.HasGoogleServices = true;
             LdClient.FlagsFilePath = SignedInApp.DefaultFlagsFile;
         }
