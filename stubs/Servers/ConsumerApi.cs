@@ -47,8 +47,8 @@ namespace Servers
             {
                 var driver = x.Get("DriverCreateRequest") ?? x;
                 var driverEmail = driver.Str("DriverEmail")?.Trim().ToLowerInvariant() ?? "";
-                lock (store.Lock) driver["DriverUserId"] = store.Accounts.TryGetValue(driverEmail, out var account) ? account.Str("sub")
-                    : new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(driverEmail))).ToString();
+                driver["DriverUserId"] = store.Account(driverEmail)?.Str("sub")
+                    ?? new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(driverEmail))).ToString();
             });
             Keep("/transactions/ratings", "transactionRatings", x => x.Str("TransactionReference") ?? x.Str("TransactionId"));
             Keep("/convenience/reversals", "reversals", x => x.Str("TransactionId"));
@@ -146,7 +146,7 @@ namespace Servers
             api.MapGet("/users/licence", (HttpRequest r, string email) =>
             {
                 Identity.UserEmail(r);
-                lock (store.Lock) return store.Accounts.TryGetValue(email ?? "", out var a) && a.Str("DriversLicenseNumber") != null
+                return store.Account(email) is JsonObject a && a.Str("DriversLicenseNumber") != null
                     ? new[] { new JsonObject { ["DriversLicenseNumber"] = a.Str("DriversLicenseNumber"), ["DriversLicenseExpiryDate"] = a.Get("DriversLicenseExpiryDate")?.DeepClone(), ["Email"] = a.Str("email") } }
                     : Array.Empty<JsonObject>();
             });
@@ -162,7 +162,7 @@ namespace Servers
             api.MapGet("/users/exists", (HttpRequest r, string email) =>
             {
                 Identity.UserEmail(r);
-                lock (store.Lock) return store.Accounts.ContainsKey(email ?? "") ? Results.Ok() : throw new ApiException(404, "NoUser", $"{email} does not exist");
+                return store.Account(email) != null ? Results.Ok() : throw new ApiException(404, "NoUser", $"{email} does not exist");
             });
             api.MapPost("/users/cellphones/validate", async (HttpRequest r) =>
             {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using NorteVia.Core.Maps.Models;
 using NorteVia.Host;
@@ -9,7 +8,6 @@ using NorteVia.ViewModels;
 using NorteVia.ViewModels.StationFinder;
 using NorteVia.ViewModels.StationFinder.StationFinderControls;
 using Phone;
-using Servers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
