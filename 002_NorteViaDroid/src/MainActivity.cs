@@ -17,13 +17,15 @@ namespace NorteVia.Droid
 {
     /// <summary>
     /// The app's one activity (declared in AndroidManifest.xml): starts Xamarin.Forms, the packages and the
-    /// shared App with the Droid services, keeps the services the push services read, and hands the
-    /// MasterPass and permission results on. FormsAppCompatActivity hands app links to App.
+    /// shared App with the Droid services, asks for the notification permission on Android 13+, keeps the
+    /// services the push services read, and hands the MasterPass and permission results on.
+    /// FormsAppCompatActivity hands app links to App.
     /// </summary>
     public class MainActivity : FormsAppCompatActivity
     {
         public const string CHANNEL_ID = "nortevia_notifications";
         private const int MasterPassRequestCode = 101;
+        private const int PostNotificationsRequestCode = 102;
 
         public static IFeatureService FeatureService { get; private set; }
         public static IAnalyticsService AnalyticsService { get; private set; }
@@ -42,6 +44,8 @@ namespace NorteVia.Droid
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
             CrossFingerprint.SetCurrentActivityResolver(() => CrossCurrentActivity.Current.Activity);
             NotificationManager.FromContext(this).CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "NorteVia", NotificationImportance.Default));
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
+                RequestPermissions(new[] { Android.Manifest.Permission.PostNotifications }, PostNotificationsRequestCode);
 
             _app = new App(new AndroidInitializer());
             _app.Container.Resolve<IPreferences>().Set(ApplicationPreferences.Keys.UserHasGoogleServices,

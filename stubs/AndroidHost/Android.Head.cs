@@ -1,7 +1,7 @@
 // Stand-in for the Mono.Android types only the Android head (002) uses: Android.App, the content provider,
-// permissions, resources and assets, Webkit, Util.Log, the resource-id fix-up and Xamarin.Android.Net's handler. Plain
-// stand-in: no Java runs on this machine, so no activity, service or notification is ever made; every body
-// returns a default.
+// permissions (and Manifest.Permission's names), Build.VERSION, resources and assets, Webkit, Util.Log, the
+// resource-id fix-up and Xamarin.Android.Net's handler. Plain stand-in: no Java runs on this machine, so no
+// activity, service or notification is ever made; every body returns a default.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -20,6 +20,7 @@ namespace Android.App
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults) { }
 		public virtual void FinishAffinity () { }
 		public virtual void StartActivityForResult (Intent intent, int requestCode) { }
+		public void RequestPermissions (string[] permissions, int requestCode) { }
 		public void RunOnUiThread (Action action) { }
 	}
 
@@ -82,6 +83,17 @@ namespace Android.App
 		public static NotificationManager FromContext (Context context) => null;
 		public virtual void Notify (int id, Notification notification) { }
 		public virtual void CreateNotificationChannel (NotificationChannel channel) { }
+	}
+}
+
+namespace Android
+{
+	public sealed class Manifest
+	{
+		public sealed class Permission
+		{
+			public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
+		}
 	}
 }
 
@@ -150,7 +162,15 @@ namespace Android.Net
 
 namespace Android.OS
 {
-	public enum BuildVersionCodes { Lollipop = 21 }
+	public enum BuildVersionCodes { Lollipop = 21, Tiramisu = 33 }
+
+	public sealed class Build
+	{
+		public sealed class VERSION
+		{
+			public static BuildVersionCodes SdkInt => 0;
+		}
+	}
 }
 
 namespace Android.Util
