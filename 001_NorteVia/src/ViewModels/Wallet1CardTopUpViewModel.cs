@@ -339,8 +339,8 @@ namespace NorteVia.ViewModels
             if (!RedeemVoucherIsExpanded && !DebitCreditCardIsExpanded)
             {
                 PopUpMessageIsVisible = true;
-                PopUpErrorTitle = USER_ERROR_MESSAGE;
                 ResetTopUpState();
+                PopUpErrorTitle = USER_ERROR_MESSAGE;
                 return;
             }
 

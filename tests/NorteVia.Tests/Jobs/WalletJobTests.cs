@@ -193,7 +193,10 @@ namespace NorteVia.Tests.Jobs
             var runner = OpenWallet(("e-card-top-up-v-1-enabled", false));
             TapTile(runner, "WalletECard");
             runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
-            Assert.IsType<Wallet1CardTopUpViewModel>(runner.TopPage.BindingContext);
+            var choose = ViewModel<Wallet1CardTopUpViewModel>(runner);
+            runner.Run(() => { choose.TopUpCommand.Execute(); return Task.CompletedTask; });
+            Assert.Equal("Please select how you would like to top up your 1card", choose.PopUpErrorTitle);
+            runner.Run(() => { choose.ProceedCommand.Execute(); return Task.CompletedTask; });
 
             TopUp(runner, t => t.DebitCreditCardSelectCommand, "150");
 
