@@ -60,6 +60,10 @@ namespace NorteVia.ViewModels
 
         public async Task LoadVouchersAsync()
         {
+            // A return from WalletVoucherAdd calls OnNavigatedTo twice (the navigation page's Popped
+            // handler, then GoBackAsync); a second load at once would run its UpdateAllAsync
+            // transaction inside the first's on the shared connection, and sqlite-net then throws.
+            if (Loading) return;
             Loading = true;
 
             // The add entry is always the first item, so the list is never empty even when there

@@ -282,6 +282,8 @@ namespace NorteVia.Tests.Jobs
             AddVoucher(runner, vouchers, number);
 
             Assert.IsType<WalletVoucher>(runner.TopPage);
+            Assert.DoesNotContain("Alert: Unable to refresh your voucher balances", PhoneState.DialogsShown);
+            Assert.Equal(75m, vouchers.VoucherList.Single(v => v.VoucherNumber == number).Balance);
             Assert.True(ServersApp.StoreOf(_servers.Servers).Vouchers[number]["Registered"].GetValue<bool>());
             var stored = runner.App.Container.Resolve<NorteVia.Core.Services.Contracts.IVoucherService>().GetVoucherByVoucherNumberAsync(number).Result;
             Assert.Equal(75m, stored.Balance);
