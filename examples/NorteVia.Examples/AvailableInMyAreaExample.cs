@@ -34,7 +34,8 @@ namespace NorteVia.Examples
             Console.WriteLine($"Waiting for a site: {notifyMe.IsSubscribedForNotifyMe(user.Id, -26.1452m, 28.0410m)}");
             await service.SendAvailableInMyAreaNotificationAsync(new AvailableSiteInMyArea { AvailableinMyAreaId = requests.Stored<AvailableInMyArea>().Single().Id, UserId = user.Id, SiteName = "NorteVia Rosebank" });
 
-            Console.WriteLine($"Texted and pushed: {backend.Memory<INotificationRepository>().Stored<Notification>().Single().Message}");
+            var (sms, push) = (backend.Sent.First(), backend.Sent.Last());
+            Console.WriteLine($"Texted {string.Join(", ", sms["recipients"].AsArray())} and pushed to {string.Join(", ", push["tags"].AsArray())}: {backend.Memory<INotificationRepository>().Stored<Notification>().Single().Message}");
             Console.WriteLine($"Still waiting: {notifyMe.IsSubscribedForNotifyMe(user.Id, -26.1452m, 28.0410m)}");
         }
     }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Net.Http;
 using System.Text.Json.Nodes;
+using System.Threading;
 using AutoMapper;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
@@ -107,13 +109,15 @@ namespace NorteVia.Examples
                 ["Competition:LanvofenEmployeeRecipientEmail"] = "competitions@norteVia.example",
             });
             DiagnosticListener.AllListeners.Subscribe(new SentRecorder(backend.Sent, serversUrl + "/notificationservice/api/notifications/"));
+            SentRecorder.Recording.Value = backend.Sent;
             backend.Notifier = new NotificationService(loggers.CreateLogger<NotificationService>(), backend.Configuration);
             return backend;
         }
 
         /// <summary>
         /// What the notification service stand-in accepted from ForExamples' Notifier: the JSON of each send
-        /// (recipients, subject, notificationID, placeholderValues), seen through .NET's HTTP diagnostics.
+        /// (recipients, subject, notificationID, placeholderValues), each message of a batch apart, seen through
+        /// .NET's HTTP diagnostics in the flow (async context) that called ForExamples.
         /// </summary>
         public List<JsonObject> Sent { get; } = new List<JsonObject>();
 
@@ -158,9 +162,12 @@ namespace NorteVia.Examples
 
         public BannerService Banners() => new BannerService(Repo<IUserBannerRepository>(), Repo<IBannerRepository>());
 
-        /// <summary>Keeps the body of each POST to sendUrl that was answered with success.</summary>
+        /// <summary>Keeps the body of each POST to sendUrl made in its Backend's flow that was answered with success.</summary>
         private class SentRecorder : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
         {
+            /// <summary>The Sent list of the Backend whose flow this is.</summary>
+            public static readonly AsyncLocal<List<JsonObject>> Recording = new AsyncLocal<List<JsonObject>>();
+
             private readonly List<JsonObject> _sent;
             private readonly string _sendUrl;
 
@@ -173,10 +180,18 @@ namespace NorteVia.Examples
 
             public void OnNext(KeyValuePair<string, object> e)
             {
-                var response = e.Key == "System.Net.Http.Response" ? e.Value?.GetType().GetProperty("Response")?.GetValue(e.Value) as HttpResponseMessage : null;
-                var request = response?.RequestMessage;
-                if (response?.IsSuccessStatusCode == true && request.Method == HttpMethod.Post && request.RequestUri.ToString().StartsWith(_sendUrl))
-                    lock (_sent) _sent.Add(JsonNode.Parse(request.Content.ReadAsStringAsync().Result).AsObject());
+                // A listener's exception would fail the caller's send, after the server took it.
+                try
+                {
+                    var response = e.Key == "System.Net.Http.Response" ? e.Value?.GetType().GetProperty("Response")?.GetValue(e.Value) as HttpResponseMessage : null;
+                    var request = response?.RequestMessage;
+                    if (Recording.Value == _sent && response?.IsSuccessStatusCode == true && request.Method == HttpMethod.Post && request.RequestUri.ToString().StartsWith(_sendUrl))
+                    {
+                        var body = JsonNode.Parse(request.Content.ReadAsStringAsync().Result);
+                        lock (_sent) _sent.AddRange(body is JsonArray batch ? batch.OfType<JsonObject>() : new[] { body.AsObject() });
+                    }
+                }
+                catch (Exception) { }
             }
 
             public void OnCompleted() { }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Models;
 using NotificationServiceSDK;
@@ -16,10 +17,11 @@ namespace NorteVia.Examples
         public async Task RunAsync(string serversUrl)
         {
             // The example back end hands in 008's NotificationService, built from its settings and a logger.
-            var service = Backend.ForExamples(serversUrl).Notifier;
-            await service.SendWelcomeEmailAsync(new WelcomeEmailModel { UserFirstName = "Ana", CurrentYear = DateTime.UtcNow.Year.ToString(), GetStartedLink = "https://norteVia.example/start" }, "ana@mail.example");
+            var backend = Backend.ForExamples(serversUrl);
+            await backend.Notifier.SendWelcomeEmailAsync(new WelcomeEmailModel { UserFirstName = "Ana", CurrentYear = DateTime.UtcNow.Year.ToString(), GetStartedLink = "https://norteVia.example/start" }, "ana@mail.example");
 
-            Console.WriteLine($"Manifest version {NotificationSDK.Version} registered for {NotificationSDK.AppID}; welcome email sent to ana@mail.example");
+            var welcome = backend.Sent.Single();
+            Console.WriteLine($"Manifest version {NotificationSDK.Version} registered for {NotificationSDK.AppID}; the notification service took \"{welcome["subject"]}\" for {string.Join(", ", welcome["recipients"].AsArray())}");
         }
     }
 }
