@@ -23,11 +23,13 @@ namespace NorteVia.Examples
         {
             var backend = Backend.ForExamples(serversUrl);
             var competition = new Competition { Id = Guid.NewGuid(), Name = "Winter Draw", PrizesMustBeClaimedByDateTimeUtc = DateTime.UtcNow.AddDays(14) };
-            var winner = new CompetitionPrizeWinner { Id = Guid.NewGuid(), CompetitionId = competition.Id, CompetitionPrizeId = Guid.NewGuid(), BannerId = Guid.NewGuid() };
-            var prizes = backend.Memory<ICompetitionPrizeWinnerRepository>()
-                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeWinnerByIdAsync), a => (Guid)a[0] == winner.Id ? winner : null)
-                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionByCompetitionPrizeWinnerIdAsync), _ => competition)
-                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeByCompetitionPrizeIdAsync), a => new CompetitionPrize { Id = (Guid)a[0], Name = "Fuel for a year" })
+            var prize = new CompetitionPrize { Id = Guid.NewGuid(), CompetitionId = competition.Id, Name = "Fuel for a year" };
+            var winner = new CompetitionPrizeWinner { Id = Guid.NewGuid(), CompetitionId = competition.Id, CompetitionPrizeId = prize.Id, BannerId = Guid.NewGuid() };
+            var prizes = backend.Memory<ICompetitionPrizeWinnerRepository>();
+            prizes.Items.AddRange(new object[] { competition, prize });
+            prizes.On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeWinnerByIdAsync), a => (Guid)a[0] == winner.Id ? winner : null)
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionByCompetitionPrizeWinnerIdAsync), a => prizes.Stored<Competition>().FirstOrDefault(c => (Guid)a[0] == winner.Id && c.Id == winner.CompetitionId))
+                .On(nameof(ICompetitionPrizeWinnerRepository.GetCompetitionPrizeByCompetitionPrizeIdAsync), a => prizes.Stored<CompetitionPrize>().FirstOrDefault(p => p.Id == (Guid)a[0]))
                 .On(nameof(ICompetitionPrizeWinnerRepository.UpdateCompetitionPrizeWinnerClaimDetailsAsync), a => { winner.HasBeenClaimed = true; winner.Address = ((ClaimPrizeRequest)a[0]).Address; return null; });
             var draws = backend.Memory<ICompetitionDrawRepository>().On(nameof(ICompetitionDrawRepository.RunCurrentCompetitionDrawsAsync),
                 _ => new[] { new CompetitionPrizeWinnerNotificationInformation { CompetitionId = competition.Id, CompetitionName = competition.Name, Email = "ana@mail.example" } });

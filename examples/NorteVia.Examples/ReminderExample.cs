@@ -22,12 +22,15 @@ namespace NorteVia.Examples
             var ana = new User { Id = Guid.NewGuid(), Email = "ana@mail.example", DriversLicenceExpiryDate = DateTime.UtcNow.AddDays(10) };
             var car = new Vehicle { Id = Guid.NewGuid(), RegistrationExpirationDate = DateTime.UtcNow.AddDays(20), InitialOdometerDistance = 10000, ServiceDistanceInterval = 15000 };
             var owners = new[] { new UserWithVehicleDetail { User = ana, Vehicle = car } };
-            backend.Memory<IVehicleRepository>()
-                .On(nameof(IVehicleRepository.GetUserWithDetailsForExpiringVehicleRegistrationsAsync), a => owners.Where(o => o.Vehicle.RegistrationExpirationDate <= DateTime.UtcNow.AddDays((double)a[1])))
-                .On(nameof(IVehicleRepository.GetVehicleByIdAsync), _ => car)
-                .On(nameof(IVehicleRepository.GetUserForVehicleServiceReminderAsync), a => (int?)a[4] + (int)a[3] >= car.InitialOdometerDistance + car.ServiceDistanceInterval ? owners[0] : null);
+            var vehicles = backend.Memory<IVehicleRepository>();
+            vehicles.Items.Add(car);
+            vehicles.On(nameof(IVehicleRepository.GetUserWithDetailsForExpiringVehicleRegistrationsAsync), a => owners.Where(o => o.Vehicle.RegistrationExpirationDate <= DateTime.UtcNow.AddDays((double)a[1])))
+                .On(nameof(IVehicleRepository.GetVehicleByIdAsync), a => vehicles.Stored<Vehicle>().FirstOrDefault(v => v.Id == (Guid)a[0]))
+                .On(nameof(IVehicleRepository.GetUserForVehicleServiceReminderAsync), a => owners.FirstOrDefault(o => o.Vehicle.Id == (Guid)a[0] && o.User.Id == (Guid)a[1] && (int?)a[4] + (int)a[3] >= o.Vehicle.InitialOdometerDistance + o.Vehicle.ServiceDistanceInterval));
             backend.Memory<IUserRepository>().On(nameof(IUserRepository.GetUsersWithExpiringDriversLicences), a => new[] { ana }.Where(u => u.DriversLicenceExpiryDate <= DateTime.UtcNow.AddDays((double)a[0])));
-            backend.Memory<ILogbookEntryRepository>().On(nameof(ILogbookEntryRepository.GetLatestLogbookEntryByVehicleIdAsync), _ => new LogbookEntry { OdometerReading = 24800 });
+            var logbook = backend.Memory<ILogbookEntryRepository>();
+            logbook.Items.Add(new LogbookEntry { VehicleId = car.Id, OdometerReading = 24800, EntryDate = DateTime.UtcNow.AddDays(-2) });
+            logbook.On(nameof(ILogbookEntryRepository.GetLatestLogbookEntryByVehicleIdAsync), a => logbook.Stored<LogbookEntry>().Where(e => e.VehicleId == (Guid)a[0]).OrderByDescending(e => e.EntryDate).FirstOrDefault());
             var reminders = backend.Reminders();
 
             await reminders.SendRegistrationExpirationReminderAsync();

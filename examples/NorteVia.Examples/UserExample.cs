@@ -28,10 +28,13 @@ namespace NorteVia.Examples
                     .Where(u => a[0] is System.Collections.Generic.List<string> numbers && numbers.Contains(u.CellphoneNumber)).Select(u => new UserValidationResult { CellphoneNumber = u.CellphoneNumber, Email = u.Email }))
                 .On(nameof(IUserRepository.RunInactiveUserAsync), _ => backend.Memory<IUserRepository>().Stored<User>().Where(u => u.LastLogin < DateTime.UtcNow.AddMonths(-3))
                     .Select(u => new PushNotification { UserTag = u.Email, Message = "We miss you! Fill up at NorteVia this week." }));
-            backend.Memory<ITransactionRepository>().On(nameof(ITransactionRepository.GetTransactionWithDetailsAsync),
-                _ => new[] { "ST01", "ST03" }.Select(site => new TransactionWithDetail { Transaction = new Transaction { SiteId = site } }));
+            var transactions = backend.Memory<ITransactionRepository>();
+            transactions.On(nameof(ITransactionRepository.GetTransactionWithDetailsAsync),
+                a => transactions.Stored<Transaction>().Where(t => t.UserId == ((User)a[1]).Id && (t.UpdatedDate ?? t.CreatedDate) >= (((TransactionFilter)a[0]).LastSynced ?? DateTime.MinValue))
+                    .Select(t => new TransactionWithDetail { Transaction = t }));
 
             var ana = await users.GetOrCreateUserAsync(new User { Email = "ana@mail.example", CellphoneNumber = "+27821234567", LastLogin = DateTime.UtcNow.AddMonths(-4) });
+            transactions.Items.AddRange(new[] { (Site: "ST01", Days: -3), (Site: "ST03", Days: -12), (Site: "ST02", Days: -60) }.Select(t => new Transaction { Id = Guid.NewGuid(), UserId = ana.Id, SiteId = t.Site, CreatedDate = DateTime.UtcNow.AddDays(t.Days) }));
             var checks = await users.ValidateUserCellphoneNumbersAsync(new UserCellphoneNumberValidationRequest { CellphoneNumbers = new System.Collections.Generic.List<string> { "082 123 4567", "0831234567", "12" } });
             var tags = await users.GetPushNotificationTagsAsync(ana);
             await backend.UserTags().SaveUserTagsAsync(ana.Id, tags);
