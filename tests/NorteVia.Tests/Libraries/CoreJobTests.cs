@@ -26,6 +26,7 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.UberDirect;
 using NorteVia.Examples;
 using NorteVia.Providers._selnoRix.NotificationService.Contracts;
+using Servers;
 using Xunit;
 using NorteVia.Core.DTOs.ALRIRIOTransaction;
 using NorteVia.Core.DTOs.Filters;
@@ -41,11 +42,16 @@ namespace NorteVia.Tests.Libraries
 {
     /// <summary>
     /// LB1-LB16 and LB19: 006's queue-message, webhook, reminder, competition and delivery services
-    /// joined as a back end joins them, with in-memory repositories and notification sender.
+    /// joined as a back end joins them, with in-memory repositories and notification sender; an example
+    /// run prints against the notification stand-in, so the class joins the "NotificationSDK" collection.
     /// </summary>
-    public class CoreJobTests
+    [Collection("NotificationSDK")]
+    public class CoreJobTests : IClassFixture<LibraryServersFixture>
     {
         private readonly Backend _backend = new Backend("http://127.0.0.1:9", NullLoggerFactory.Instance);
+        private readonly LibraryServersFixture _servers;
+
+        public CoreJobTests(LibraryServersFixture servers) => _servers = servers;
 
         private InMemory<INotificationService> Sender => _backend.Memory<INotificationService>();
 
@@ -362,6 +368,10 @@ namespace NorteVia.Tests.Libraries
             Assert.True(subscription.IsNotifed);
             Assert.Single(Sender.CallsTo(channel));
             Assert.Contains("NorteVia Rosebank is now available", (string)Pushes.Single()[1]);
+
+            var printed = await _servers.PrintOfAsync(new AvailableInMyAreaExample());
+            var (sms, push) = (NotificationServiceEndpoints.Sent.SkipLast(1).Last(), NotificationServiceEndpoints.Sent.Last());
+            Assert.Contains($"Texted {sms.Recipients.Single()} and pushed to {push.Tags.Single()}:", printed);
         }
 
         [Fact]

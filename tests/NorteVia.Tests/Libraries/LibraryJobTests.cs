@@ -14,6 +14,7 @@ using Newtonsoft.Json.Linq;
 using NorteVia.Common.Helpers;
 using NorteVia.Common.Models;
 using NorteVia.Common.Security.Security;
+using NorteVia.Examples;
 using NorteVia.Providers._selnoRix.NotificationService.Services;
 using NotificationServiceConfigurationSDK;
 using NotificationServiceConfigurationSDK.Models;
@@ -35,10 +36,12 @@ namespace NorteVia.Tests.Libraries
     [Collection("NotificationSDK")]
     public class LibraryJobTests : IClassFixture<LibraryServersFixture>
     {
+        private readonly LibraryServersFixture _servers;
         private readonly string _url;
 
         public LibraryJobTests(LibraryServersFixture servers)
         {
+            _servers = servers;
             _url = servers.Url;
         }
 
@@ -77,6 +80,10 @@ namespace NorteVia.Tests.Libraries
             Assert.Equal("Your order is ready", sent[0].Content[(int)Channel.PushNotification]);
             Assert.Equal("Fuel price drops tonight", sent[1].Content[(int)Channel.SMS]);
             Assert.True(IdentityServiceEndpoints.IsIssued(sent[0].Authorization.Substring("Bearer ".Length)));
+
+            var printed = await _servers.PrintOfAsync(new NotificationServiceExample());
+            var welcome = NotificationServiceEndpoints.Sent.Last(m => m.ApplicationID == NotificationSDK.AppID);
+            Assert.Contains($"took \"{welcome.Subject}\" for {string.Join(", ", welcome.Recipients)}", printed);
         }
 
         [Fact]
@@ -84,6 +91,8 @@ namespace NorteVia.Tests.Libraries
         {
             var appId = Guid.NewGuid().ToString();
             var secret = Guid.NewGuid();
+            // An examples' back end in the same process watches its HTTP sends.
+            await Task.Run(() => Backend.ForExamples(_url));
             for (var i = 0; i < 2; i++)
             {
                 NotificationSDK.InitializeWithApiKey(appId.ToString(), secret.ToString(), "lb25-key", Api(NotificationServiceEndpoints.ConfigurationPath), Api(NotificationServiceEndpoints.SendPath),

@@ -1,8 +1,11 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
+using NorteVia.Examples;
 using Servers;
 using Xunit;
 
@@ -27,6 +30,16 @@ namespace NorteVia.Tests.Libraries
             _app.MapIdentityService();
             await _app.StartAsync();
             Url = _app.Urls.First();
+        }
+
+        /// <summary>What the example prints when run against these servers, off the test's context like a host's start.</summary>
+        public async Task<string> PrintOfAsync(IExample example)
+        {
+            var (console, printed) = (Console.Out, new StringWriter());
+            Console.SetOut(printed);
+            try { await Task.Run(() => example.RunAsync(Url)); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
         }
 
         public async Task DisposeAsync() => await _app.DisposeAsync();
