@@ -26,6 +26,7 @@ using NorteVia.Core.Services.Contracts;
 using NorteVia.Core.Services.Contracts.UberDirect;
 using NorteVia.Examples;
 using NorteVia.Providers._selnoRix.NotificationService.Contracts;
+using NotificationServiceSDK;
 using Servers;
 using Xunit;
 using NorteVia.Core.DTOs.ALRIRIOTransaction;
@@ -370,8 +371,8 @@ namespace NorteVia.Tests.Libraries
             Assert.Contains("NorteVia Rosebank is now available", (string)Pushes.Single()[1]);
 
             var printed = await _servers.PrintOfAsync(new AvailableInMyAreaExample());
-            var (sms, push) = (NotificationServiceEndpoints.Sent.SkipLast(1).Last(), NotificationServiceEndpoints.Sent.Last());
-            Assert.Contains($"Texted {sms.Recipients.Single()} and pushed to {push.Tags.Single()}:", printed);
+            var sent = NotificationServiceEndpoints.Sent.Where(m => m.ApplicationID == NotificationSDK.AppID).TakeLast(2).ToList();
+            Assert.Contains($"Texted {sent[0].Recipients.Single()} and pushed to {sent[1].Tags.Single()}:", printed);
         }
 
         [Fact]
