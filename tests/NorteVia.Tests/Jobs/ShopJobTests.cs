@@ -81,9 +81,9 @@ namespace NorteVia.Tests.Jobs
             Show(runner);
 
             Assert.Equal(new[] { "NorteVia Sandton", "NorteVia Rosebank" }, sites.FilteredSiteList.Select(s => s.StationName));
-            // The site's facilities and rental units come from its station (Sandton's seeded ones have no icon).
-            Assert.False(sites.FilteredSiteList[1].RentalsFailedToLoad);
-            Assert.Contains("icoWimpy.png", sites.FilteredSiteList[1].PrioritisedRentalIconsList);
+            // The site's facilities and rental units come from its station, each shown by its icon.
+            Assert.False(sites.FilteredSiteList[0].RentalsFailedToLoad);
+            Assert.Equal(new[] { "icoATM.png", "icoWimpy.png" }, sites.FilteredSiteList[1].PrioritisedRentalIconsList);
             Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList[1]));
 
             var confirm = Vm<SiteConfirmAndSaveViewModel>(runner);

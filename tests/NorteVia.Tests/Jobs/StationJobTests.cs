@@ -207,8 +207,8 @@ namespace NorteVia.Tests.Jobs
 
             Assert.Equal("LANVOFEN NorteVia Rosebank", finder.SelectedPinLabel);
             Assert.False(finder.LoadingFacilities);
-            Assert.Equal(new[] { "icoWimpy.png" }, finder.RentalsList);
-            Assert.Equal("Restaurant", finder.RentalsDetailList.Single().Name);
+            Assert.Equal(new[] { "icoATM.png", "icoWimpy.png" }, finder.RentalsList);
+            Assert.Equal(new[] { "ATM", "Restaurant" }, finder.RentalsDetailList.Select(x => x.Name));
         }
     }
 }

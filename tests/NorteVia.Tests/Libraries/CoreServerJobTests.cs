@@ -76,8 +76,8 @@ namespace NorteVia.Tests.Libraries
             var allOfferings = await new StationOfferingService(_backend.StationServiceClient(), offerings.Object).GetStationOfferingsAsync();
 
             Assert.Equal(new[] { "ST01", "ST02" }, stations.Select(s => s.StationCode));
-            Assert.Equal(new[] { "Restaurant", "SHOP", "ATM", "MOBPAY" }, stations[0].Offerings.Select(o => o.Id));
-            Assert.Equal(new[] { "Restaurant", "Car wash", "SHOP", "ATM", "MOBPAY" }, allOfferings.Select(o => o.Id));
+            Assert.Equal(new[] { "Restaurant", "SHOP", "ATM001", "MOBPAY" }, stations[0].Offerings.Select(o => o.Id));
+            Assert.Equal(new[] { "Restaurant", "Car wash", "Quick shop", "SHOP", "ATM001", "MOBPAY" }, allOfferings.Select(o => o.Id));
             Assert.Single(await new ConvenienceCategoryService(categories.Object).GetCategoriesAsync(new ConvenienceCategoryFilter()));
             await Assert.ThrowsAsync<ArgumentNullException>(() => new ConvenienceCategoryService(categories.Object).GetCategoriesAsync(null));
         }
