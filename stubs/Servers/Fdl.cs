@@ -191,10 +191,10 @@ namespace Servers
             };
         }
 
-        /// <summary>The user's wallet card of that type ("FuelOnly" for fuel wallets, else "Wallet"), made when missing.</summary>
+        /// <summary>The user's wallet card of that type ("FuelOnly" for fuel wallets and FigmentDiscount, which the app pairs with its fuel card, else "Wallet"), made when missing.</summary>
         static JsonObject WalletCard(Store store, string email, string walletType)
         {
-            var type = walletType?.Contains("Fuel", StringComparison.OrdinalIgnoreCase) == true ? "FuelOnly" : "Wallet";
+            var type = walletType?.Contains("Fuel", StringComparison.OrdinalIgnoreCase) == true || walletType == "FigmentDiscount" ? "FuelOnly" : "Wallet";
             var card = store.Read(store.Cards.Values).FirstOrDefault(c => c.Str("Owner") == email && c.Str("CardType") == type);
             if (card != null) return card;
             card = NewCard(store, type);

@@ -345,12 +345,28 @@ namespace NorteVia.Tests.Jobs
             TapTile(runner, "WalletFuelOnly");
             runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
             var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
-            var voucher = NewVoucher("Fuel", 50m);
 
-            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = voucher; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            // The seeded R50 fuel-card voucher.
+            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = "1000000004"; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
 
             Assert.IsType<NorteVia.Views.Wallet.FuelCard.WalletFuelOnly>(runner.TopPage);
             Assert.Equal("R " + (_fuelBalance + 50m).ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), ViewModel<WalletFuelOnlyViewModel>(runner).Balance);
+        }
+
+        /// <summary>A FigmentDiscount voucher, the wallet type the app pairs with its fuel card, credits the fuel card.</summary>
+        [Fact]
+        public void D7_AFigmentDiscountVoucherCreditsTheFuelCard()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+            var voucher = NewVoucher("FigmentDiscount", 30m);
+
+            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = voucher; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+
+            Assert.Equal("R " + (_fuelBalance + 30m).ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), ViewModel<WalletFuelOnlyViewModel>(runner).Balance);
         }
 
         [Fact]
