@@ -1,8 +1,8 @@
 // Stand-in for the MasterPass payment SDK as the Android head drives it (002 MasterPassService and
 // MasterPassEventHandler): the checkout pays unless the phone's state declines the card or closes the
 // checkout, and the answer comes back on the main thread as the same events MasterPassEventHandler
-// publishes. A checkout the bank pays is paid to the payment provider (FDLAPIBaseUrl) for the
-// transaction before the answer comes back.
+// publishes. A checkout goes to the payment provider (FDLAPIBaseUrl) for the transaction before the
+// answer comes back: one the bank pays is paid there, one it declines is booked there as declined.
 using System;
 using System.Net.Http;
 using System.Text;
@@ -40,7 +40,7 @@ namespace Phone.Services
                 return;
             }
             // A declined card or a payment the provider refuses answers as a failed transaction.
-            var declined = PhoneState.CardDeclined || !await PayProviderAsync(transactionCode);
+            var declined = !await PayProviderAsync(transactionCode, PhoneState.CardDeclined);
             Pay($"masterpass: checkout {transactionCode}", declined);
         }
 
@@ -75,13 +75,13 @@ namespace Phone.Services
             });
         }
 
-        /// <summary>The bank pays what is still owed on the transaction to the payment provider.</summary>
-        private async Task<bool> PayProviderAsync(string transactionCode)
+        /// <summary>The bank pays what is still owed on the transaction to the payment provider, or tells it the card was declined.</summary>
+        private async Task<bool> PayProviderAsync(string transactionCode, bool cardDeclined)
         {
             var configuration = _configurationManager.Get(true);
             using var request = new HttpRequestMessage(HttpMethod.Post, $"{configuration.FDLAPIBaseUrl?.TrimEnd('/')}/transactions/{Uri.EscapeDataString(transactionCode ?? "")}/card-payments");
             request.Headers.Add("ApiKey", configuration.FDLAPIKey);
-            request.Content = new StringContent("{}", Encoding.UTF8, "application/json");
+            request.Content = new StringContent(cardDeclined ? "{\"Declined\":true}" : "{}", Encoding.UTF8, "application/json");
             try
             {
                 using var response = await _httpClient.SendAsync(request);

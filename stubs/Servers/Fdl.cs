@@ -27,9 +27,18 @@ namespace Servers
                 var body = await Store.BodyAsync(r);
                 return Pay(store, reference, body.Str("Token"), body.Dec("Amount"));
             });
-            // A bank-card (MasterPass) payment of the whole amount still owed.
+            // A bank-card (MasterPass) payment of the whole amount still owed; a card the bank declined is booked as declined and pays nothing.
             fdl.MapPost("/transactions/{reference}/card-payments", async (HttpRequest r, string reference) =>
-                Settle(store, Transaction(store, reference), "Masterpass", (await Store.BodyAsync(r)).Str("PAN") ?? "************0000", null));
+            {
+                var body = await Store.BodyAsync(r);
+                var t = Transaction(store, reference);
+                if (!body.Bool("Declined")) return Settle(store, t, "Masterpass", body.Str("PAN") ?? "************0000", null);
+                lock (store.Lock) (t["Payments"] ??= new JsonArray()).AsArray().Add(new JsonObject
+                {
+                    ["RRN"] = t.Str("RRN"), ["Amount"] = t.Dec("AmountRemaining"), ["MethodOfPayment"] = "Masterpass", ["PAN"] = body.Str("PAN") ?? "************0000", ["Result"] = "Declined", ["Date"] = DateTime.UtcNow,
+                });
+                throw new ApiException(402, "CardDeclined", "the bank declined the card");
+            });
             fdl.MapPost("/transactions/{reference}/cancel", (string reference, string rrn) =>
             {
                 var t = Transaction(store, reference);
@@ -130,16 +139,16 @@ namespace Servers
             }
         }
 
-        /// <summary>Books a payment on the transaction; a paid top-up credits the wallet it was for.</summary>
+        /// <summary>Books a payment on the transaction (a bank-card payment of the whole amount owed under the sale's RRN); a paid top-up credits the wallet it was for.</summary>
         static JsonObject Settle(Store store, JsonObject t, string method, string pan, decimal? amount, JsonObject card = null)
         {
             lock (store.Lock)
             {
                 var paid = amount ?? t.Dec("AmountRemaining");
-                var rrn = store.NewNumber();
+                var rrn = amount == null ? t.Str("RRN") : store.NewNumber();
                 t["AmountRemaining"] = t.Dec("AmountRemaining") - paid;
                 t["Status"] = t.Dec("AmountRemaining") == 0 ? "Paid" : "PartiallyPaid";
-                var payment = new JsonObject { ["RRN"] = rrn, ["Amount"] = paid, ["MethodOfPayment"] = method, ["PAN"] = pan, ["ApprovalCode"] = rrn[^6..], ["Date"] = DateTime.UtcNow };
+                var payment = new JsonObject { ["RRN"] = rrn, ["Amount"] = paid, ["MethodOfPayment"] = method, ["PAN"] = pan, ["ApprovalCode"] = rrn[^6..], ["Result"] = "Approved", ["Date"] = DateTime.UtcNow };
                 t["Payments"] ??= new JsonArray();
                 t["Payments"].AsArray().Add(payment);
                 var owner = card?.Str("Owner") ?? t.Get("TopUp")?.Str("FromEmail");
@@ -158,15 +167,16 @@ namespace Servers
             }
         }
 
+        /// <summary>The status of the payment with that RRN (the latest payment when none is named), as it was booked.</summary>
         public static JsonObject Status(Store store, string reference, string rrn)
         {
             var t = Transaction(store, reference);
             var payments = t.Arr("Payments").ToList();
-            var last = payments.LastOrDefault(p => rrn == null || p.Str("RRN") == rrn) ?? payments.LastOrDefault();
+            var last = payments.LastOrDefault(p => rrn == null || p.Str("RRN") == rrn);
             return new JsonObject
             {
                 ["Reference"] = reference, ["RRN"] = last?.Str("RRN") ?? t.Str("RRN"), ["ApprovalCode"] = last?.Str("ApprovalCode"), ["PAN"] = last?.Str("PAN"),
-                ["MethodOfPayment"] = last?.Str("MethodOfPayment"), ["Result"] = last == null ? null : "Approved", ["Status"] = t.Str("Status"),
+                ["MethodOfPayment"] = last?.Str("MethodOfPayment"), ["Result"] = last?.Str("Result"), ["Status"] = t.Str("Status"),
                 ["Amount"] = last?.Dec("Amount") ?? 0m,
             };
         }

@@ -204,6 +204,24 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void E7_ADeclinedBankCardLegReadsDeclined()
+        {
+            var runner = new SignedInApp().Runner;
+            _fuelCard["Balance"] = 30m;
+            var sale = NewSale(80m);
+
+            Pay(runner, "PaymentFuelCard", sale);
+            var page = Assert.IsType<PaymentFuelCardViewModel>(runner.TopPage.BindingContext);
+            Tap(runner, page.PayWithFuelCardCommand);
+            PhoneState.CardDeclined = true;
+            try { Tap(runner, page.ConfirmPopupCommand); } finally { PhoneState.CardDeclined = false; }
+
+            Assert.IsType<Error>(runner.TopPage);
+            // The app sends each leg as the provider answers it: the bank-card leg is its own, declined.
+            Assert.Equal(new[] { ("FuelOnly", "Approved"), ("Masterpass", "Declined") }, Recorded(sale).Arr("Payments").Select(p => (p.Str("MOP"), p.Str("Result"))).OrderBy(p => p));
+        }
+
+        [Fact]
         public void E7_EmptyFuelCardSaysSo()
         {
             var runner = new SignedInApp().Runner;
