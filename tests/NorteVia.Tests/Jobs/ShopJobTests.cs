@@ -418,7 +418,7 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        /// <summary>Delivery: the R20 tip and the meet-outside drop-off chosen on the page; the card pays basket, fee, service fee and tip, and the drop-off is sent.</summary>
+        /// <summary>Delivery: the R20 tip and the meet-outside drop-off chosen on the page; the card pays basket, fee, service fee and tip, and the drop-off and tip are sent at finalize.</summary>
         [Fact]
         public void F12_DeliveryTipAndDropOff()
         {
@@ -433,6 +433,7 @@ namespace NorteVia.Tests.Jobs
             var order = LastOrder();
             Assert.Equal(31.98m + deliveryFee + 5 + 20, _store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>());
             Assert.Equal("Curbside", order["Finalize"]["DeliveryOrderDetails"]["DropOff"]["Type"].ToString());
+            Assert.Equal(20m, order["Finalize"]["DriverTipAmount"].GetValue<decimal>());
         }
 
         /// <summary>A blank name is marked and no order is sent.</summary>
@@ -508,6 +509,7 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(("R 61.46", 61.46m, "Paid"), (total, _store.Transactions[order["Reference"].ToString()]["Amount"].GetValue<decimal>(), _store.Transactions[order["Reference"].ToString()]["Status"].ToString()));
             var contact = order["Finalize"]["StoreOrderDetails"];
             Assert.Equal(("Sipho Dlamini", "+27831234567"), (contact["CustomerName"].ToString(), contact["CustomerCellphoneNumber"].ToString()));
+            Assert.Equal(0m, order["Finalize"]["DriverTipAmount"].GetValue<decimal>());
             var tracking = Vm<OrderTrackingViewModel>(runner);
             Assert.Equal((order["Reference"].ToString(), "ORDERED"), (tracking.OrderNumber, tracking.OrderStatus));
         }

@@ -683,9 +683,10 @@ namespace NorteVia.ViewModels.Convenience
                 _preferences.Set("HasAcceptedUberTerms", true);
             }
 
-            // The order is finalized with the contact shown when payment starts.
+            // The order is finalized with the contact and driver tip shown when payment starts.
             ConvenienceStateService.SetCustomerContactName(Name);
             ConvenienceStateService.SetCustomerContactCellphoneNumber(PhoneNumber);
+            ConvenienceStateService.SetDriverTipAmount(ClickAndCollectSelected ? decimal.Zero : DriverTipAmount);
 
             // Drop-off type, contact and instructions are copied at this point, not when the
             // estimate loads, so the values sent are the ones on screen when payment starts. With
