@@ -19,6 +19,9 @@ namespace NorteVia.Tests.Jobs
 
         public SupportJobTests(ServersFixture servers) => _servers = servers;
 
+        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
         [Fact]
         public void K1_ContactSupportByPhoneAndEmail_FAQOpens()
         {
@@ -110,8 +113,12 @@ namespace NorteVia.Tests.Jobs
                 }),
                 ["TransactionItems"] = new JsonArray(new JsonObject
                 {
-                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Name"] = "Unleaded 95", ["Quantity"] = 5.0,
-                    ["TotalPriceIncludingTax"] = 120.50, ["CreatedDate"] = when, ["IsDeleted"] = false,
+                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Name"] = "Unleaded 95", ["Category"] = "Fuel", ["Quantity"] = 1.5, ["UnitPrice"] = 22.40,
+                    ["TotalPriceIncludingTax"] = 33.60, ["CreatedDate"] = when, ["IsDeleted"] = false,
+                }, new JsonObject
+                {
+                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Name"] = "Biltong", ["Category"] = "Snacks", ["Quantity"] = 3, ["UnitPrice"] = 28.90,
+                    ["TotalPriceIncludingTax"] = 86.70, ["CreatedDate"] = when, ["IsDeleted"] = false,
                 }),
                 ["CreatedDate"] = when,
             });
@@ -128,7 +135,10 @@ namespace NorteVia.Tests.Jobs
             phone.Run(() => history.TransactionTappedCommand.Execute(purchase));
             var detail = phone.Shown<TransactionHistoryDetailViewModel>();
             Assert.Equal("QR-HIST-0001", detail.Transaction.Reference);
-            Assert.Equal("Unleaded 95", Assert.Single(detail.TransactionItems).Name);
+            // Each receipt line reads quantity @ unit price, with one "@".
+            var lines = Descendants(phone.Runner.TopPage).OfType<Label>().Where(l => l.AutomationId == "UnitPriceLabel")
+                .Select(l => string.Concat(((StackLayout)l.Parent).Children.OfType<Label>().Select(c => c.Text)));
+            Assert.Equal(new[] { "1.50 l @ R 22.40/l", "3 x @ R 28.90" }, lines.OrderBy(l => l));
 
             phone.Run(() => detail.OKCommand.Execute());
             phone.Shown<TransactionHistoryViewModel>();

@@ -14,7 +14,7 @@ namespace NorteVia.Core.Converters
             if (value == null)
                 return string.Empty;
             var price = System.Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString("0.00", CultureInfo.InvariantCulture);
-            return IsFuel(parameter) ? $"@ R {price}/l" : $"@ R {price}";
+            return IsFuel(parameter) ? $"R {price}/l" : $"R {price}";
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
