@@ -133,8 +133,9 @@ namespace NorteVia.ViewModels
                 { NavigationParameterKeys.PaymentOption, option.PaymentOptionType }
             };
 
-            // Only a sale that can earn loyalty asks for the card to earn on, and only when there is one.
-            var page = TransactionHelper.CanEarnLoyalty(TransactionInformation) && (await _loyaltyCardService.GetLoyaltyCardsValidForEarningAsync())?.Any() == true
+            // Only a sale that can earn loyalty asks for the card to earn on, and only when there is
+            // one the loyalty selection accepts (it refuses Edcon cards).
+            var page = TransactionHelper.CanEarnLoyalty(TransactionInformation) && (await _loyaltyCardService.GetLoyaltyCardsValidForEarningAsync())?.Any(card => card.Issuer?.ToLower() != "edcon") == true
                 ? "PaymentLoyaltySelection"
                 : PaymentOptionTypeHelper.DetermineNavigationPath(option.PaymentOptionType);
 

@@ -267,7 +267,17 @@ namespace NorteVia.Tests.Jobs
             Tap(runner, options.PaymentOptionTappedCommand, voucher);
             Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
             runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
-            runner.Run(() => ((NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService))).CreateAsync("6001777788889999", "Clubcard"));
+            var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
+
+            // An Edgars card, which the loyalty selection refuses, is nothing to choose either.
+            var edgars = "6003" + _store.NewNumber();
+            var token = _store.NewNumber();
+            lock (_store.Lock) _store.Cards[token] = new JsonObject { ["Token"] = long.Parse(token), ["CardNumber"] = edgars, ["CardType"] = "Loyalty", ["Issuer"] = "Edcon", ["CanEarn"] = true };
+            runner.Run(() => cards.CreateAsync(edgars, "Edgars"));
+            Tap(runner, options.PaymentOptionTappedCommand, voucher);
+            Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
+            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
+            runner.Run(() => cards.CreateAsync("6001777788889999", "Clubcard"));
 
             Tap(runner, options.PaymentOptionTappedCommand, voucher);
             var loyalty = Vm<PaymentLoyaltySelectionViewModel>(runner);
