@@ -20,6 +20,7 @@ namespace NorteVia.Constants
         public const string GoToCompetition = "GoToCompetition";
         public const string TransactionInformation = "TransactionInformation";
         public const string TransactionToRateInformation = "TransactionToRateInformation";
+        public const string TipAnAttendantInformation = "TipAnAttendantInformation";
         public const string QRCode = "QRCode";
         public const string RRN = "RRN";
         public const string TransactionAmount = "TransactionAmount";

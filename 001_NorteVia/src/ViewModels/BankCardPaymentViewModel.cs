@@ -42,6 +42,7 @@ namespace NorteVia.ViewModels
         // Variables
         private TransactionInformation _transactionInformation;
         private TransactionInformation _transactionToRateInformation;
+        private TransactionInformation _tipAnAttendantInformation;
 
         private PaymentVehicleSelection _selectedLogbookVehicle;
 
@@ -122,6 +123,7 @@ namespace NorteVia.ViewModels
             _transactionToRateInformation = parameters.GetValue<TransactionInformation>("TransactionToRateInformation");
             _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>("PaymentLogbookVehicleSelected");
             _loyaltySelection = parameters.GetValue<LoyaltySelection>("LoyaltyCardSelected");
+            _tipAnAttendantInformation = parameters.GetValue<TransactionInformation>("TipAnAttendantInformation");
         }
 
         public override async void OnNavigatedTo(INavigationParameters parameters)
@@ -162,7 +164,8 @@ namespace NorteVia.ViewModels
             {
                 { "TransactionInformation", _transactionInformation },
                 { "PaymentLogbookVehicleSelected", _selectedLogbookVehicle },
-                { "LoyaltyCardSelected", _loyaltySelection }
+                { "LoyaltyCardSelected", _loyaltySelection },
+                { "TipAnAttendantInformation", _tipAnAttendantInformation }
             });
         }
 
@@ -299,6 +302,7 @@ namespace NorteVia.ViewModels
 		        { "LoyaltyCardSelected", _loyaltySelection },
 		        { "DidPaymentSucceed", didPaymentSucceed },
 		        { "TransactionToRateInformation", _transactionToRateInformation },
+		        { "TipAnAttendantInformation", _tipAnAttendantInformation },
 	        });
         }
 

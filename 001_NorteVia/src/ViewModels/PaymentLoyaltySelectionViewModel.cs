@@ -24,6 +24,7 @@ namespace NorteVia.ViewModels
         private readonly IPageDialogService _pageDialogService;
         private TransactionInformation _transactionInformation;
         private PaymentVehicleSelection _selectedLogbookVehicle;
+        private TransactionInformation _tipAnAttendantInformation;
         private bool _displayLoyaltyEarnDisclaimer = false;
         private bool _busySelectingLoyaltyCard = false;
         private PaymentOptionType _paymentOptionType;
@@ -71,6 +72,7 @@ namespace NorteVia.ViewModels
             _paymentOptionType = parameters.GetValue<PaymentOptionType>("PaymentOption");
             _transactionInformation = parameters.GetValue<TransactionInformation>("TransactionInformation");
             _selectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>("PaymentLogbookVehicleSelected");
+            _tipAnAttendantInformation = parameters.GetValue<TransactionInformation>("TipAnAttendantInformation");
         }
 
         /// <summary>
@@ -185,13 +187,14 @@ namespace NorteVia.ViewModels
                 });
             }
 
-            // These parameter keys match the ones read in Initialize, so the same transaction and
-            // vehicle are passed on to the next step.
+            // These parameter keys match the ones read in Initialize, so the same transaction,
+            // vehicle and tip are passed on to the next step.
             await NavigationService.NavigateAsync(navigation, new NavigationParameters
             {
                 { "TransactionInformation", _transactionInformation },
                 { "PaymentLogbookVehicleSelected", _selectedLogbookVehicle },
-                { "LoyaltyCardSelected", loyaltyCard }
+                { "LoyaltyCardSelected", loyaltyCard },
+                { "TipAnAttendantInformation", _tipAnAttendantInformation }
             });
         }
     }

@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using NorteVia.Common.Constants;
 using NorteVia.Common.Enums;
+using NorteVia.Core.DTOs.Figment;
 using NorteVia.Core.Enums;
 using NorteVia.Core.Helpers;
 using NorteVia.Core.Models;
@@ -110,11 +112,35 @@ namespace NorteVia.ViewModels
             PaymentOptions = PaymentOptionsOffered(_featureService);
         }
 
+        /// <summary>
+        /// The selector gives the tip as "R 10.00"; nothing chosen reads as zero.
+        /// </summary>
+        private decimal TipAmount => decimal.TryParse(AmountToTip?.Replace("R ", ""), NumberStyles.Number, CultureInfo.InvariantCulture, out var tip) ? tip : decimal.Zero;
+
         private void UpdateTotalAmount()
         {
-            decimal.TryParse(AmountToTip, NumberStyles.Number, CultureInfo.InvariantCulture, out var tip);
-            TotalAmountOnUI = $"R {(TransactionAmount + tip).ToString("0.00", CultureInfo.InvariantCulture)}";
+            TotalAmountOnUI = $"R {(TransactionAmount + TipAmount).ToString("0.00", CultureInfo.InvariantCulture)}";
         }
+
+        /// <summary>
+        /// The tip as PaymentTipAnAttendant builds it, for the sale and the attendant's mobile
+        /// number in its ten digits ("+27 821234567" gives "0821234567"), paid once the sale is;
+        /// null when no tip is chosen.
+        /// </summary>
+        private TransactionInformation BuildTipAnAttendantInformation() => TipAmount <= decimal.Zero ? null : new TransactionInformation
+        {
+            TransactionType = TransactionType.TipAnAttendant,
+            SiteId = TransactionInformation?.SiteId,
+            TransactionStatus = TransactionInformation?.TransactionStatus,
+            MerchantReference = TransactionInformation?.MerchantReference,
+            MerchantName = TransactionInformation?.MerchantName,
+            Reference = AttendantCellphoneNumber?.Replace("+27 ", "0"),
+            Amount = TipAmount,
+            AllowSplitPayment = false,
+            TransactionDate = DateTime.UtcNow,
+            OperatorID = TransactionInformation?.OperatorID,
+            OperatorName = TransactionInformation?.OperatorName,
+        };
 
         public async Task PaymentOptionTappedAsync(PaymentOption option)
         {
@@ -130,7 +156,8 @@ namespace NorteVia.ViewModels
             {
                 { NavigationParameterKeys.TransactionInformation, TransactionInformation },
                 { NavigationParameterKeys.PaymentLogbookVehicleSelected, SelectedLogbookVehicle },
-                { NavigationParameterKeys.PaymentOption, option.PaymentOptionType }
+                { NavigationParameterKeys.PaymentOption, option.PaymentOptionType },
+                { NavigationParameterKeys.TipAnAttendantInformation, BuildTipAnAttendantInformation() }
             };
 
             // Only a sale that can earn loyalty asks for the card to earn on, and only when there is

@@ -53,6 +53,7 @@ namespace NorteVia.ViewModels
 
         private TransactionInformation _transactionInformation;
         private TransactionInformation _transactionToRateInformation;
+        private TransactionInformation _tipAnAttendantInformation;
         private PaymentVehicleSelection _selectedLogbookVehicle;
         private LoyaltySelection _loyaltySelection;
         private WalletVoucher _voucher;
@@ -138,6 +139,7 @@ namespace NorteVia.ViewModels
             _paymentAmount = parameters.GetValue<decimal?>(NavigationParameterConstants.PaymentAmount);
             _didPaymentSucceed = parameters.GetValue<bool?>(NavigationParameterConstants.DidPaymentSucceed);
             _transactionToRateInformation = parameters.GetValue<TransactionInformation>(NavigationParameterConstants.TransactionToRateInformation);
+            _tipAnAttendantInformation = parameters.GetValue<TransactionInformation>(NavigationParameterConstants.TipAnAttendantInformation);
         }
 
         /// <summary>
@@ -857,7 +859,8 @@ namespace NorteVia.ViewModels
                 {
                     { NavigationParameterConstants.TransactionInformation, _transactionInformation },
                     { NavigationParameterConstants.PaymentLogbookVehicleSelected,_selectedLogbookVehicle },
-                    { NavigationParameterConstants.LoyaltyCardSelected, _loyaltySelection }
+                    { NavigationParameterConstants.LoyaltyCardSelected, _loyaltySelection },
+                    { NavigationParameterConstants.TipAnAttendantInformation, _tipAnAttendantInformation }
                 };
 
             await NavigationService.NavigateAsync("/BankCardPayment", parametersToBePassed);
@@ -984,6 +987,18 @@ namespace NorteVia.ViewModels
                         };
                     break;
                 default:
+                    // A tip chosen with the sale is paid once the sale is, by bank card as a tip
+                    // to the attendant that rates the sale; its result page takes the sale's place.
+                    if (_tipAnAttendantInformation != null)
+                    {
+                        successPage = "/BankCardPayment";
+                        navigationParameters = new NavigationParameters
+                        {
+                            { NavigationParameterConstants.TransactionToRateInformation, _transactionInformation },
+                            { NavigationParameterConstants.TransactionInformation, _tipAnAttendantInformation }
+                        };
+                        break;
+                    }
                     successPage = "/PaymentResult";
                     // Any other transaction type gets the scan-and-pay result page, which can
                     // block on a loyalty card lookup.

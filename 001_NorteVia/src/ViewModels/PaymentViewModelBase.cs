@@ -13,9 +13,9 @@ using NavigationParameterKeys = NorteVia.Constants.NavigationParameters;
 namespace NorteVia.ViewModels
 {
     /// <summary>
-    /// Base of the scan-and-pay pages: holds the sale being paid, the logbook vehicle and the
-    /// loyalty card chosen on the pages before (read from the navigation parameters), and hands
-    /// them on to payment processing.
+    /// Base of the scan-and-pay pages: holds the sale being paid, the logbook vehicle, the
+    /// loyalty card and the tip chosen on the pages before (read from the navigation parameters),
+    /// and hands them on to payment processing.
     /// </summary>
     public class PaymentViewModelBase : ViewModelBase
     {
@@ -32,6 +32,11 @@ namespace NorteVia.ViewModels
 
         protected LoyaltySelection LoyaltySelection { get; set; }
 
+        /// <summary>
+        /// The tip chosen on PaymentOption, paid once the sale is; null when there is none.
+        /// </summary>
+        protected TransactionInformation TipAnAttendantInformation { get; set; }
+
         public TransactionInformation TransactionInformation
         {
             get => _transactionInformation;
@@ -44,6 +49,7 @@ namespace NorteVia.ViewModels
             TransactionInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TransactionInformation);
             SelectedLogbookVehicle = parameters.GetValue<PaymentVehicleSelection>(NavigationParameterKeys.PaymentLogbookVehicleSelected);
             LoyaltySelection = parameters.GetValue<LoyaltySelection>(NavigationParameterKeys.LoyaltyCardSelected);
+            TipAnAttendantInformation = parameters.GetValue<TransactionInformation>(NavigationParameterKeys.TipAnAttendantInformation);
         }
 
         /// <summary>
@@ -67,6 +73,7 @@ namespace NorteVia.ViewModels
             paidWith.Add(NavigationParameterKeys.TransactionInformation, TransactionInformation);
             paidWith.Add(NavigationParameterKeys.PaymentLogbookVehicleSelected, SelectedLogbookVehicle);
             paidWith.Add(NavigationParameterKeys.LoyaltyCardSelected, LoyaltySelection);
+            paidWith.Add(NavigationParameterKeys.TipAnAttendantInformation, TipAnAttendantInformation);
             return NavigationService.NavigateAsync("/PaymentProcessing", paidWith);
         }
     }

@@ -257,6 +257,33 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<NorteVia.Views.Payment.PaymentFuelCard>(runner.TopPage);
         }
 
+        static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
+        /// <summary>A tip chosen with the sale shows in the total and is paid once the sale is, to the attendant's number, rating the sale.</summary>
+        [Fact]
+        public void E3_TipChosenWithTheSaleIsPaidAfterIt()
+        {
+            var runner = new SignedInApp().Runner;
+            var sale = NewSale(250m);
+            var options = AtPaymentOptions(runner, sale);
+            var page = runner.TopPage;
+            foreach (var button in new[] { "R10", "MOBILE NUMBER" })
+                runner.Run(() => { ((Xamarin.Forms.IButtonController)Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+            runner.Run(() => { Descendants(page).OfType<Xamarin.Forms.Entry>().Single(e => e.Placeholder == "Enter the attendant's mobile number").Text = "082 123 4567"; return Task.CompletedTask; });
+            Assert.Equal("R 260.00", options.TotalAmountOnUI);
+
+            Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.BankCard));
+
+            var paid = PhoneState.Requests.Where(r => r.StartsWith("masterpass: ")).TakeLast(2);
+            Assert.Equal(new[] { $"masterpass: checkout {sale}", "masterpass: tip 10 0821234567" }, paid);
+            var tip = _store.List(SignedInApp.UserEmail, "transactions").Last(t => t.Get("Transaction").Str("Reference") == "0821234567").Get("Transaction");
+            Assert.Equal(("TipAnAttendant", "Succeeded", 10m, "NorteVia Rosebank"), (tip.Str("TransactionType"), tip.Str("PaymentStatus"), tip.Dec("Amount"), tip.Str("MerchantName")));
+            var result = Vm<NorteVia.ViewModels.Payment.PaymentResultViewModel>(runner);
+            Tap(runner, result.PrimaryButtonCommand);
+            Assert.Equal(sale, Vm<RatingViewModel>(runner)._transactionReference);
+        }
+
         [Fact]
         public void E4_ChooseALoyaltyCardToEarnOn()
         {
