@@ -297,10 +297,7 @@ namespace NorteVia.Tests.Jobs
             var cards = (NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService)runner.App.Container.Resolve(typeof(NorteVia.Core.Services.Contracts.Loyalty.ILoyaltyCardService));
 
             // An Edgars card, which the loyalty selection refuses, is nothing to choose either.
-            var edgars = "6003" + _store.NewNumber();
-            var token = _store.NewNumber();
-            lock (_store.Lock) _store.Cards[token] = new JsonObject { ["Token"] = long.Parse(token), ["CardNumber"] = edgars, ["CardType"] = "Loyalty", ["Issuer"] = "Edcon", ["CanEarn"] = true };
-            runner.Run(() => cards.CreateAsync(edgars, "Edgars"));
+            runner.Run(() => cards.CreateAsync("6003555566667777", "Edgars"));
             Tap(runner, options.PaymentOptionTappedCommand, voucher);
             Assert.IsType<PaymentVoucherSelection>(runner.TopPage);
             runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
