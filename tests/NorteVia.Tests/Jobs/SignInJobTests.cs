@@ -4,8 +4,10 @@ using System.Threading.Tasks;
 using Microsoft.AppCenter.Analytics;
 using NorteVia.Authentication.Contracts;
 using NorteVia.Configuration;
+using NorteVia.Core.Exceptions.Authentication;
 using NorteVia.Core.Models;
 using NorteVia.Core.Repositories.Contracts;
+using NorteVia.Core.Services.Contracts.Authentication;
 using NorteVia.Host;
 using NorteVia.ViewModels;
 using NorteVia.ViewModels.LoginOrRegister;
@@ -124,6 +126,13 @@ namespace NorteVia.Tests.Jobs
             {
                 using var app = new SignedInApp();
                 Assert.IsType<NoAccess>(app.TopPage);
+
+                // OK signs out: the session's refresh token, were it kept, gets no new tokens.
+                var refreshToken = SecureStorage.GetAsync("RefreshToken").GetAwaiter().GetResult();
+                Press(app.Runner, app.Shown<NoAccessViewModel>().OKCommand);
+                Assert.IsType<AuthenticationPage>(app.TopPage);
+                SecureStorage.SetAsync("RefreshToken", refreshToken).GetAwaiter().GetResult();
+                Assert.Throws<RefreshTokensException>(() => app.Runner.Run(() => app.Runner.App.Container.Resolve<IAuthenticationService>().RefreshTokensAsync()));
             }
             finally
             {
