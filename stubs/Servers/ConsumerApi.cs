@@ -37,10 +37,11 @@ namespace Servers
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
             // The app leaves a fuel-log entry's user empty; the back end sets the signed-in account's.
-            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), (x, email) =>
+            void SetUser(JsonObject x, string email)
             {
                 if (x.Str("UserId") is null or "00000000-0000-0000-0000-000000000000") x["UserId"] = Account(store, email).Str("sub");
-            });
+            }
+            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), SetUser);
             // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
             // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
             Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), (x, _) =>
@@ -93,9 +94,11 @@ namespace Servers
                     item["Id"] = Guid.NewGuid(); item["TransactionId"] = transaction.Str("Id"); item["CreatedDate"] = DateTime.UtcNow; item["IsDeleted"] = false;
                     return (JsonNode)item;
                 }).ToArray());
+                var logbookEntry = request.Get("LogbookEntry")?.DeepClone() as JsonObject;
+                if (logbookEntry != null) SetUser(logbookEntry, email);
                 store.Upsert(store.List(email, "transactions"), new JsonObject
                 {
-                    ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = request.Get("LogbookEntry")?.DeepClone(),
+                    ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = logbookEntry,
                 }, x => x.Get("Transaction").Str("Reference"));
                 return Results.Ok();
             });
@@ -112,10 +115,21 @@ namespace Servers
             });
             api.MapPost("/vehicles/search", async (HttpRequest r) =>
             {
+                // A driver also gets the vehicles assigned to him.
+                var email = Identity.UserEmail(r);
                 var filter = await Store.BodyAsync(r);
-                return Store.Since(store.Read(Identity.UserEmail(r), "vehicles"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+                return Store.Since(store.Read(email, "vehicles").Concat(Assigned(store, email)), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
-            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) => Store.Since(store.Read(Identity.UserEmail(r), "logbookEntries"), Store.ParseDate(sinceDate)));
+            // An owner also gets the fills his drivers logged on his vehicles.
+            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) =>
+            {
+                var email = Identity.UserEmail(r);
+                var vehicles = store.Read(email, "vehicles").Select(v => v.Get("Vehicle").Str("Id")).ToHashSet();
+                var drivers = store.Read(email, "drivers").Select(d => (d.Get("DriverCreateRequest") ?? d).Str("DriverUserId")).ToHashSet();
+                var fromDrivers = store.Read(store.Users.Values.SelectMany(u => u.GetValueOrDefault("logbookEntries") ?? new()))
+                    .Where(e => drivers.Contains(e.Str("UserId")) && vehicles.Contains(e.Str("VehicleId")));
+                return Store.Since(store.Read(email, "logbookEntries").Union(fromDrivers), Store.ParseDate(sinceDate));
+            });
             api.MapGet("/notifications", (HttpRequest r, string sinceDate) =>
                 Store.Since(seed.Arr("notifications").Concat(store.Read(Identity.UserEmail(r), "notifications")), Store.ParseDate(sinceDate), false));
             api.MapGet("/notify-me", (HttpRequest r, double latitude, double longitude) =>
@@ -576,6 +590,31 @@ namespace Servers
             foodService["FromDateTimeSlotUtc"] = from.ToUniversalTime(); foodService["ToDateTimeSlotUtc"] = to.ToUniversalTime();
             return foodService;
         }
+
+        /// <summary>
+        /// The owners' vehicles assigned to this driver, each with his own link to it (relation Driver), deleted when
+        /// unassigned; changed when the vehicle or the assignment last changed.
+        /// </summary>
+        static List<JsonObject> Assigned(Store store, string email) => store.Read(
+            from lists in store.Users.Values
+            from driver in lists.GetValueOrDefault("drivers") ?? new()
+            let request = driver.Get("DriverCreateRequest") ?? driver
+            where string.Equals(request.Str("DriverEmail"), email, StringComparison.OrdinalIgnoreCase)
+            from assignment in driver.Arr("VehicleAssignments")
+            let vehicle = (lists.GetValueOrDefault("vehicles") ?? new()).FirstOrDefault(v => v.Get("Vehicle").Str("Id") == assignment.Str("VehicleId"))
+            where vehicle != null
+            select (vehicle, driver, request, assignment)).Select(x =>
+            {
+                var shared = (JsonObject)x.vehicle.DeepClone();
+                shared["UserVehicle"] = new JsonObject
+                {
+                    ["Id"] = new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(email.ToLowerInvariant() + x.assignment.Str("VehicleId")))),
+                    ["UserId"] = x.request.Str("DriverUserId"), ["VehicleId"] = x.assignment.Str("VehicleId"), ["UserVehicleRelationId"] = 2, ["VehicleAlias"] = "",
+                    ["IsDefault"] = false, ["IsDeleted"] = !x.assignment.Bool("IsAssigned") || x.request.Bool("IsDeleted"),
+                };
+                shared["_changed"] = new[] { x.vehicle.Date("_changed"), x.driver.Date("_changed") }.Max();
+                return shared;
+            }).ToList();
 
         static JsonObject Account(Store store, string email)
             => store.Account(email) ?? throw new ApiException(404, "NoUser", $"{email} does not exist");

@@ -395,22 +395,36 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void G10_DriverSpendComparison()
         {
-            var runner = OpenLogbook();
+            var ownersPhone = OpenLogbook();
             var condor = "Condor " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var email = $"nomsa.{Guid.NewGuid():N}@example.com";
-            AddVehicle(runner, "Toyota", condor, "GP 321-654");
-            AddDriver(runner, "Nomsa", "Zulu", email);
-            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
-            var store = ServersApp.StoreOf(_servers.Servers);
-            var driverUserId = store.List("thandi.mokoena@example.com", "drivers").Single(d => d.ToJsonString().Contains(email))["DriverCreateRequest"]["DriverUserId"].ToString();
-            // Nomsa filled up the Condor on her phone: the back end lists her entry to the vehicle's owner.
-            store.Upsert(store.List("thandi.mokoena@example.com", "logbookEntries"), new System.Text.Json.Nodes.JsonObject
-            {
-                ["Id"] = Guid.NewGuid().ToString(), ["VehicleId"] = logbook.VehiclesList.Single(v => v.Model == condor).VehicleId.ToString(), ["UserId"] = driverUserId,
-                ["EntryDate"] = DateTime.UtcNow.ToString("o"), ["FuelProviderId"] = 3, ["StationName"] = "NorteVia Rosebank", ["OdometerReading"] = 1000,
-                ["Quantity"] = 30, ["PricePerLitre"] = 20, ["IsFullTank"] = true, ["IsDeleted"] = false,
-            }, x => x.Str("Id"));
+            const string email = "anna.botha@example.com";
+            AddVehicle(ownersPhone, "Toyota", condor, "GP 321-654");
+            AddDriver(ownersPhone, "Anna", "Botha", email);
+            var edit = OpenDriver(ownersPhone, email);
+            ownersPhone.Run(() => { edit.VehicleSelectedCommand.Execute(edit.VehiclesList.Single(v => v.Model == condor)); edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
 
+            // Anna signs in on her own phone: the Condor is hers to drive, and she logs a fill on it.
+            var store = ServersApp.StoreOf(_servers.Servers);
+            var phoneAccount = store.PhoneAccount;
+            store.PhoneAccount = email;
+            try
+            {
+                var driversPhone = OpenLogbook();
+                var hers = (LogbookMainpageViewModel)driversPhone.TopPage.BindingContext;
+                driversPhone.Run(() => { hers.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
+                var assigned = hers.VehiclesList.Single(v => v.Model == condor);
+                Assert.Equal(NorteVia.Common.Enums.UserVehicleRelation.Driver, assigned.UserVehicleRelationId);
+                driversPhone.Run(() => { hers.ViewVehicleLogbookCommand.Execute(assigned); return Task.CompletedTask; });
+                CaptureEntry(driversPhone, Assert.IsType<LogbookDashboardViewModel>(driversPhone.TopPage.BindingContext), "NorteVia Rosebank", "1000", "30", "20");
+            }
+            finally
+            {
+                store.PhoneAccount = phoneAccount;
+            }
+
+            // The owner's driver analytics show it.
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
             runner.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
             runner.Run(() => { logbook.NavigateToDriverAnalyticsCommand.Execute(); return Task.CompletedTask; });
             var analytics = Assert.IsType<LogbookDriverAnalyticsViewModel>(runner.TopPage.BindingContext);
@@ -421,7 +435,7 @@ namespace NorteVia.Tests.Jobs
                 return shown;
             }).ToList();
 
-            Assert.Contains(("NOMSA ZULU", 600m), spend);
+            Assert.Contains(("ANNA BOTHA", 600m), spend);
             Assert.True(analytics.AllDriversTotal >= 600m);
             runner.Run(() => { analytics.DecreaseIndexCommand.Execute(); return Task.CompletedTask; });
             Assert.Equal(spend.Last().DriverName, analytics.DriverName);
