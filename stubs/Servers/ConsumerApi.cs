@@ -75,9 +75,11 @@ namespace Servers
                 var request = (await Store.BodyAsync(r)).AsObject();
                 var transaction = (JsonObject)request.DeepClone();
                 foreach (var part in new[] { "Basket", "TransactionItems", "LogbookEntry", "Transaction" }) transaction.Remove(part);
-                // As the back end's transaction processing: a later leg of the same sale keeps the first leg's key,
-                // date and items, and each leg adds its own payment.
-                var kept = store.Read(email, "transactions").FirstOrDefault(x => x.Get("Transaction").Str("Reference") == request.Str("Reference"));
+                // As the back end's transaction processing: a later leg of the same sale (the provider's TransactionId when
+                // it is not zero, else the record's own Id) keeps the first leg's key, date and items, and each leg adds its own payment.
+                var providerId = request.Dec("TransactionId");
+                var kept = store.Read(email, "transactions").Where(x => providerId != 0 ? x.Get("Transaction").Dec("TransactionId") == providerId : x.Get("Transaction").Str("Id") == request.Str("Id"))
+                    .OrderByDescending(x => x.Get("Transaction").Date("CreatedDate")).FirstOrDefault();
                 transaction["Id"] = kept?.Get("Transaction").Str("Id") ?? request.Str("Id");
                 transaction["CreatedDate"] = kept?.Get("Transaction").Get("CreatedDate")?.DeepClone() ?? DateTime.UtcNow;
                 var payments = (JsonArray)kept?.Get("Payments")?.DeepClone() ?? new JsonArray();
@@ -99,7 +101,7 @@ namespace Servers
                 store.Upsert(store.List(email, "transactions"), new JsonObject
                 {
                     ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = logbookEntry,
-                }, x => x.Get("Transaction").Str("Reference"));
+                }, x => x.Get("Transaction").Str("Id"));
                 return Results.Ok();
             });
             api.MapPost("/transactions/with-detail/search", async (HttpRequest r) =>

@@ -341,17 +341,23 @@ namespace NorteVia.Tests.Jobs
             var runner = new SignedInApp().Runner;
             var attendant = _store.NewNumber();
 
-            // What ScanQR does with a tip QR (the scanner page itself is E1's).
-            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync(
-                "/FlyoutPageView/NavigationPage/DashboardView/PaymentTipAnAttendant", new NavigationParameters { { "QRCode", attendant }, { "TransactionToRateInformation", null } }));
-            var page = Assert.IsType<PaymentTipAnAttendantViewModel>(runner.TopPage.BindingContext);
-            page.AmountToTip = "R 20";
-            Tap(runner, page.TipAttendantCommand);
+            // What ScanQR does with a tip QR (the scanner page itself is E1's); the same attendant is tipped twice.
+            foreach (var tip in new[] { 35m, 20m })
+            {
+                runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync(
+                    "/FlyoutPageView/NavigationPage/DashboardView/PaymentTipAnAttendant", new NavigationParameters { { "QRCode", attendant }, { "TransactionToRateInformation", null } }));
+                var page = Assert.IsType<PaymentTipAnAttendantViewModel>(runner.TopPage.BindingContext);
+                page.AmountToTip = $"R {tip}";
+                Tap(runner, page.TipAttendantCommand);
 
-            Assert.Contains($"masterpass: tip 20 {attendant}", PhoneState.Requests);
-            var result = ShowsSuccess(runner);
-            Assert.Equal(20m, result.PageConfiguration.AmountPaid);
-            Assert.Equal("Succeeded", Recorded(attendant).Get("Transaction").Str("PaymentStatus"));
+                Assert.Contains($"masterpass: tip {tip} {attendant}", PhoneState.Requests);
+                Assert.Equal(tip, ShowsSuccess(runner).PageConfiguration.AmountPaid);
+            }
+
+            // Two tips, two records, each with its own payment.
+            var tips = _store.List(User, "transactions").Where(t => t.Get("Transaction").Str("Reference") == attendant).ToList();
+            Assert.Equal(new[] { 35m, 20m }, tips.Select(t => t.Get("Transaction").Dec("Amount")));
+            Assert.All(tips, t => Assert.Equal(("Succeeded", 1), (t.Get("Transaction").Str("PaymentStatus"), t.Arr("Payments").Count())));
         }
 
         [Fact]
