@@ -419,6 +419,11 @@ namespace Servers
                     if (winner.w.Bool("HasBeenClaimed")) throw new ApiException(409, "PrizeAlreadyClaimed", "prize already claimed");
                     foreach (var field in new[] { "FullName", "Address", "DeliveryNote", "ContactNumber" }) winner.w[field] = request.Str(field);
                     winner.w["HasBeenClaimed"] = true;
+                    // As the back end's claim processing: the winner's banner is dismissed.
+                    var interactions = store.List(email, "bannerInteractions");
+                    var dismissed = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == winner.w.Str("BannerId"))?.DeepClone() ?? new JsonObject { ["BannerId"] = winner.w.Str("BannerId") };
+                    dismissed["IsDismissed"] = true;
+                    store.Upsert(interactions, dismissed, x => x.Str("BannerId"));
                 }
                 return Results.Ok();
             });

@@ -42,6 +42,8 @@ namespace NorteVia.Tests.Jobs
             var (phone, entry) = OpenCompetition();
             using var _ = phone;
             Assert.Equal("Summer competition", entry.CompetitionName);
+            phone.Run(() => entry.OpenTermsCommand.Execute());
+            Assert.Contains("browser: https://fuelapp.example/competitions/summer/terms", PhoneState.Requests);
 
             Submit(phone, entry, "ST03-01-00001-00001");
 
@@ -132,6 +134,10 @@ namespace NorteVia.Tests.Jobs
 
             phone.Run(() => winner.ContinueClickedCommand.Execute());
             Assert.Equal("Already claimed", winner.PopUpMessageTitleLabel);
+
+            // Done: back on the dashboard, the "you won" banner is gone.
+            phone.Run(() => winner.PopUpMessageRightButtonCommand.Execute());
+            Assert.DoesNotContain(phone.Dashboard.Banners, b => b.Banner.NavigationPath == "WinnerInformation");
         }
 
         [Fact]
