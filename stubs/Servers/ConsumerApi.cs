@@ -37,10 +37,11 @@ namespace Servers
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
             // The app leaves a fuel-log entry's user empty; the back end sets the signed-in account's.
-            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), (x, email) =>
+            void SetUser(JsonObject x, string email)
             {
                 if (x.Str("UserId") is null or "00000000-0000-0000-0000-000000000000") x["UserId"] = Account(store, email).Str("sub");
-            });
+            }
+            Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), SetUser);
             // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
             // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
             Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), (x, _) =>
@@ -74,9 +75,11 @@ namespace Servers
                 var request = (await Store.BodyAsync(r)).AsObject();
                 var transaction = (JsonObject)request.DeepClone();
                 foreach (var part in new[] { "Basket", "TransactionItems", "LogbookEntry", "Transaction" }) transaction.Remove(part);
-                // As the back end's transaction processing: a later leg of the same sale keeps the first leg's key,
-                // date and items, and each leg adds its own payment.
-                var kept = store.Read(email, "transactions").FirstOrDefault(x => x.Get("Transaction").Str("Reference") == request.Str("Reference"));
+                // As the back end's transaction processing: a later leg of the same sale (the provider's TransactionId when
+                // it is not zero, else the record's own Id) keeps the first leg's key, date and items, and each leg adds its own payment.
+                var providerId = request.Dec("TransactionId");
+                var kept = store.Read(email, "transactions").Where(x => providerId != 0 ? x.Get("Transaction").Dec("TransactionId") == providerId : x.Get("Transaction").Str("Id") == request.Str("Id"))
+                    .OrderByDescending(x => x.Get("Transaction").Date("CreatedDate")).FirstOrDefault();
                 transaction["Id"] = kept?.Get("Transaction").Str("Id") ?? request.Str("Id");
                 transaction["CreatedDate"] = kept?.Get("Transaction").Get("CreatedDate")?.DeepClone() ?? DateTime.UtcNow;
                 var payments = (JsonArray)kept?.Get("Payments")?.DeepClone() ?? new JsonArray();
@@ -93,10 +96,12 @@ namespace Servers
                     item["Id"] = Guid.NewGuid(); item["TransactionId"] = transaction.Str("Id"); item["CreatedDate"] = DateTime.UtcNow; item["IsDeleted"] = false;
                     return (JsonNode)item;
                 }).ToArray());
+                var logbookEntry = request.Get("LogbookEntry")?.DeepClone() as JsonObject;
+                if (logbookEntry != null) SetUser(logbookEntry, email);
                 store.Upsert(store.List(email, "transactions"), new JsonObject
                 {
-                    ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = request.Get("LogbookEntry")?.DeepClone(),
-                }, x => x.Get("Transaction").Str("Reference"));
+                    ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = logbookEntry,
+                }, x => x.Get("Transaction").Str("Id"));
                 return Results.Ok();
             });
             api.MapPost("/transactions/with-detail/search", async (HttpRequest r) =>
@@ -112,10 +117,21 @@ namespace Servers
             });
             api.MapPost("/vehicles/search", async (HttpRequest r) =>
             {
+                // A driver also gets the vehicles assigned to him.
+                var email = Identity.UserEmail(r);
                 var filter = await Store.BodyAsync(r);
-                return Store.Since(store.Read(Identity.UserEmail(r), "vehicles"), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
+                return Store.Since(store.Read(email, "vehicles").Concat(Assigned(store, email)), filter.Date("SinceDate"), filter.Bool("IncludeDeleted"));
             });
-            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) => Store.Since(store.Read(Identity.UserEmail(r), "logbookEntries"), Store.ParseDate(sinceDate)));
+            // An owner also gets the fills his drivers logged on his vehicles.
+            api.MapGet("/logbook-entries", (HttpRequest r, string sinceDate) =>
+            {
+                var email = Identity.UserEmail(r);
+                var vehicles = store.Read(email, "vehicles").Select(v => v.Get("Vehicle").Str("Id")).ToHashSet();
+                var drivers = store.Read(email, "drivers").Select(d => (d.Get("DriverCreateRequest") ?? d).Str("DriverUserId")).ToHashSet();
+                var fromDrivers = store.Read(store.Users.Values.SelectMany(u => u.GetValueOrDefault("logbookEntries") ?? new()))
+                    .Where(e => drivers.Contains(e.Str("UserId")) && vehicles.Contains(e.Str("VehicleId")));
+                return Store.Since(store.Read(email, "logbookEntries").Union(fromDrivers), Store.ParseDate(sinceDate));
+            });
             api.MapGet("/notifications", (HttpRequest r, string sinceDate) =>
                 Store.Since(seed.Arr("notifications").Concat(store.Read(Identity.UserEmail(r), "notifications")), Store.ParseDate(sinceDate), false));
             api.MapGet("/notify-me", (HttpRequest r, double latitude, double longitude) =>
@@ -403,6 +419,11 @@ namespace Servers
                     if (winner.w.Bool("HasBeenClaimed")) throw new ApiException(409, "PrizeAlreadyClaimed", "prize already claimed");
                     foreach (var field in new[] { "FullName", "Address", "DeliveryNote", "ContactNumber" }) winner.w[field] = request.Str(field);
                     winner.w["HasBeenClaimed"] = true;
+                    // As the back end's claim processing: the winner's banner is dismissed.
+                    var interactions = store.List(email, "bannerInteractions");
+                    var dismissed = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == winner.w.Str("BannerId"))?.DeepClone() ?? new JsonObject { ["BannerId"] = winner.w.Str("BannerId") };
+                    dismissed["IsDismissed"] = true;
+                    store.Upsert(interactions, dismissed, x => x.Str("BannerId"));
                 }
                 return Results.Ok();
             });
@@ -576,6 +597,31 @@ namespace Servers
             foodService["FromDateTimeSlotUtc"] = from.ToUniversalTime(); foodService["ToDateTimeSlotUtc"] = to.ToUniversalTime();
             return foodService;
         }
+
+        /// <summary>
+        /// The owners' vehicles assigned to this driver, each with his own link to it (relation Driver), deleted when
+        /// unassigned; changed when the vehicle or the assignment last changed.
+        /// </summary>
+        static List<JsonObject> Assigned(Store store, string email) => store.Read(
+            from lists in store.Users.Values
+            from driver in lists.GetValueOrDefault("drivers") ?? new()
+            let request = driver.Get("DriverCreateRequest") ?? driver
+            where string.Equals(request.Str("DriverEmail"), email, StringComparison.OrdinalIgnoreCase)
+            from assignment in driver.Arr("VehicleAssignments")
+            let vehicle = (lists.GetValueOrDefault("vehicles") ?? new()).FirstOrDefault(v => v.Get("Vehicle").Str("Id") == assignment.Str("VehicleId"))
+            where vehicle != null
+            select (vehicle, driver, request, assignment)).Select(x =>
+            {
+                var shared = (JsonObject)x.vehicle.DeepClone();
+                shared["UserVehicle"] = new JsonObject
+                {
+                    ["Id"] = new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(email.ToLowerInvariant() + x.assignment.Str("VehicleId")))),
+                    ["UserId"] = x.request.Str("DriverUserId"), ["VehicleId"] = x.assignment.Str("VehicleId"), ["UserVehicleRelationId"] = 2, ["VehicleAlias"] = "",
+                    ["IsDefault"] = false, ["IsDeleted"] = !x.assignment.Bool("IsAssigned") || x.request.Bool("IsDeleted"),
+                };
+                shared["_changed"] = new[] { x.vehicle.Date("_changed"), x.driver.Date("_changed") }.Max();
+                return shared;
+            }).ToList();
 
         static JsonObject Account(Store store, string email)
             => store.Account(email) ?? throw new ApiException(404, "NoUser", $"{email} does not exist");
