@@ -88,6 +88,10 @@ namespace NorteVia.Tests.Jobs
 
         public T Shown<T>() => Assert.IsType<T>(TopPage.BindingContext);
 
+        /// <summary>Every element on a page or view, depth first.</summary>
+        public static IEnumerable<Element> Descendants(Element element)
+            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
         public void Run(Action tap) => Runner.Run(() => { tap(); return Task.CompletedTask; });
 
         public void Back() => Runner.Run(() => TopPage.Navigation.PopAsync());

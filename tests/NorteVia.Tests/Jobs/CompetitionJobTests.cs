@@ -33,9 +33,6 @@ namespace NorteVia.Tests.Jobs
             phone.Run(() => entry.SubmitCodeCommand.Execute());
         }
 
-        private static IEnumerable<Element> Descendants(Element element)
-            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
         [Fact]
         public void H1_EnterACompetitionCodeFromTheLink()
         {
@@ -149,7 +146,7 @@ namespace NorteVia.Tests.Jobs
             var game = phone.Shown<QuickeesViewModel>();
             Assert.True(game.WebViewIsVisible);
             Assert.Matches(@"^http://127\.0\.0\.1:\d+/pages/game/\S+$", game.WebViewSourceUrl);
-            Assert.Equal(game.WebViewSourceUrl, Descendants(phone.TopPage).OfType<CameraWebView>().Single().Url);
+            Assert.Equal(game.WebViewSourceUrl, SignedInApp.Descendants(phone.TopPage).OfType<CameraWebView>().Single().Url);
         }
     }
 }

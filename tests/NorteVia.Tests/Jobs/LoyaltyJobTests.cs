@@ -209,7 +209,7 @@ namespace NorteVia.Tests.Jobs
             Assert.True(loyalty.PhoneNumberHasBeenRegistered);
             Assert.Equal("Updated", loyalty.RegisterPhoneNumberResultMessage);
 
-            var brands = Assert.IsType<LoyaltyBrandsCardViewModel>(Descendants(runner.TopPage).OfType<LoyaltyBrandsCard>().Single().BindingContext);
+            var brands = Assert.IsType<LoyaltyBrandsCardViewModel>(SignedInApp.Descendants(runner.TopPage).OfType<LoyaltyBrandsCard>().Single().BindingContext);
             Assert.All(brands.UserLoyaltyVendors, v => Assert.Equal("821234567", v.UserIdForVendor));
 
             var email = runner.App.Container.Resolve<IUserManager>().GetEmailAsync().Result;
@@ -311,14 +311,5 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("This voucher has already been added.", Vm<WalletVoucherAddViewModel>(runner).ErrorMessage);
         }
 
-        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
-        {
-            foreach (var child in ((IElementController)element).LogicalChildren)
-            {
-                yield return child;
-                foreach (var descendant in Descendants(child))
-                    yield return descendant;
-            }
-        }
     }
 }

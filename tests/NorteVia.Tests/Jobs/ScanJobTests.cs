@@ -257,9 +257,6 @@ namespace NorteVia.Tests.Jobs
             Assert.IsType<NorteVia.Views.Payment.PaymentFuelCard>(runner.TopPage);
         }
 
-        static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element)
-            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
         /// <summary>A tip chosen with the sale shows in the total and is paid once the sale is, to the attendant's number, rating the sale.</summary>
         [Fact]
         public void E3_TipChosenWithTheSaleIsPaidAfterIt()
@@ -269,8 +266,8 @@ namespace NorteVia.Tests.Jobs
             var options = AtPaymentOptions(runner, sale);
             var page = runner.TopPage;
             foreach (var button in new[] { "R10", "MOBILE NUMBER" })
-                runner.Run(() => { ((Xamarin.Forms.IButtonController)Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
-            runner.Run(() => { Descendants(page).OfType<Xamarin.Forms.Entry>().Single(e => e.Placeholder == "Enter the attendant's mobile number").Text = "082 123 4567"; return Task.CompletedTask; });
+                runner.Run(() => { ((Xamarin.Forms.IButtonController)SignedInApp.Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+            runner.Run(() => { SignedInApp.Descendants(page).OfType<Xamarin.Forms.Entry>().Single(e => e.Placeholder == "Enter the attendant's mobile number").Text = "082 123 4567"; return Task.CompletedTask; });
             Assert.Equal("R 260.00", options.TotalAmountOnUI);
 
             Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.BankCard));

@@ -50,9 +50,6 @@ namespace NorteVia.Tests.Jobs
             return runner;
         }
 
-        static IEnumerable<Element> Descendants(Element element)
-            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
         void Show(HostRunner runner)
         {
             _output.WriteLine(runner.DescribeTopPage());
@@ -253,14 +250,14 @@ namespace NorteVia.Tests.Jobs
         public void F7_SearchForAProduct()
         {
             var runner = AtTheShopHome();
-            var bar = Descendants(runner.TopPage).OfType<NorteVia.Controls.Controls.ProductAutoCompleteBar>().Single();
-            var searchBar = Descendants(bar).OfType<NorteVia.Controls.Controls.PredictiveSearchBar>().Single();
+            var bar = SignedInApp.Descendants(runner.TopPage).OfType<NorteVia.Controls.Controls.ProductAutoCompleteBar>().Single();
+            var searchBar = SignedInApp.Descendants(bar).OfType<NorteVia.Controls.Controls.PredictiveSearchBar>().Single();
             // Typed, then sent by the search bar after its pause.
             Tap(runner, () => { searchBar.SearchText = "iced tea"; searchBar.ParseResultsCommand.Execute("iced tea"); });
             Assert.Equal(("Iced tea 440ml", "1 ITEMS FOUND"), (Assert.Single(bar.Products).Name, bar.TotalItemsFoundText));
 
-            var cell = (ViewCell)((ITemplatedItemsView<Cell>)Descendants(bar).OfType<ListView>().Single()).TemplatedItems[0];
-            var plus = Descendants(cell.View).OfType<Button>().Single(b => b.Text == "+");
+            var cell = (ViewCell)((ITemplatedItemsView<Cell>)SignedInApp.Descendants(bar).OfType<ListView>().Single()).TemplatedItems[0];
+            var plus = SignedInApp.Descendants(cell.View).OfType<Button>().Single(b => b.Text == "+");
             Assert.True(plus.IsVisible);
             Tap(runner, () => ((IButtonController)plus).SendClicked());
             var tea = Assert.Single(Vm<HomeViewModel>(runner).ConvenienceStateService.BasketItems);
@@ -425,8 +422,8 @@ namespace NorteVia.Tests.Jobs
             var runner = AtDeliveryCheckout();
             var checkout = Vm<CheckoutViewModel>(runner);
             var page = runner.TopPage;
-            Tap(runner, () => Descendants(page).OfType<RadioButton>().Single(b => (string)b.Content == "R20").IsChecked = true);
-            Tap(runner, () => ((IButtonController)Descendants(page).OfType<Button>().Single(b => b.Text == "MEET OUTSIDE")).SendClicked());
+            Tap(runner, () => SignedInApp.Descendants(page).OfType<RadioButton>().Single(b => (string)b.Content == "R20").IsChecked = true);
+            Tap(runner, () => ((IButtonController)SignedInApp.Descendants(page).OfType<Button>().Single(b => b.Text == "MEET OUTSIDE")).SendClicked());
             var deliveryFee = checkout.DeliveryEstimate.Estimates.First().DeliveryFee.TotalInCents / 100m;
             PayByBankCard(runner);
 

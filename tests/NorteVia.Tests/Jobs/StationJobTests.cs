@@ -27,20 +27,10 @@ namespace NorteVia.Tests.Jobs
         }
 
         private static T RegionView<T>(Page page) where T : class
-            => page.LogicalChildren.Count == 0 ? null : Descendants(page).Select(e => e.BindingContext as T).FirstOrDefault(c => c != null);
-
-        private static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
-        {
-            foreach (var child in element.LogicalChildren)
-            {
-                yield return child;
-                foreach (var grandChild in Descendants(child))
-                    yield return grandChild;
-            }
-        }
+            => page.LogicalChildren.Count == 0 ? null : SignedInApp.Descendants(page).Select(e => e.BindingContext as T).FirstOrDefault(c => c != null);
 
         private static T Find<T>(Page page, string automationId) where T : Element
-            => Descendants(page).OfType<T>().First(e => automationId == null || e.AutomationId == automationId);
+            => SignedInApp.Descendants(page).OfType<T>().First(e => automationId == null || e.AutomationId == automationId);
 
         /// <summary>The names on the rows the list shows, each row built from the list's item template as a phone builds it.</summary>
         private static IEnumerable<string> RowNames(HostRunner runner, string automationId)
@@ -54,7 +44,7 @@ namespace NorteVia.Tests.Jobs
                     var row = (View)list.ItemTemplate.CreateContent();
                     row.BindingContext = item;
                     list.AddLogicalChild(row);
-                    names.Add(Descendants(row).OfType<Label>().First().Text);
+                    names.Add(SignedInApp.Descendants(row).OfType<Label>().First().Text);
                 }
                 return Task.CompletedTask;
             });
@@ -90,7 +80,7 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenStationFinder();
             var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
-            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+            var results = SignedInApp.Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
 
             Search(runner, "Sandton");
 
@@ -107,7 +97,7 @@ namespace NorteVia.Tests.Jobs
         public void C2_NothingFoundShowsTheBannerAndStationsNearYou()
         {
             var runner = OpenStationFinder();
-            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+            var results = SignedInApp.Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
 
             Search(runner, "Nowhere");
 
@@ -122,8 +112,8 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenStationFinder();
             var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
-            var filter = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
-            var results = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
+            var filter = SignedInApp.Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
+            var results = SignedInApp.Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationFinderResultsViewModel>().First();
 
             runner.Run(() => { ((IButtonController)Find<Button>(runner.TopPage, "FilterButton")).SendClicked(); return Task.CompletedTask; });
             Assert.True(finder.IsFilterListOpen);
@@ -150,7 +140,7 @@ namespace NorteVia.Tests.Jobs
         {
             var runner = OpenStationFinder();
             var finder = (StationFinderViewModel)runner.TopPage.BindingContext;
-            var filter = Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
+            var filter = SignedInApp.Descendants(runner.TopPage).Select(e => e.BindingContext).OfType<StationOfferingFilterViewModel>().First();
 
             runner.Run(() =>
             {
@@ -198,7 +188,7 @@ namespace NorteVia.Tests.Jobs
             var finder = (StationFinderViewModel_deprecated)runner.TopPage.BindingContext;
             Assert.Superset(new HashSet<string> { "LANVOFEN NorteVia Rosebank", "LANVOFEN NorteVia Sandton" }, finder.FilteredStations.Select(x => x.Name).ToHashSet());
 
-            var map = Descendants(runner.TopPage).OfType<Xamarin.Forms.GoogleMaps.Map>().First();
+            var map = SignedInApp.Descendants(runner.TopPage).OfType<Xamarin.Forms.GoogleMaps.Map>().First();
             runner.Run(async () =>
             {
                 map.SendPinClicked(map.Pins.First(p => ((StationPin)p.BindingContext).StationCode == "ST01"));

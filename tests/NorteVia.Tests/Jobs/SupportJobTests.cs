@@ -19,9 +19,6 @@ namespace NorteVia.Tests.Jobs
 
         public SupportJobTests(ServersFixture servers) => _servers = servers;
 
-        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
-            => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
         [Fact]
         public void K1_ContactSupportByPhoneAndEmail_FAQOpens()
         {
@@ -136,7 +133,7 @@ namespace NorteVia.Tests.Jobs
             var detail = phone.Shown<TransactionHistoryDetailViewModel>();
             Assert.Equal("QR-HIST-0001", detail.Transaction.Reference);
             // Each receipt line reads quantity @ unit price, with one "@".
-            var lines = Descendants(phone.Runner.TopPage).OfType<Label>().Where(l => l.AutomationId == "UnitPriceLabel")
+            var lines = SignedInApp.Descendants(phone.Runner.TopPage).OfType<Label>().Where(l => l.AutomationId == "UnitPriceLabel")
                 .Select(l => string.Concat(((StackLayout)l.Parent).Children.OfType<Label>().Select(c => c.Text)));
             Assert.Equal(new[] { "1.50 l @ R 22.40/l", "3 x @ R 28.90" }, lines.OrderBy(l => l));
 
