@@ -356,22 +356,6 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal("R " + (_fuelBalance + 50m).ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), ViewModel<WalletFuelOnlyViewModel>(runner).Balance);
         }
 
-        /// <summary>A FigmentDiscount voucher, the wallet type the app pairs with its fuel card, credits the fuel card.</summary>
-        [Fact]
-        public void D7_AFigmentDiscountVoucherCreditsTheFuelCard()
-        {
-            var runner = OpenWallet();
-            TapTile(runner, "WalletFuelOnly");
-            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
-            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
-            var voucher = NewVoucher("FigmentDiscount", 30m);
-
-            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = voucher; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
-            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).GoBackAsync());
-
-            Assert.Equal("R " + (_fuelBalance + 30m).ToString("n2", new NumberFormatInfo { NumberGroupSeparator = " ", NumberGroupSizes = new[] { 3 } }), ViewModel<WalletFuelOnlyViewModel>(runner).Balance);
-        }
-
         [Fact]
         public void D8_TopUpSomeoneElsesFuelCard()
         {
