@@ -230,12 +230,12 @@ namespace NorteVia.Tests.Jobs
             return number;
         }
 
-        /// <summary>Signs in and opens the voucher wallet (no menu entry leads there).</summary>
+        /// <summary>Signs in and opens the voucher wallet from its dashboard banner (no menu entry leads there).</summary>
         static (HostRunner, WalletVoucherViewModel) AtVouchers()
         {
-            var runner = WalletJobTests.OpenWallet();
-            runner.Run(() => Prism.Navigation.Xaml.Navigation.GetNavigationService(runner.TopPage).NavigateAsync("WalletVoucher"));
-            return (runner, Vm<WalletVoucherViewModel>(runner));
+            var app = new SignedInApp();
+            app.Run(() => app.Dashboard.BannerNavigationCommand.Execute(app.Dashboard.Banners.Single(b => b.Banner.NavigationPath == "WalletVoucher")));
+            return (app.Runner, app.Shown<WalletVoucherViewModel>());
         }
 
         static void AddVoucher(HostRunner runner, WalletVoucherViewModel vouchers, string number)
