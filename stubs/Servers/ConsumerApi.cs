@@ -56,16 +56,20 @@ namespace Servers
             Keep("/beneficiaries", "beneficiaries", x => x.Str("Email") ?? x.Str("Id"));
             Keep("/loyalty/cards/earn", "loyaltyEarns", x => null);
             // A banner interaction updates only the flags sent (a null flag records nothing), so a dismissal keeps an earlier click.
+            void Interact(string email, JsonObject sent)
+            {
+                var interactions = store.List(email, "bannerInteractions");
+                lock (store.Lock)
+                {
+                    var record = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == sent.Str("BannerId"))?.DeepClone() ?? new JsonObject();
+                    foreach (var field in sent.Where(f => f.Value != null)) record[field.Key] = field.Value.DeepClone();
+                    store.Upsert(interactions, record, x => x.Str("BannerId"));
+                }
+            }
             api.MapPost("/banners/interactions", async (HttpRequest r) =>
             {
-                var interactions = store.List(Identity.UserEmail(r), "bannerInteractions");
-                foreach (var sent in (await Store.BodyAsync(r)).Items())
-                    lock (store.Lock)
-                    {
-                        var record = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == sent.Str("BannerId"))?.DeepClone() ?? new JsonObject();
-                        foreach (var field in sent.Where(f => f.Value != null)) record[field.Key] = field.Value.DeepClone();
-                        store.Upsert(interactions, record, x => x.Str("BannerId"));
-                    }
+                var email = Identity.UserEmail(r);
+                foreach (var sent in (await Store.BodyAsync(r)).Items()) Interact(email, sent);
                 return Results.Ok();
             });
 
@@ -420,10 +424,7 @@ namespace Servers
                     foreach (var field in new[] { "FullName", "Address", "DeliveryNote", "ContactNumber" }) winner.w[field] = request.Str(field);
                     winner.w["HasBeenClaimed"] = true;
                     // As the back end's claim processing: the winner's banner is dismissed.
-                    var interactions = store.List(email, "bannerInteractions");
-                    var dismissed = (JsonObject)interactions.FirstOrDefault(x => x.Str("BannerId") == winner.w.Str("BannerId"))?.DeepClone() ?? new JsonObject { ["BannerId"] = winner.w.Str("BannerId") };
-                    dismissed["IsDismissed"] = true;
-                    store.Upsert(interactions, dismissed, x => x.Str("BannerId"));
+                    Interact(email, new JsonObject { ["BannerId"] = winner.w.Str("BannerId"), ["IsDismissed"] = true });
                 }
                 return Results.Ok();
             });
