@@ -989,13 +989,25 @@ namespace NorteVia.ViewModels
                 default:
                     // A tip chosen with the sale is paid once the sale is, by bank card as a tip
                     // to the attendant that rates the sale; its result page takes the sale's place.
-                    if (_tipAnAttendantInformation != null)
+                    // A tip with no valid attendant number opens the attendant scanner for the
+                    // sale instead, as after a failed tip.
+                    if (_tipAnAttendantInformation != null && _tipAnAttendantInformation.Reference.IsValid())
                     {
                         successPage = "/BankCardPayment";
                         navigationParameters = new NavigationParameters
                         {
                             { NavigationParameterConstants.TransactionToRateInformation, _transactionInformation },
                             { NavigationParameterConstants.TransactionInformation, _tipAnAttendantInformation }
+                        };
+                        break;
+                    }
+                    if (_tipAnAttendantInformation != null)
+                    {
+                        successPage = "/FlyoutPageView/NavigationPage/DashboardView/ScanQR";
+                        navigationParameters = new NavigationParameters
+                        {
+                            { NavigationParameterConstants.TransactionType, TransactionType.TipAnAttendant },
+                            { NavigationParameterConstants.TransactionToRateInformation, _transactionInformation }
                         };
                         break;
                     }

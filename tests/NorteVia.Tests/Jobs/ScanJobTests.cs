@@ -281,6 +281,27 @@ namespace NorteVia.Tests.Jobs
             Assert.Equal(sale, Vm<RatingViewModel>(runner)._transactionReference);
         }
 
+        /// <summary>A tip chosen with no attendant number opens the attendant scanner once the sale is paid; the attendant's code opens the tip for that sale.</summary>
+        [Fact]
+        public void E3_TipWithNoNumberOpensTheAttendantScannerOnceTheSaleIsPaid()
+        {
+            var runner = new SignedInApp().Runner;
+            var sale = NewSale(250m);
+            var options = AtPaymentOptions(runner, sale);
+            var page = runner.TopPage;
+            foreach (var button in new[] { "R10", "SCAN QR CODE" })
+                runner.Run(() => { ((Xamarin.Forms.IButtonController)SignedInApp.Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+
+            Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.BankCard));
+
+            Assert.Equal($"masterpass: checkout {sale}", PhoneState.Requests.Last(r => r.StartsWith("masterpass: ")));
+            Assert.IsType<ScanQR>(runner.TopPage);
+            PointCameraAt(runner, QrPicture("0821234567"));
+            Assert.IsType<NorteVia.Views.TipAnAttendant.PaymentTipAnAttendant>(runner.TopPage);
+            Tap(runner, Vm<NorteVia.ViewModels.TipAnAttendant.PaymentTipAnAttendantViewModel>(runner).CancelCommand);
+            Assert.Equal(sale, Vm<RatingViewModel>(runner)._transactionReference);
+        }
+
         [Fact]
         public void E4_ChooseALoyaltyCardToEarnOn()
         {
