@@ -32,7 +32,7 @@ namespace Servers
                     }
                     return Results.Ok();
                 });
-            Keep("/transactions/with-detail", "transactions", x => x.Get("Transaction").Str("Reference"));
+            Keep("/transactions/with-detail", "transactions", x => x.Get("Transaction").Str("Reference"), (x, email) => x["LogbookEntry"] = KeepEntry(x.Get("LogbookEntry"), x.Get("Transaction").AsObject(), email));
             Keep("/ratings", "ratings", x => null);
             Keep("/users/logins", "logins", x => null);
             Keep("/vehicles", "vehicles", x => x.Get("Vehicle").Str("Id"));
@@ -42,6 +42,16 @@ namespace Servers
                 if (x.Str("UserId") is null or "00000000-0000-0000-0000-000000000000") x["UserId"] = Account(store, email).Str("sub");
             }
             Keep("/logbook-entries", "logbookEntries", x => x.Str("Id"), SetUser);
+            // As the back end's transaction processing: a sale's fuel-log entry is also a logbook entry, the signed-in
+            // account's, tied to the sale.
+            JsonObject KeepEntry(JsonNode sent, JsonObject transaction, string email)
+            {
+                if (sent?.DeepClone() is not JsonObject entry) return null;
+                SetUser(entry, email);
+                entry["TransactionId"] = transaction.Str("Id"); entry["TransactionReference"] = transaction.Str("Reference");
+                store.Upsert(store.List(email, "logbookEntries"), (JsonObject)entry.DeepClone(), x => x.Str("Id"));
+                return entry;
+            }
             // A driver is sent with its vehicle assignments; the back end gives every driver e-mail a user (the
             // account's, else a new one, the same for the same e-mail): the UserId on that driver's logbook entries.
             Keep("/drivers", "drivers", x => (x.Get("DriverCreateRequest") ?? x).Str("DriverEmail"), (x, _) =>
@@ -100,8 +110,7 @@ namespace Servers
                     item["Id"] = Guid.NewGuid(); item["TransactionId"] = transaction.Str("Id"); item["CreatedDate"] = DateTime.UtcNow; item["IsDeleted"] = false;
                     return (JsonNode)item;
                 }).ToArray());
-                var logbookEntry = request.Get("LogbookEntry")?.DeepClone() as JsonObject;
-                if (logbookEntry != null) SetUser(logbookEntry, email);
+                var logbookEntry = KeepEntry(request.Get("LogbookEntry"), transaction, email);
                 store.Upsert(store.List(email, "transactions"), new JsonObject
                 {
                     ["Transaction"] = transaction, ["Payments"] = payments, ["TransactionItems"] = items, ["LogbookEntry"] = logbookEntry,
