@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using NorteVia.Core.Models;
 using NorteVia.Host;
@@ -403,7 +404,7 @@ namespace NorteVia.Tests.Jobs
             var edit = OpenDriver(ownersPhone, email);
             ownersPhone.Run(() => { edit.VehicleSelectedCommand.Execute(edit.VehiclesList.Single(v => v.Model == condor)); edit.EditDriverCommand.Execute(); return Task.CompletedTask; });
 
-            // Anna signs in on her own phone: the Condor is hers to drive, and she logs a fill on it.
+            // Anna signs in on her own phone: the Condor is hers to drive; she logs a fill on it and pays another in the app.
             var store = ServersApp.StoreOf(_servers.Servers);
             var phoneAccount = store.PhoneAccount;
             store.PhoneAccount = email;
@@ -416,13 +417,35 @@ namespace NorteVia.Tests.Jobs
                 Assert.Equal(NorteVia.Common.Enums.UserVehicleRelation.Driver, assigned.UserVehicleRelationId);
                 driversPhone.Run(() => { hers.ViewVehicleLogbookCommand.Execute(assigned); return Task.CompletedTask; });
                 CaptureEntry(driversPhone, Assert.IsType<LogbookDashboardViewModel>(driversPhone.TopPage.BindingContext), "NorteVia Rosebank", "1000", "30", "20");
+
+                // At the till she scans the sale of 10 l at 25, picks the Condor and pays by bank card.
+                var sale = Fdl.Create(store, new JsonObject
+                {
+                    ["SiteId"] = "ST001", ["MerchantName"] = "NorteVia Rosebank",
+                    ["Basket"] = new JsonArray(new JsonObject { ["Name"] = "Unleaded 95", ["Category"] = "Petrol", ["Quantity"] = 10, ["UnitPrice"] = 25m, ["Amount"] = 250m }),
+                }).Str("Reference");
+                var menu = (FlyoutPageViewModel)driversPhone.App.MainPage.BindingContext;
+                driversPhone.Run(() => menu.HandleMenuItemTappedAsync(menu.MenuItems.Single(i => i.AutomationId == "menuScanQR")));
+                ScanJobTests.PointCameraAt(driversPhone, ScanJobTests.QrPicture(sale));
+                var vehicles = Assert.IsType<PaymentVehicleSelectionViewModel>(driversPhone.TopPage.BindingContext);
+                driversPhone.Run(() =>
+                {
+                    vehicles.VehicleSelectedCommand.Execute(vehicles.VehiclesList.Single(v => v.Model == condor));
+                    vehicles.OdometerReading = "1400";
+                    vehicles.RadioButtonSelectedCommand.Execute("true");
+                    vehicles.NextCommand.Execute();
+                    return Task.CompletedTask;
+                });
+                var options = Assert.IsType<PaymentOptionViewModel>(driversPhone.TopPage.BindingContext);
+                driversPhone.Run(() => { options.PaymentOptionTappedCommand.Execute(options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.BankCard)); return Task.CompletedTask; });
+                Assert.IsType<NorteVia.ViewModels.Payment.PaymentResultViewModel>(driversPhone.TopPage.BindingContext);
             }
             finally
             {
                 store.PhoneAccount = phoneAccount;
             }
 
-            // The owner's driver analytics show it.
+            // The owner's driver analytics show both.
             var runner = OpenLogbook();
             var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
             runner.Run(() => { logbook.RefreshLogbookMainpageCommand.Execute(); return Task.CompletedTask; });
@@ -435,8 +458,8 @@ namespace NorteVia.Tests.Jobs
                 return shown;
             }).ToList();
 
-            Assert.Contains(("ANNA BOTHA", 600m), spend);
-            Assert.True(analytics.AllDriversTotal >= 600m);
+            Assert.Contains(("ANNA BOTHA", 850m), spend);
+            Assert.True(analytics.AllDriversTotal >= 850m);
             runner.Run(() => { analytics.DecreaseIndexCommand.Execute(); return Task.CompletedTask; });
             Assert.Equal(spend.Last().DriverName, analytics.DriverName);
         }

@@ -31,7 +31,7 @@ namespace NorteVia.Tests.Jobs
         }).Str("Reference");
 
         /// <summary>A photo of the QR code the till shows: a PNG drawn with ZXing.Net's writer.</summary>
-        static byte[] QrPicture(string text)
+        internal static byte[] QrPicture(string text)
         {
             var pixels = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new ZXing.Common.EncodingOptions { Width = 240, Height = 240, Margin = 2 } }.Write(text);
             using var raw = new MemoryStream();
@@ -94,7 +94,7 @@ namespace NorteVia.Tests.Jobs
         }
 
         /// <summary>Holds the phone's camera over the picture until the app leaves the scanner (or 10 s pass).</summary>
-        static void PointCameraAt(HostRunner runner, byte[] picture, int timeout = 10000)
+        internal static void PointCameraAt(HostRunner runner, byte[] picture, int timeout = 10000)
         {
             PhoneState.CameraPicture = picture;
             try
