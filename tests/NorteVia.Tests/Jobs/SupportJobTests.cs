@@ -2,8 +2,10 @@ using System;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using NorteVia.Common.Enums;
 using NorteVia.Models;
 using NorteVia.ViewModels;
+using NorteVia.ViewModels.Payment;
 using Phone;
 using Servers;
 using Xamarin.Essentials;
@@ -91,51 +93,37 @@ namespace NorteVia.Tests.Jobs
         public void M1_PurchaseHistoryListsPurchases_M2_TapShowsTheDetail()
         {
             using var phone = new SignedInApp();
-            var id = Guid.NewGuid();
-            var when = DateTime.UtcNow.AddDays(-1).ToString("o");
-            var transactions = ServersApp.StoreOf(_servers.Servers).List(SignedInApp.UserEmail, "transactions");
-            transactions.Clear(); // only this purchase, not those other jobs left on the shared servers
-            transactions.Add(new JsonObject
+            // The till rings up 38.50 l of petrol and a snack; the user scans its code and pays by bank card.
+            var sale = Fdl.Create(ServersApp.StoreOf(_servers.Servers), new JsonObject
             {
-                ["Transaction"] = new JsonObject
-                {
-                    ["Id"] = id.ToString(), ["Reference"] = "QR-HIST-0001", ["TransactionId"] = 77, ["Amount"] = 120.50, ["AmountRemaining"] = 0,
-                    ["MerchantName"] = "NorteVia Sandton", ["TransactionDate"] = when, ["UserEmail"] = SignedInApp.UserEmail,
-                    ["CreatedDate"] = when, ["IsDeleted"] = false,
-                },
-                ["Payments"] = new JsonArray(new JsonObject
-                {
-                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Amount"] = 120.50, ["PaymentOptionId"] = 1, ["StatusId"] = 1,
-                    ["PaymentDate"] = when, ["CreatedDate"] = when, ["IsDeleted"] = false,
-                }),
-                ["TransactionItems"] = new JsonArray(new JsonObject
-                {
-                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Name"] = "Unleaded 95", ["Category"] = "Fuel", ["Quantity"] = 1.5, ["UnitPrice"] = 22.40,
-                    ["TotalPriceIncludingTax"] = 33.60, ["CreatedDate"] = when, ["IsDeleted"] = false,
-                }, new JsonObject
-                {
-                    ["Id"] = Guid.NewGuid().ToString(), ["TransactionId"] = id.ToString(), ["Name"] = "Biltong", ["Category"] = "Snacks", ["Quantity"] = 3, ["UnitPrice"] = 28.90,
-                    ["TotalPriceIncludingTax"] = 86.70, ["CreatedDate"] = when, ["IsDeleted"] = false,
-                }),
-                ["CreatedDate"] = when,
-            });
-            var dashboard = phone.Shown<DashboardViewModel>();
-            phone.Run(() => dashboard.ShowPurchaseHistoryPageCommand.Execute());
+                ["SiteId"] = "ST001", ["MerchantName"] = "NorteVia Rosebank",
+                ["Basket"] = new JsonArray(
+                    new JsonObject { ["Name"] = "Unleaded 95", ["Category"] = "Petrol", ["Quantity"] = 38.50, ["UnitPrice"] = 23.11, ["TotalPriceIncludingTax"] = 889.74, ["Amount"] = 889.74 },
+                    new JsonObject { ["Name"] = "Biltong", ["Category"] = "Snacks", ["Quantity"] = 3, ["UnitPrice"] = 28.90, ["TotalPriceIncludingTax"] = 86.70, ["Amount"] = 86.70 }),
+            }).Str("Reference");
+            phone.Menu("menuScanQR");
+            // The scanner hands the code it reads to the page, as ScanQR does with the camera's result.
+            phone.Runner.Run(() => phone.Shown<ScanQRViewModel>().ProcessQRCodeAsync(sale));
+            var options = phone.Shown<PaymentOptionViewModel>();
+            phone.Run(() => options.PaymentOptionTappedCommand.Execute(options.PaymentOptions.Single(o => o.PaymentOptionType == PaymentOptionType.BankCard)));
+            phone.Run(() => phone.Shown<PaymentResultViewModel>().SecondaryButtonCommand.Execute());
+            phone.Run(() => phone.Shown<RatingViewModel>().NextTimeCommand.Execute());
+            phone.Run(() => phone.Shown<DashboardViewModel>().ShowPurchaseHistoryPageCommand.Execute());
             var history = phone.Shown<TransactionHistoryViewModel>();
 
             phone.Run(() => history.RefreshTappedCommand.Execute());
 
             Assert.True(history.ShowList);
-            var purchase = Assert.Single(history.TransactionOdometerAndCarList);
-            Assert.Equal("NorteVia Sandton", purchase.TransactionHistory.MerchantName);
+            var purchase = history.TransactionOdometerAndCarList.Single(p => p.TransactionHistory.Amount == 976.44m);
+            Assert.Equal("NorteVia Rosebank", purchase.TransactionHistory.MerchantName);
 
             phone.Run(() => history.TransactionTappedCommand.Execute(purchase));
             var detail = phone.Shown<TransactionHistoryDetailViewModel>();
-            Assert.Equal("QR-HIST-0001", detail.Transaction.Reference);
-            // Each receipt line reads quantity @ unit price, with one "@".
+            Assert.Equal(sale, detail.Transaction.Reference);
+            // Each receipt line reads quantity @ unit price, with one "@"; the pump's line in litres and per litre.
             var lines = SignedInApp.Descendants(phone.Runner.TopPage).OfType<Label>().Where(l => l.AutomationId == "UnitPriceLabel")
                 .Select(l => string.Concat(((StackLayout)l.Parent).Children.OfType<Label>().Select(c => c.Text)));
-            Assert.Equal(new[] { "1.50 l @ R 22.40/l", "3 x @ R 28.90" }, lines.OrderBy(l => l));
+            Assert.Equal(new[] { "3 x @ R 28.90", "38.50 l @ R 23.11/l" }, lines.OrderBy(l => l));
 
             phone.Run(() => detail.OKCommand.Execute());
             phone.Shown<TransactionHistoryViewModel>();

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using NorteVia.Core.DTOs.Figment;
+using NorteVia.Core.Helpers;
 using Xamarin.Forms;
 
 namespace NorteVia.Core.Converters
@@ -25,7 +28,7 @@ namespace NorteVia.Core.Converters
         private static bool IsFuel(object parameter)
         {
             var category = parameter is Label label ? label.Text : parameter?.ToString();
-            return string.Equals(category, "Fuel", StringComparison.OrdinalIgnoreCase);
+            return TransactionHelper.CheckIfFuelOnlyInBasket(new TransactionInformation { Basket = new List<BasketItem> { new BasketItem { Category = category } } });
         }
     }
 }
