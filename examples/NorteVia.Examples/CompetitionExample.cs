@@ -19,10 +19,13 @@ namespace NorteVia.Examples
     {
         public string Name => "competitions";
 
+        /// <summary>Days from now by which the prize must be claimed; a past day closes the claim window.</summary>
+        public int ClaimDays { get; set; } = 14;
+
         public async Task RunAsync(string serversUrl)
         {
             var backend = Backend.ForExamples(serversUrl);
-            var competition = new Competition { Id = Guid.NewGuid(), Name = "Winter Draw", PrizesMustBeClaimedByDateTimeUtc = DateTime.UtcNow.AddDays(14) };
+            var competition = new Competition { Id = Guid.NewGuid(), Name = "Winter Draw", PrizesMustBeClaimedByDateTimeUtc = DateTime.UtcNow.AddDays(ClaimDays) };
             var prize = new CompetitionPrize { Id = Guid.NewGuid(), CompetitionId = competition.Id, Name = "Fuel for a year" };
             var winner = new CompetitionPrizeWinner { Id = Guid.NewGuid(), CompetitionId = competition.Id, CompetitionPrizeId = prize.Id, BannerId = Guid.NewGuid() };
             var prizes = backend.Memory<ICompetitionPrizeWinnerRepository>();
@@ -38,6 +41,7 @@ namespace NorteVia.Examples
 
             await processing.RunCurrentCompetitionDrawsAndNotifyUsersAsync();
             Console.WriteLine($"Draw notice: {backend.Memory<INotificationRepository>().Stored<Notification>().Single().Message}");
+            var sendsBefore = backend.Sent.Count;
             if (await competitions.IsPrizeWinnerValidAsync(winner.Id) && await competitions.CanPrizeBeClaimedAsync(winner.Id) && !await competitions.IsPrizeClaimedAsync(winner.Id))
             {
                 await processing.ProcessClaimPrizeMessageAsync(new ClaimPrizeQueueMessage
@@ -47,8 +51,10 @@ namespace NorteVia.Examples
                 });
             }
 
-            var details = backend.Sent.Last();
-            Console.WriteLine($"Prize claimed: {await competitions.IsPrizeClaimedAsync(winner.Id)}, to be delivered to {winner.Address}; the notification service took \"{details["subject"]}\" for {string.Join(", ", details["recipients"].AsArray())}");
+            // The winner's details went out only if the claim made a send of its own.
+            var details = backend.Sent.Skip(sendsBefore).LastOrDefault();
+            Console.WriteLine($"Prize claimed: {await competitions.IsPrizeClaimedAsync(winner.Id)}, to be delivered to {winner.Address}; " + (details == null ? "no winner-details email was sent"
+                : $"the notification service took \"{details["subject"]}\" for {string.Join(", ", details["recipients"].AsArray())}"));
         }
     }
 }

@@ -214,6 +214,9 @@ namespace NorteVia.Tests.Jobs
             var menu = Assert.IsType<FlyoutPageViewModel>(runner.App.MainPage.BindingContext);
             Press(runner, menu.NavigateToUserProfileCommand);
             var profile = Assert.IsType<UserProfileViewModel>(runner.TopPage.BindingContext);
+            // The stored id-token hint past its lifetime, as an hour after sign-in: the stand-in signs its claims expired.
+            SecureStorage.SetAsync("IdentityToken", $"\"{Identity.Sign(Identity.Verify(Secret("IdentityToken")), -1)}\"").GetAwaiter().GetResult();
+            var refreshToken = SecureStorage.GetAsync("RefreshToken").GetAwaiter().GetResult();
 
             Press(runner, profile.LogoutCommand);
 
@@ -227,6 +230,10 @@ namespace NorteVia.Tests.Jobs
             restarted.Start();
             var signIn = Assert.IsType<AuthenticationPageViewModel>(restarted.TopPage.BindingContext);
             Assert.True(signIn.IsManuallyLoggedOutOrNeverLoggedIn);
+
+            // The session ended at the server: the old refresh token gets no new tokens.
+            SecureStorage.SetAsync("RefreshToken", refreshToken).GetAwaiter().GetResult();
+            Assert.Throws<RefreshTokensException>(() => restarted.Run(() => restarted.App.Container.Resolve<IAuthenticationService>().RefreshTokensAsync()));
         }
 
         [Fact]

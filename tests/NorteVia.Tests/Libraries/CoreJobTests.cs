@@ -236,6 +236,10 @@ namespace NorteVia.Tests.Libraries
             Assert.Equal((winner.BannerId.Value, true), ((IEnumerable<BannerInteraction>)interactions[1]).Select(i => (i.BannerId, i.IsDismissed)).Single());
             var email = (CompetitionWinnerDetailsEmailModel)Sender.CallsTo(nameof(INotificationService.SendCompetitionWinnerDetailsEmailAsync)).Single()[0];
             Assert.Equal(("Winter Draw", "Fuel for a year", "ana@mail.example", "1 Oxford Road"), (email.CompetitionName, email.PrizeName, email.Email, email.Address));
+
+            // The example with the claim window closed: no claim, so no winner-details send is printed.
+            var printed = await _servers.PrintOfAsync(new CompetitionExample { ClaimDays = -1 });
+            Assert.Contains("Prize claimed: False, to be delivered to ; no winner-details email was sent", printed);
         }
 
         [Fact]
