@@ -102,8 +102,7 @@ namespace NorteVia.Tests.Jobs
                     new JsonObject { ["Name"] = "Biltong", ["Category"] = "Snacks", ["Quantity"] = 3, ["UnitPrice"] = 28.90, ["TotalPriceIncludingTax"] = 86.70, ["Amount"] = 86.70 }),
             }).Str("Reference");
             phone.Menu("menuScanQR");
-            // The scanner hands the code it reads to the page, as ScanQR does with the camera's result.
-            phone.Runner.Run(() => phone.Shown<ScanQRViewModel>().ProcessQRCodeAsync(sale));
+            ScanJobTests.PointCameraAt(phone.Runner, ScanJobTests.QrPicture(sale));
             var options = phone.Shown<PaymentOptionViewModel>();
             phone.Run(() => options.PaymentOptionTappedCommand.Execute(options.PaymentOptions.Single(o => o.PaymentOptionType == PaymentOptionType.BankCard)));
             phone.Run(() => phone.Shown<PaymentResultViewModel>().SecondaryButtonCommand.Execute());
