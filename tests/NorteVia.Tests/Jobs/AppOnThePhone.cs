@@ -92,6 +92,11 @@ namespace NorteVia.Tests.Jobs
         public static IEnumerable<Element> Descendants(Element element)
             => element.LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
 
+        /// <summary>The app's text for a key of 001 StringResources, read through that (internal) class as its pages read it.</summary>
+        public static string Text(string key)
+            => (string)typeof(App).Assembly.GetType("NorteVia.Core.Resources.StringResources")
+                .GetProperty(key, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+
         public void Run(Action tap) => Runner.Run(() => { tap(); return Task.CompletedTask; });
 
         public void Back() => Runner.Run(() => TopPage.Navigation.PopAsync());

@@ -195,10 +195,10 @@ namespace NorteVia.Tests.Jobs
         [Fact]
         public void B6_SessionRecordingIsAskedOnce()
         {
-            PhoneState.DialogAnswers.Enqueue("Branolor pop up submit button text");
+            PhoneState.DialogAnswers.Enqueue(SignedInApp.Text("Dashboard_BranolorPopUp_SubmitButtonText"));
             using var app = new SignedInApp(("branolor-enabled", true));
 
-            Assert.Contains(PhoneState.DialogsShown, d => d.StartsWith("Branolor pop up title"));
+            Assert.Contains(PhoneState.DialogsShown, d => d.StartsWith(SignedInApp.Text("Dashboard_BranolorPopUp_Title")));
             Assert.Equal("true", SecureStorage.GetAsync("BranolorEnabled").Result);
             Assert.Equal("true", SecureStorage.GetAsync("BranolorPopupHasBeenShown").Result);
         }

@@ -648,14 +648,14 @@ namespace NorteVia.Tests.Jobs
             PayByBankCard(runner);
 
             var tracking = Vm<OrderTrackingViewModel>(runner);
-            Assert.Equal((false, "Order tracking scheduled"), (tracking.IsCollectionOrder, tracking.StatusMessage));
+            Assert.Equal((false, SignedInApp.Text("ClickAndDeliver_OrderTracking_Scheduled")), (tracking.IsCollectionOrder, tracking.StatusMessage));
             var pickup = LastOrder()["DeliveryEstimate"]["Estimates"][0];
             pickup["PickupAt"] = DateTime.UtcNow.AddMinutes(-10);
             Tap(runner, () => tracking.RefreshCommand.Execute());
-            Assert.Equal(("DISPATCHED", "Order tracking enroute to drop off", false), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
+            Assert.Equal(("DISPATCHED", SignedInApp.Text("ClickAndDeliver_OrderTracking_EnrouteToDropOff"), false), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
             pickup["PickupAt"] = DateTime.UtcNow.AddHours(-1);
             Tap(runner, () => tracking.RefreshCommand.Execute());
-            Assert.Equal(("DELIVERED", "Order tracking order delivered", true), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
+            Assert.Equal(("DELIVERED", SignedInApp.Text("ClickAndDeliver_OrderTracking_OrderDelivered"), true), (tracking.OrderStatus, tracking.StatusMessage, tracking.ShowRatingFooter));
         }
 
         /// <summary>The back end refuses to mark the order collected: the error is shown and the button stays.</summary>

@@ -401,7 +401,7 @@ namespace NorteVia.Tests.Jobs
             var add = OpenAddBeneficiary(runner);
 
             Add(runner, add, "Thandi", "Mokoena", Me);
-            Assert.Equal("User error", add.EmailOrCellphoneNumberErrorResponse);
+            Assert.Equal(SignedInApp.Text("Beneficiary_User_Error"), add.EmailOrCellphoneNumberErrorResponse);
 
             Add(runner, add, "No", "Body", "nobody@example.com");
             Assert.True(add.PopUpMessageIsVisible);
