@@ -25,7 +25,8 @@ namespace NorteVia.Core.Converters
             throw new NotImplementedException();
         }
 
-        private static bool IsFuel(object parameter)
+        /// <summary>Whether the item's category (a label or its text) is fuel, as TransactionHelper counts it.</summary>
+        internal static bool IsFuel(object parameter)
         {
             var category = parameter is Label label ? label.Text : parameter?.ToString();
             return TransactionHelper.CheckIfFuelOnlyInBasket(new TransactionInformation { Basket = new List<BasketItem> { new BasketItem { Category = category } } });

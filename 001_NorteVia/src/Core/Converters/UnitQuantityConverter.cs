@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
-using NorteVia.Core.DTOs.Figment;
-using NorteVia.Core.Helpers;
 using Xamarin.Forms;
 
 namespace NorteVia.Core.Converters
@@ -17,18 +14,12 @@ namespace NorteVia.Core.Converters
             if (value == null)
                 return string.Empty;
             var quantity = System.Convert.ToDecimal(value, CultureInfo.InvariantCulture);
-            return IsFuel(parameter) ? $"{quantity.ToString("0.00", CultureInfo.InvariantCulture)} l" : $"{quantity.ToString("0", CultureInfo.InvariantCulture)} x";
+            return UnitPriceConverter.IsFuel(parameter) ? $"{quantity.ToString("0.00", CultureInfo.InvariantCulture)} l" : $"{quantity.ToString("0", CultureInfo.InvariantCulture)} x";
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             throw new NotImplementedException();
-        }
-
-        private static bool IsFuel(object parameter)
-        {
-            var category = parameter is Label label ? label.Text : parameter?.ToString();
-            return TransactionHelper.CheckIfFuelOnlyInBasket(new TransactionInformation { Basket = new List<BasketItem> { new BasketItem { Category = category } } });
         }
     }
 }
