@@ -234,6 +234,15 @@ namespace NorteVia.Tests.Jobs
             return Vm<PaymentOptionViewModel>(runner);
         }
 
+        /// <summary>Taps the tip selector's buttons on the payment options page; returns that page.</summary>
+        static Xamarin.Forms.Page ChooseTip(HostRunner runner, params string[] buttons)
+        {
+            var page = runner.TopPage;
+            foreach (var button in buttons)
+                runner.Run(() => { ((Xamarin.Forms.IButtonController)SignedInApp.Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+            return page;
+        }
+
         [Fact]
         public void E3_ChooseHowToPay()
         {
@@ -264,9 +273,7 @@ namespace NorteVia.Tests.Jobs
             var runner = new SignedInApp().Runner;
             var sale = NewSale(250m);
             var options = AtPaymentOptions(runner, sale);
-            var page = runner.TopPage;
-            foreach (var button in new[] { "R10", "MOBILE NUMBER" })
-                runner.Run(() => { ((Xamarin.Forms.IButtonController)SignedInApp.Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+            var page = ChooseTip(runner, "R10", "MOBILE NUMBER");
             runner.Run(() => { SignedInApp.Descendants(page).OfType<Xamarin.Forms.Entry>().Single(e => e.Placeholder == "Enter the attendant's mobile number").Text = "082 123 4567"; return Task.CompletedTask; });
             Assert.Equal("R 260.00", options.TotalAmountOnUI);
 
@@ -288,9 +295,7 @@ namespace NorteVia.Tests.Jobs
             var runner = new SignedInApp().Runner;
             var sale = NewSale(250m);
             var options = AtPaymentOptions(runner, sale);
-            var page = runner.TopPage;
-            foreach (var button in new[] { "R10", "SCAN QR CODE" })
-                runner.Run(() => { ((Xamarin.Forms.IButtonController)SignedInApp.Descendants(page).OfType<Xamarin.Forms.Button>().Single(b => b.Text == button)).SendClicked(); return Task.CompletedTask; });
+            ChooseTip(runner, "R10", "SCAN QR CODE");
 
             Tap(runner, options.PaymentOptionTappedCommand, options.PaymentOptions.Single(o => o.PaymentOptionType == NorteVia.Common.Enums.PaymentOptionType.BankCard));
 
