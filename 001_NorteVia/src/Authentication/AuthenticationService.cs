@@ -198,7 +198,8 @@ namespace NorteVia.Authentication
 
             // The response may carry a rotated refresh token, so all three tokens and the profile
             // claims are stored again together.
-            await StoreTokensAndUserInfoAsync(refreshTokenResult?.AccessToken, refreshTokenResult?.RefreshToken, refreshTokenResult?.IdentityToken);
+            var identityTokenString = string.IsNullOrWhiteSpace(refreshTokenResult?.IdentityToken) ? await _secretManager.GetStringSecretAsync("IdentityToken") : refreshTokenResult.IdentityToken;
+            await StoreTokensAndUserInfoAsync(refreshTokenResult?.AccessToken, refreshTokenResult?.RefreshToken, identityTokenString);
             AuthenticationStatus = "Tokens refreshed";
         }
 
@@ -818,7 +819,7 @@ namespace NorteVia.Authentication
 
         public async Task StoreLoginBypassSettingsAsync()
         {
-            var bypassToken = new JwtSecurityToken("N/A");
+            var bypassToken = new JwtSecurityToken();
             var bypassTokenClaims = bypassToken.Claims;
 
             var userEmail = GetClaimValue(bypassTokenClaims, "email");
