@@ -90,8 +90,10 @@ namespace NorteVia.Authentication
         public OidcClientOptions BuildOptionsAsync(string authority, string clientId, string clientSecret, string scopes,
             string redirectUri, int timeoutInMinutes)
         {
-            // Turns on full PII in IdentityModel log and exception messages process-wide.
+            // In debug builds, turns on full PII in IdentityModel log and exception messages process-wide.
+#if DEBUG
             IdentityModelEventSource.ShowPII = true;
+#endif
 
             bool validateIssuerName = true;
             bool validateEndpoint = true;
@@ -153,12 +155,20 @@ namespace NorteVia.Authentication
 
                     // ExecuteAndCaptureAsync does not rethrow, so a final failure shows up only as
                     // a null httpResult below. Only HttpOperationException triggers a retry, so
-                    // HttpClient failures are not retried.
+                    // responses with a status worth retrying are turned into one; other HttpClient
+                    // failures are not retried.
                     await retryPolicy.ExecuteAndCaptureAsync(async () =>
                     {
                         // The endpoint is appended to the authority with its trailing slash
                         // removed, so the endpoint should start with "/".
                         httpResult = await apiClient.PostAsync(authority.TrimEnd('/') + dynamicRegistrationEndpoint, content);
+                        if (httpStatusCodesWorthRetrying.Contains(httpResult.StatusCode))
+                        {
+                            throw new HttpOperationException("Registration request returned " + httpResult.StatusCode)
+                            {
+                                Response = new HttpResponseMessageWrapper(httpResult, null)
+                            };
+                        }
                     });
 
                     if (httpResult == null)
