@@ -46,9 +46,10 @@ namespace NorteVia.Core.Services
             // A stored MinValue means no sync has happened yet; a null SinceDate asks for the full
             // list.
             var sinceDate = lastSyncDate != DateTime.MinValue ? lastSyncDate : (DateTime?)null;
+            var requestTime = DateTime.UtcNow;
             // Deleted records are requested too, so removals on the server reach the local store.
             var apiBeneficiaries = await _consumerAppAPIService.GetBeneficiariesAsync(new FilterBase { SinceDate = sinceDate, IncludeDeleted = true });
-            await PersistBeneficiaryDataAsync(apiBeneficiaries, userEmail);
+            await PersistBeneficiaryDataAsync(apiBeneficiaries, userEmail, requestTime);
         }
 
         /// <summary>
@@ -56,6 +57,11 @@ namespace NorteVia.Core.Services
         /// </summary>
         /// <param name="beneficiaries">Beneficiaries to sync</param>
         public async Task PersistBeneficiaryDataAsync(IEnumerable<Beneficiary> beneficiaries, string userEmail)
+        {
+            await PersistBeneficiaryDataAsync(beneficiaries, userEmail, DateTime.UtcNow);
+        }
+
+        private async Task PersistBeneficiaryDataAsync(IEnumerable<Beneficiary> beneficiaries, string userEmail, DateTime syncDate)
         {
             // An empty or null result returns early, leaving the last sync date unchanged.
             if (beneficiaries == null || !beneficiaries.Any())
@@ -72,7 +78,7 @@ namespace NorteVia.Core.Services
             await _beneficiaryRepository.SaveBeneficiaryAsync(mappedBeneficiaries).ConfigureAwait(false);
             // The date is written only after the save succeeds; if the save throws, the next sync
             // asks for the same range again.
-            _preferences.Set($"{userEmail}_LastBeneficiarySyncDate", DateTime.UtcNow);
+            _preferences.Set($"{userEmail}_LastBeneficiarySyncDate", syncDate);
         }
 
         /// <summary>
