@@ -214,9 +214,9 @@ namespace NorteVia.Core.Services
             }
 
             await _driverRepository.CreateOrUpdateAsync(driverItem).ConfigureAwait(false);
-            // ForEach with an async lambda does not await each save, so this method can return
-            // before the vehicle links are written. VehicleId must have a value, or .Value throws.
-            vehicleAssignments?.ForEach(async (assignment) =>
+            // Each vehicle link is saved in turn before this method returns. VehicleId must have
+            // a value, or .Value throws.
+            foreach (var assignment in vehicleAssignments ?? Enumerable.Empty<VehicleAssignment>())
             {
                 var userVehicle = new Core.Models.UserVehicle
                 {
@@ -229,7 +229,7 @@ namespace NorteVia.Core.Services
                 };
 
                 await _userVehicleRepository.CreateOrUpdateDriverRecordAsync(userVehicle, driverWithDetail.DriverCreateRequest).ConfigureAwait(false);
-            });
+            }
         }
 
         /// <summary>
