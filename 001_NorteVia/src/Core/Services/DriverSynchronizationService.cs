@@ -62,21 +62,21 @@ namespace NorteVia.Core.Services
                 _analyticsService.TrackEvent(UserActivity.DriverSynchronizationService_DriversSync_Succeeded, new Dictionary<string, string> { { "#DriversSynced", driversWithVehicleDetails.Count().ToString() } });
 
                 // Runs only after the API call returns without throwing; a failure leaves every
-                // record unsynced for the next run. The async lambdas are not awaited, so the
-                // saves may still be running when this method returns.
-                unsyncedDrivers.ToList().ForEach(async (d) =>
+                // record unsynced for the next run. Each save is awaited in turn before this
+                // method returns.
+                foreach (var d in unsyncedDrivers.ToList())
                 {
                     d.HasSynced = true;
                     d.UpdatedDate = DateTime.UtcNow;
                     await _driverRepository.CreateOrUpdateAsync(d);
-                });
+                }
 
-                unsyncedUserVehicles.ToList().ForEach(async (uv) => 
+                foreach (var uv in unsyncedUserVehicles.ToList())
                 {
                     uv.HasSynced = true;
                     uv.UpdatedDate = DateTime.UtcNow;
                     await _userVehicleRepository.CreateOrUpdateAsync(uv);
-                });
+                }
             }
             catch (Exception e)
             {
