@@ -156,15 +156,15 @@ namespace NorteVia.Core.Services
                 // null, so the series stays in step with the entries.
                 if (previousEntry.IsFullTank && entry.IsFullTank)
                 {
-                    // Example: 500 km driven after a previous fill-up of 40 litres gives 12.5 km
-                    // per litre. Previous quantity is the divisor, so a zero quantity there is not
+                    // Example: 500 km driven and then a fill-up of 40 litres gives 12.5 km
+                    // per litre. This fill-up's quantity is the divisor, so a zero quantity there is not
                     // guarded.
                     var kmDriven = entry.OdometerReading - previousEntry.OdometerReading;
                     //km/ltr
                     analyticEntries.Add(new AnalyticsEntry
                     {
                         EntryDate = entry.EntryDate,
-                        Value = kmDriven / previousEntry.Quantity
+                        Value = kmDriven / entry.Quantity
                     });
                 }
                 else
