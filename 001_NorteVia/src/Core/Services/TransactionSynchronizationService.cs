@@ -89,7 +89,7 @@ namespace NorteVia.Core.Services
                 });
 
                 // update the has synced value
-                payments.ToList().ForEach(async p =>
+                foreach (var p in payments.ToList())
                 {
                     p.HasSynced = true;
                     p.UpdatedDate = DateTime.UtcNow;
@@ -97,9 +97,9 @@ namespace NorteVia.Core.Services
                     await _paymentRepository
                         .SavePaymentAsync(p)
                         .ConfigureAwait(false);
-                });
+                }
 
-                itemsToPost.ToList().ForEach(async i =>
+                foreach (var i in itemsToPost.ToList())
                 {
                     if (i.LogbookEntry != null)
                     {
@@ -109,7 +109,7 @@ namespace NorteVia.Core.Services
                             .CreateOrUpdateAsync(i.LogbookEntry)
                             .ConfigureAwait(false);
                     }
-                });
+                }
             }
             catch (Exception e)
             {
