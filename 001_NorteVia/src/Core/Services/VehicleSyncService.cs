@@ -47,14 +47,27 @@ namespace NorteVia.Core.Services
 			var lastSyncDate = _preferences.Get(userEmail + "_LastVehicleSyncDate", DateTime.MinValue);
 
 			DateTime? sinceDate = lastSyncDate != DateTime.MinValue ? lastSyncDate : (DateTime?)null;
+			var syncStartDate = DateTime.UtcNow;
 			// Deleted vehicles are included so removals also reach the phone; both requests are
 			// started before either is awaited, so they run at the same time.
 			var apiVehicles = _consumerAppAPIService.GetVehiclesWithDetailAsync(new VehicleWithDetailFilter() { SinceDate = sinceDate, IncludeDeleted = true });
 			var logbookEntries = _consumerAppAPIService.GetLogbookEntriesAsync(sinceDate);
 
 			await PersistVehicleDataAsync(await apiVehicles, userEmail);
+			var vehiclesStored = _preferences.Get(userEmail + "_LastVehicleSyncDate", DateTime.MinValue) != lastSyncDate;
 
-			await PersistLogbookEntriesAsync(await logbookEntries);
+			try
+			{
+				await PersistLogbookEntriesAsync(await logbookEntries);
+			}
+			catch
+			{
+				_preferences.Set(userEmail + "_LastVehicleSyncDate", lastSyncDate);
+				throw;
+			}
+
+			if (vehiclesStored)
+				_preferences.Set(userEmail + "_LastVehicleSyncDate", syncStartDate);
 		}
 
 		/// <summary>
