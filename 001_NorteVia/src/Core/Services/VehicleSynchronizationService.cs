@@ -71,7 +71,7 @@ namespace NorteVia.Core.Services
 					});
 
 				// Set the items to be synced
-				vehicleWithDetailCreateRequests.ToList().ForEach(async (p) =>
+				foreach (var p in vehicleWithDetailCreateRequests.ToList())
 				{
 					// Update in the Phone
 					p.Vehicle.HasSynced = p.UserVehicle.HasSynced = true;
@@ -81,14 +81,13 @@ namespace NorteVia.Core.Services
 					p.UserVehicle.UpdatedDate = DateTime.UtcNow;
 
 					// Update vehicle
-					var vehicleTask = _vehicleRepository.CreateOrUpdateAsync(p.Vehicle);
+					await _vehicleRepository.CreateOrUpdateAsync(p.Vehicle).ConfigureAwait(false);
 					// Update user vehicle
-					var userVehicleTask = _userVehicleRepository.CreateOrUpdateAsync(p.UserVehicle);
+					await _userVehicleRepository.CreateOrUpdateAsync(p.UserVehicle).ConfigureAwait(false);
 
-					// The ForEach lambda is async void, so the method returns before these saves
-					// finish and their exceptions do not reach the catch below.
-					await Task.WhenAll(new Task[] { vehicleTask, userVehicleTask }).ConfigureAwait(false);
-				});
+					// The saves are awaited one at a time, so the method returns after they
+					// finish and their exceptions reach the catch below.
+				}
 			}
 			catch (Exception ex)
 			{
