@@ -93,8 +93,9 @@ namespace NorteVia.DataAccess.Repositories
 			
 			var userEmail = await _authenticationService.GetEmailAsync().ConfigureAwait(continueOnCapturedContext: false);
 
-			// An apostrophe is swapped for a backtick before matching. An alias saved with an
-			// apostrophe is stored as given, so the two will not match here.
+			// An apostrophe is swapped for a backtick before matching, and the alias as given is
+			// matched as well, so a row stored with either form is found.
+			var givenAlias = alias;
 			if (alias.Contains("'"))
 			{
 				alias =	alias.Replace("'", "`");
@@ -102,8 +103,8 @@ namespace NorteVia.DataAccess.Repositories
 
 			var sitePreferences = await _database.Context.QueryAsync<PreferredSiteItem>(@"SELECT * FROM [PreferredSiteItem]
 							WHERE UPPER(UserEmail) = ?
-							AND UPPER(SiteAlias) = ?
-							AND IsDeleted = 0", userEmail.ToUpper(), alias.Trim().ToUpper());
+							AND (UPPER(SiteAlias) = ? OR UPPER(SiteAlias) = ?)
+							AND IsDeleted = 0", userEmail.ToUpper(), alias.Trim().ToUpper(), givenAlias.Trim().ToUpper());
 
 			// If duplicates exist, the first row SQLite returns is used.
 			return sitePreferences.FirstOrDefault();
