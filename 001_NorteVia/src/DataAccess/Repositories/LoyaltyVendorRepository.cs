@@ -123,13 +123,13 @@ namespace NorteVia.DataAccess.Repositories
 
 		public async Task<IEnumerable<UserLoyaltyVendor>> GetUserLoyaltyVendorsAsync(string userEmail, DateTime? lastSyncDate)
 		{
-			// lastSyncDate.Value is read while building the string, so a null lastSyncDate throws
-			// before the query runs.
+			// A null lastSyncDate skips the date filter; otherwise it is bound as a parameter so it
+			// compares in the same format as the stored dates.
 			var userLoyaltyVendorItems = await _database.Context.QueryAsync<UserLoyaltyVendorsItem>($@"SELECT * 
                         FROM [UserLoyaltyVendorsItem]
                         WHERE [IsDeleted] = 0
                         AND [UserEmail] = ?
-                        AND (!'{lastSyncDate.HasValue}' || [CreatedDate] >= '{lastSyncDate.Value}' || [UpdatedDate] >= '{lastSyncDate.Value}')", userEmail).ConfigureAwait(false);
+                        AND (? IS NULL OR [CreatedDate] >= ? OR [UpdatedDate] >= ?)", userEmail, lastSyncDate, lastSyncDate, lastSyncDate).ConfigureAwait(false);
 
 			var userLoyaltyVendors = _mapper.Map<IEnumerable<UserLoyaltyVendor>>(userLoyaltyVendorItems);
 
