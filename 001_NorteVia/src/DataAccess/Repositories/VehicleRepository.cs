@@ -173,14 +173,14 @@ namespace NorteVia.DataAccess.Repositories
 			var vehicleWithDetailList = new List<VehicleWithDetail>();
 
 			var userVehicles = await _database.Context.QueryAsync<UserVehicleItem>(@"SELECT uv.* from [UserVehicleItem] uv
-					LEFT JOIN [VehicleItem] v on v.Id = uv.Id
-					WHERE v.HasSynced = 0 OR uv.HasSynced = 0
+					LEFT JOIN [VehicleItem] v on v.Id = uv.VehicleId
+					WHERE (v.HasSynced = 0 OR uv.HasSynced = 0)
 					AND uv.UserEmail = ?
 					AND uv.UserVehicleRelationId = 1", await _authenticationService.GetEmailAsync());
 			
 			var vehicles = await _database.Context.QueryAsync<VehicleItem>(@"SELECT v.* from [VehicleItem] v
-					LEFT JOIN [UserVehicleItem] uv on uv.Id = v.Id
-					WHERE v.HasSynced = 0 OR uv.HasSynced = 0
+					LEFT JOIN [UserVehicleItem] uv on uv.VehicleId = v.Id
+					WHERE (v.HasSynced = 0 OR uv.HasSynced = 0)
 					AND uv.UserEmail = ?
 					AND uv.UserVehicleRelationId = 1", await _authenticationService.GetEmailAsync());
 
