@@ -329,8 +329,12 @@ namespace NorteVia.ViewModels.Competition
             }
             else
             {
-                var uriString = Competition.TermsAndConditionsUrl;
-                if (string.IsNullOrWhiteSpace(uriString)) return;
+                var uriString = Competition?.TermsAndConditionsUrl;
+                if (string.IsNullOrWhiteSpace(uriString))
+                {
+                    _openTermsClicked = false;
+                    return;
+                }
                 var uri = new Uri(uriString);
                 await _browserService.LaunchUriAsync(uri);
             }
