@@ -86,12 +86,21 @@ namespace NorteVia.ViewModels.Convenience
         /// <param name="shopDashboardItem">item that was selected</param>
         private async void OnItemTappedCommandExecuted(ShopDashboard shopDashboardItem)
         {
-            // If HandleShopDashboardItemSelected throws, the flag is never reset and every later
-            // tap is ignored.
+            // The flag is reset even if HandleShopDashboardItemSelected throws, so later taps still work.
             if (_shopDashboardItemClicked) return;
             _shopDashboardItemClicked = true;
-            await HandleShopDashboardItemSelected(shopDashboardItem);
-            _shopDashboardItemClicked = false;
+            try
+            {
+                await HandleShopDashboardItemSelected(shopDashboardItem);
+            }
+            catch (Exception)
+            {
+                // A failed lookup or navigation leaves the customer on this screen to try again.
+            }
+            finally
+            {
+                _shopDashboardItemClicked = false;
+            }
         }
 
         /// <summary>
