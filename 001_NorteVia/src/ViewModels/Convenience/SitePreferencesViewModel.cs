@@ -337,7 +337,7 @@ namespace NorteVia.ViewModels.Convenience
         public async Task ConfirmSiteClickedAsync()
         {
             // Guards against repeated taps while the awaits below are pending; the flag is cleared
-            // only after navigation to Home has been awaited.
+            // after the alert or after navigation to Home has been awaited.
             if (_confirmSiteClicked) return;
             _confirmSiteClicked = true;
             var selectedSite = GetSelectedSite();
@@ -345,6 +345,8 @@ namespace NorteVia.ViewModels.Convenience
             if (selectedSite == null)
             {
                 await _pageDialogService.DisplayAlertAsync("No option selected", "Please select a site to continue", "Ok");
+                _confirmSiteClicked = false;
+                return;
             }
             else
             {
@@ -356,8 +358,8 @@ namespace NorteVia.ViewModels.Convenience
                 _convenienceStateService.SetSelectedSite(selectedSite.Site);
             }
             
-            // Navigation to Home happens whether or not a site was selected, so the alert path
-            // also leaves this page.
+            // Navigation to Home happens only once a site was selected; the alert path stays on
+            // this page.
             await NavigationService.NavigateAsync("Home");
             _confirmSiteClicked = false;
         }
