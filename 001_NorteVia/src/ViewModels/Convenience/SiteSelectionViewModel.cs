@@ -910,18 +910,25 @@ namespace NorteVia.ViewModels.Convenience
         /// </summary>
         public async Task HandleNotifyMeLogic()
         {
-            var latitude = SelectedLocation.Latitude.ToString(System.Globalization.CultureInfo.InstalledUICulture).Replace(',', '.');
-            var longitude = SelectedLocation.Longitude.ToString(System.Globalization.CultureInfo.InstalledUICulture).Replace(',', '.');
+            try
+            {
+                var latitude = SelectedLocation.Latitude.ToString(System.Globalization.CultureInfo.InstalledUICulture).Replace(',', '.');
+                var longitude = SelectedLocation.Longitude.ToString(System.Globalization.CultureInfo.InstalledUICulture).Replace(',', '.');
 
-            bool userIsSubscribedToNotifyMe = await _consumerAppAPIService.IsSubscribedForNotifyMeAsync(latitude, longitude);
-            if(userIsSubscribedToNotifyMe)
-            {
-                //Already subscribed -> Open popup saying user has already successfully subscribed
-                OpenPopup("NotifyMeAlreadySubscribed");
+                bool userIsSubscribedToNotifyMe = await _consumerAppAPIService.IsSubscribedForNotifyMeAsync(latitude, longitude);
+                if(userIsSubscribedToNotifyMe)
+                {
+                    //Already subscribed -> Open popup saying user has already successfully subscribed
+                    OpenPopup("NotifyMeAlreadySubscribed");
+                }
+                else
+                {
+                    OpenPopup("NotifyMe");
+                }
             }
-            else
+            catch (Exception)
             {
-                OpenPopup("NotifyMe");
+                OpenPopup("NotifyMeError");
             }
         }
         public void DismissPopUp()
