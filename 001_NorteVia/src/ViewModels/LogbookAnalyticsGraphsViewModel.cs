@@ -371,8 +371,8 @@ namespace NorteVia.ViewModels
                 }
                 case (int)GraphDateFilter.Quarter:
                 {
-                        // The quarter filter goes back four months.
-                        fromDate = fromDate.AddMonths(-4);
+                        // The quarter filter goes back three months.
+                        fromDate = fromDate.AddMonths(-3);
                         SelectedFilterIndex = 3;
                         break;
                 }
