@@ -309,7 +309,7 @@ namespace NorteVia.ViewModels
         {
             var errors = new List<string>();
 
-            if (SelectedManufacturer == null)
+            if (SelectedManufacturer == null || SelectedManufacturer.Item1 == (int)VehicleManufacturer.NotSet)
             {
                 errors.Add("Select a Manufacturer");
             }
@@ -631,10 +631,9 @@ namespace NorteVia.ViewModels
 
 			if (!string.IsNullOrWhiteSpace(vinNumber))
 			{
-				// The bracket is a set of single characters, not the word "VIN". The first matched
-				// character cannot be V, I, N, whitespace or '+', which makes the match start
-				// after the label.
-				regex = new Regex(@"\b[^VIN\s+][A-Z0-9\s]+\b");
+				// The lookbehind keeps the "VIN" label out of the match, so the match starts
+				// after the label and keeps the whole number.
+				regex = new Regex(@"(?<=\bVIN\s+)[A-Z0-9\s]+\b");
 				vinNumber = regex.Match(vinNumber).ToString();
 
 				VINNumber = vinNumber.Replace(" ", string.Empty);
