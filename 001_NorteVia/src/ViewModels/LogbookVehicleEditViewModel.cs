@@ -272,7 +272,7 @@ namespace NorteVia.ViewModels
         {
             // Blocked while a removal is in progress so both commands can't post the same vehicle
             // at once.
-            if (IsUpdating || _isRemoving) return;
+            if (IsUpdating || _isRemoving || UserVehicle == null) return;
 
             // Prevent multiple taps
             IsUpdating = true;
@@ -424,7 +424,7 @@ namespace NorteVia.ViewModels
 
             bool removeSelected = await _pageDialogService.DisplayAlertAsync("Remove Vehicle", $"Are you sure you want to remove this vehicle: {Vehicle.ManufacturerId} {Vehicle.Model}", "Remove", "Cancel");
 
-            if(removeSelected)
+            if(removeSelected && await ValidateInputsAsync())
             {
                 // Removal is a soft delete: the flags are set and the records are sent through the
                 // same update path as an edit.
