@@ -140,11 +140,11 @@ namespace NorteVia.ViewModels.ManageAccount
             get { return _biometricsEnabled; }
             set
             {
-                // Blocks until the biometrics service has been told about the new value, and only
+                // Starts telling the biometrics service about the new value without waiting for it,
                 // then stores it. CheckForBiometricsAsync assigns through this setter, so loading
                 // the current state also writes it back to the service. The service's result goes
                 // to _biometricsIsEnabled, not to this property.
-                SaveBiometricsToggleAsync(value).Wait();
+                _ = SaveBiometricsToggleAsync(value);
                 SetProperty(ref _biometricsEnabled, value);
             }
         }
