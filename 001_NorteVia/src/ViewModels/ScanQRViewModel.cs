@@ -54,6 +54,7 @@ namespace NorteVia.ViewModels
         private string _popUpMessageLabel;
         private bool _popUpMessageIsVisible;
         private bool _shouldProcessQR = true;
+        private readonly object _processQRLock = new object();
         private bool _showQR;
         private string _errorText;
         private bool _showError;
@@ -263,7 +264,11 @@ namespace NorteVia.ViewModels
 
             // Analytics runs before this guard, so duplicate or ignored scan callbacks are still
             // tracked.
-            if (!_shouldProcessQR) return;
+            lock (_processQRLock)
+            {
+                if (!_shouldProcessQR) return;
+                _shouldProcessQR = false;
+            }
 
             _deviceService.BeginInvokeOnMainThread(async () =>
             {
