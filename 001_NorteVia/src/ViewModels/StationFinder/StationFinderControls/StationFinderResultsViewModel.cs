@@ -33,6 +33,7 @@ namespace NorteVia.ViewModels.StationFinder.StationFinderControls
         private List<StationFinderItem> _lubesOrStationsList = default!, _lubesOrStationsNearYouList = default!;
         private string _failureMessage = default!, _stationsOrLubesNearYouLabel = default!;
         private CancellationTokenSource _throttleCts = new CancellationTokenSource();
+        private readonly SemaphoreSlim _searchLock = new SemaphoreSlim(1, 1);
         private readonly IPreferences _preferences;
         private string _userHasGoogleServices;
 
@@ -116,27 +117,36 @@ namespace NorteVia.ViewModels.StationFinder.StationFinderControls
 
         private async Task SearchLubesOrStations()
         {
-            // Clearing the results first ensures no earlier result or banner stays on screen while
-            // the new request is loading.
-            ResetSearchResults();
-
-            IsLoading = true;
-
-            if (StationFinderFilter.IsLubesResellerFilterActive)
+            // Searches run one at a time, so a newer search always finishes after an older one.
+            await _searchLock.WaitAsync();
+            try
             {
-                //The station finder is filtering only lubes resellers
-                await SearchLubesAsync();
-            }
-            else
-            {
-                //The station finder is filtering only stations
-                await SearchStationsAsync();
-            }
+                // Clearing the results first ensures no earlier result or banner stays on screen while
+                // the new request is loading.
+                ResetSearchResults();
 
-            // This line is not reached if SearchLubesOrStations throws outside the inner try
-            // blocks, for example when StationFinderFilter is null. The spinner would then stay
-            // on.
-            IsLoading = false;
+                IsLoading = true;
+
+                if (StationFinderFilter.IsLubesResellerFilterActive)
+                {
+                    //The station finder is filtering only lubes resellers
+                    await SearchLubesAsync();
+                }
+                else
+                {
+                    //The station finder is filtering only stations
+                    await SearchStationsAsync();
+                }
+
+                // This line is not reached if SearchLubesOrStations throws outside the inner try
+                // blocks, for example when StationFinderFilter is null. The spinner would then stay
+                // on.
+                IsLoading = false;
+            }
+            finally
+            {
+                _searchLock.Release();
+            }
         }
 
         private async Task SearchLubesAsync()
