@@ -79,10 +79,10 @@ namespace NorteVia.ViewModels.StationFinder.StationFinderControls
         {
             get
             {
-                // Every read of this getter replaces the backing list with a fresh, unselected
-                // item, so any selection made through an earlier read is dropped. The other
+                // The first read of this getter creates the backing list with one unselected
+                // item, and later reads return that same list. The other
                 // methods read _productsSectionItems directly to keep working on the same list.
-                _productsSectionItems = new List<ProductsSectionItem>()
+                if (_productsSectionItems == null) _productsSectionItems = new List<ProductsSectionItem>()
                 {
                     new ProductsSectionItem()
                     {
