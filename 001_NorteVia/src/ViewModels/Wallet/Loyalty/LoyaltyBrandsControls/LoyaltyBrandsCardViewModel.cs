@@ -211,7 +211,7 @@ namespace NorteVia.ViewModels.Wallet.Loyalty.LoyaltyBrandsControls
                 // Failures are only tracked, never shown, so the entry's message and border colour
                 // keep their previous values.
                 _analyticsService.TrackEvent(UserActivity.LoyaltyPoints_BrandsTab_PhoneNumberRegistration_Failed,
-                    new Dictionary<string, string> { { "Exception", ex.GetType().Name }, { "Message", ex.Message }, { "PhoneNumber", SelectedLoyaltyVendorEntryModel?.UserIdForVendor } });
+                    new Dictionary<string, string> { { "Exception", ex.GetType().Name }, { "Message", ex.Message } });
             }
 
             // This runs after both success and a caught failure, so the entry always unlocks. An
