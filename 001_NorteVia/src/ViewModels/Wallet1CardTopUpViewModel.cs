@@ -524,7 +524,8 @@ namespace NorteVia.ViewModels
         {
             _topUpRunning = false;
             IsProcessingTopUp = false;
-            PopUpErrorTitle = string.Empty;
+            if (!PopUpMessageIsVisible)
+                PopUpErrorTitle = string.Empty;
         }
         #endregion
 
