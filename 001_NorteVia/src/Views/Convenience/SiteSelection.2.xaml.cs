@@ -118,18 +118,18 @@ namespace NorteVia.Views.Convenience
                         Padding = new Thickness(0, 0, 0, 5)
                     };
 
+                    Image rentalIcon = new Image
+                    {
+                        HeightRequest = 30
+                    };
+                    rentalIcon.SetBinding(Image.SourceProperty, new Binding("."));
+
                     itemStackLayout.Children.Add(new StackLayout
                     {
                         Orientation = StackOrientation.Horizontal,
                         Children =
                         {
-                            new Label
-                            {
-                                Text = "Could not load the site facilities",
-                                FontSize = 15,
-                                HeightRequest = 30,
-                                Style = (Style)Application.Current.Resources["PrimaryLabel"]
-                            },
+                            rentalIcon,
                         }
                     });
 
