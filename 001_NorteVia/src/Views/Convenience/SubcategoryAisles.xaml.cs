@@ -23,9 +23,10 @@ namespace NorteVia.Views.Convenience
         {
             get
             {
-                // Quarter of the screen width in raw pixels, capped at 150: a 1080-pixel-wide
-                // display gives 270, so 150.
-                var width = DeviceDisplay.MainDisplayInfo.Width / 4 > 150 ? 150 : DeviceDisplay.MainDisplayInfo.Width / 4;
+                // Quarter of the screen width in device-independent units, capped at 150: a
+                // 1080-pixel-wide display at density 3 gives 90.
+                var screenWidth = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;
+                var width = screenWidth / 4 > 150 ? 150 : screenWidth / 4;
                 return width;
             }
         }
