@@ -1,4 +1,4 @@
-// Stand-in for the Mono.Android types only the Android head (002) uses: Android.App, the content provider,
+// Stand-in for the Mono.Android types only the Android head (002) uses: Android.App (with the alert dialog), the content provider,
 // permissions (and Manifest.Permission's names), Build.VERSION, resources and assets, Webkit, Util.Log, the
 // resource-id fix-up and Xamarin.Android.Net's handler. Plain stand-in: no Java runs on this machine, so no
 // activity, service or notification is ever made; every body returns a default.
@@ -25,6 +25,19 @@ namespace Android.App
 	}
 
 	public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+
+	public class AlertDialog : Java.Lang.Object
+	{
+		public class Builder : Java.Lang.Object
+		{
+			public Builder (Context context) { }
+			public Builder SetMessage (string message) => this;
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => this;
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => this;
+			public Builder SetCancelable (bool cancelable) => this;
+			public AlertDialog Show () => null;
+		}
+	}
 
 	public class Application : Context
 	{
@@ -99,6 +112,8 @@ namespace Android
 
 namespace Android.Content
 {
+	public class DialogClickEventArgs : EventArgs { }
+
 	public abstract class ContentProvider : Java.Lang.Object
 	{
 		protected ContentProvider () { }
@@ -239,6 +254,8 @@ namespace Android.Webkit
 		protected PermissionRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract string[] GetResources ();
 		public abstract void Grant (string[] resources);
+		public abstract void Deny ();
+		public abstract Android.Net.Uri Origin { get; }
 	}
 }
 

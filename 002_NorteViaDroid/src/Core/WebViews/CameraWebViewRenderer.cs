@@ -64,7 +64,12 @@ namespace NorteVia.Droid.Core.WebViews
             {
                 mContext.RunOnUiThread(() =>
                 {
-                    request.Grant(request.GetResources());
+                    new Android.App.AlertDialog.Builder(mContext)
+                        .SetMessage(request.Origin + ": " + string.Join(", ", request.GetResources()))
+                        .SetPositiveButton("Allow", (s, a) => request.Grant(request.GetResources()))
+                        .SetNegativeButton("Deny", (s, a) => request.Deny())
+                        .SetCancelable(false)
+                        .Show();
                 });
             }
         }
