@@ -79,9 +79,11 @@ namespace NorteVia.Common.Helpers
 				{ "resource", resource }
 			});
 
-			// Retries only thrown exceptions. A non-success status is returned as is, and its body
-			// is deserialised as a token.
+			// Retries only thrown exceptions. A non-success status is returned as is, and then
+			// throws below instead of being read as a token.
 			var response = await PollyPolicies.RetryWithJitteredExponentialBackoffPolicyAsync.ExecuteAsync(async (pollyContext) => await httpClient.PostAsync(tokenEndpoint, formRequestContent), PollyPolicies.CreatePollyContext(_logger, nameof(GetToken)));
+
+			response.EnsureSuccessStatusCode();
 
 			var tokenString = await response.Content.ReadAsStringAsync();
 
