@@ -72,6 +72,18 @@ namespace NorteVia.Common.Security.Security
                             Scope = _scopes
                         }));
 
+                        if (response.IsError)
+                        {
+                            if (response.HttpResponse == null)
+                            {
+                                throw new InvalidOperationException(response.Error, response.Exception);
+                            }
+                            throw new HttpOperationException(response.Error)
+                            {
+                                Response = new HttpResponseMessageWrapper(response.HttpResponse, response.Raw)
+                            };
+                        }
+
                         return response;
                     }
                 }).Result;
