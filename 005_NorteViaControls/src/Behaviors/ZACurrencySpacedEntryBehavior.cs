@@ -26,11 +26,13 @@ namespace NorteVia.Controls.Behaviors
         }
 
         /// <summary>
-        /// Handlers are hooked to the attached entry, so BehaviorEnabled must change only after
-        /// OnAttachedTo has run.
+        /// Handlers are hooked to the attached entry; a value set before OnAttachedTo is applied
+        /// when the behavior is attached.
         /// </summary>
         private static void BehaviorEnabledPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
+            if ((bindable as ZACurrencySpacedEntryBehavior).borderColorEntry == null)
+                return;
             if ((bool)newValue == true)
             {
                 (bindable as ZACurrencySpacedEntryBehavior).borderColorEntry.TextChanged += OnEntryTextChanged;
@@ -44,6 +46,8 @@ namespace NorteVia.Controls.Behaviors
         protected override void OnAttachedTo(Entry entry)
         {
             borderColorEntry = entry;
+            if (BehaviorEnabled)
+                entry.TextChanged += OnEntryTextChanged;
             base.OnAttachedTo(entry);
         }
 
