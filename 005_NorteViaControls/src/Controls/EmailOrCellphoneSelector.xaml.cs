@@ -205,7 +205,7 @@ namespace NorteVia.Controls.Controls
                                                                          default(string),
                                                                          BindingMode.OneTime);
 
-        public static BindableProperty DisclaimerTextProperty = BindableProperty.Create(nameof(DisclaimerText), typeof(string), typeof(EmailOrCellphoneSelector), default(string), BindingMode.OneWayToSource);
+        public static BindableProperty DisclaimerTextProperty = BindableProperty.Create(nameof(DisclaimerText), typeof(string), typeof(EmailOrCellphoneSelector), default(string), BindingMode.OneWay);
 
         public string DisclaimerText
         {
