@@ -41,7 +41,7 @@ namespace NorteVia.Controls.Controls
         /// HasItemBeenTappedChangedEvent.
         /// </summary>
         public static BindableProperty HasItemBeenTappedProperty =
-            BindableProperty.Create(nameof(HasItemBeenTapped), typeof(bool), typeof(PredictiveSearchBar), default(bool), BindingMode.OneTime, propertyChanged: HasItemBeenTappedChangedEvent);
+            BindableProperty.Create(nameof(HasItemBeenTapped), typeof(bool), typeof(PredictiveSearchBar), default(bool), BindingMode.TwoWay, propertyChanged: HasItemBeenTappedChangedEvent);
 
         public static BindableProperty CursorPositionProperty =
             BindableProperty.Create(nameof(CursorPosition), typeof(int?), typeof(PredictiveSearchBar), default(int?), BindingMode.OneWay);
@@ -93,9 +93,9 @@ namespace NorteVia.Controls.Controls
                 return;
             }
 
-            // Created once and reused by every later text change.
-            if (_cancellationTokenSource == null)
-                _cancellationTokenSource = new CancellationTokenSource();
+            // Replaced on every text change, cancelling any search still waiting from an earlier change.
+            _cancellationTokenSource?.Cancel();
+            _cancellationTokenSource = new CancellationTokenSource();
 
 
             var ctoken = _cancellationTokenSource.Token;
@@ -106,9 +106,9 @@ namespace NorteVia.Controls.Controls
             {
                 // After a fixed 1000 ms, the command gets the text from this call's event args,
                 // not the current text, and runs on the synchronization context captured here.
-                await Task.Delay(TimeSpan.FromMilliseconds(1000), _cancellationTokenSource.Token).ContinueWith((task) =>
+                await Task.Delay(TimeSpan.FromMilliseconds(1000)).ContinueWith((task) =>
                 {
-                    if (task.IsCompleted && this.ParseResultsCommand != null)
+                    if (task.IsCompleted && !ctoken.IsCancellationRequested && this.ParseResultsCommand != null)
                         this.ParseResultsCommand.Execute(e.NewTextValue);
                 },
                 CancellationToken.None,
