@@ -117,13 +117,13 @@ namespace NorteVia.Controls.CustomControls
             }
             else if (!string.IsNullOrWhiteSpace(newValue) && newValue.Length > 4)
             {
-                // Typing past four characters keeps the first four here and carries only the fifth
-                // character into box two, focusing it. For example, "ABCD" then "E" leaves "ABCD"
-                // here and "E" in box two. Any further pasted characters are dropped.
-                EntryOne.Text = previousValue.ToUpper();
+                // Typing past four characters keeps the first four here and carries the remaining
+                // characters into box two, focusing it. For example, "ABCD" then "E" leaves "ABCD"
+                // here and "E" in box two.
+                EntryOne.Text = newValue.Substring(0, 4).ToUpper();
                 EntryTwo.Focus();
-                EntryTwo.Text = newValue.Substring(4, 1);
-                _entryOne = previousValue.ToUpper();
+                EntryTwo.Text = newValue.Substring(4);
+                _entryOne = newValue.Substring(0, 4).ToUpper();
             }
             else
             {
@@ -150,10 +150,10 @@ namespace NorteVia.Controls.CustomControls
             }
             else if (!string.IsNullOrWhiteSpace(newValue) && newValue.Length > 2)
             {
-                EntryTwo.Text = previousValue;
+                EntryTwo.Text = newValue.Substring(0, 2).ToUpper();
                 EntryThree.Focus();
-                EntryThree.Text = newValue.Substring(2, 1);
-                _entryTwo = previousValue.ToUpper();
+                EntryThree.Text = newValue.Substring(2);
+                _entryTwo = newValue.Substring(0, 2).ToUpper();
             }
             else
             {
@@ -181,14 +181,14 @@ namespace NorteVia.Controls.CustomControls
                 return;
             }
 
-            // The third segment is five characters long, so the sixth character overflows into box
-            // four.
+            // The third segment is five characters long, so characters past the fifth overflow
+            // into box four.
             if (!string.IsNullOrWhiteSpace(newValue) && newValue.Length > 5)
             {
-                EntryThree.Text = previousValue;
+                EntryThree.Text = newValue.Substring(0, 5).ToUpper();
                 EntryFour.Focus();
-                EntryFour.Text = newValue.Substring(5, 1);
-                _entryThree = previousValue.ToUpper();
+                EntryFour.Text = newValue.Substring(5);
+                _entryThree = newValue.Substring(0, 5).ToUpper();
             }
             else
             {
