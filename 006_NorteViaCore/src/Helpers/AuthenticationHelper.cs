@@ -17,7 +17,7 @@ namespace NorteVia.Core.Helpers
             var address = $"{tokenHost ?? "https://login.microsoftonline.com"}/{tenantId}/oauth2/token";
 
             //ADAL keyvault support.
-            var payload = $"grant_type=client_credentials&client_id={clientId}&client_secret={clientSecret}&resource=https://vault.azure.net";
+            var payload = $"grant_type=client_credentials&client_id={System.Uri.EscapeDataString(clientId)}&client_secret={System.Uri.EscapeDataString(clientSecret)}&resource=https://vault.azure.net";
             // The client is disposed when the call completes, so each call opens its own
             // connection.
             using(var client = new HttpClient())
