@@ -118,11 +118,10 @@ namespace NorteVia.Core.Services.Competition
             }
             catch (Exception ex)
             {
-                // The whole message, including the user's address and contact details, is
-                // serialized into the error log before rethrowing so the queue can retry or
-                // dead-letter it.
+                // Only the prize winner id from the message is written to the error log before
+                // rethrowing so the queue can retry or dead-letter it.
                 _logger.LogError(ex, "CompetitionProcessingService.ProcessClaimPrizeMessageAsync - Message processing failed. Parameter(s):  " +
-                    $"{Environment.NewLine}|| claimPrizeQueueMessage: {JsonConvert.SerializeObject(claimPrizeQueueMessage, Formatting.Indented)} {Environment.NewLine} " +
+                    $"{Environment.NewLine}|| CompetitionPrizeWinnerId: {claimPrizeQueueMessage.ClaimPrizeRequest.CompetitionPrizeWinnerId} {Environment.NewLine} " +
                     $"|| Exception Message: {ex.Message}");
                 throw;
             }
