@@ -361,7 +361,7 @@ namespace NorteVia.Core.Services
 
         /// <summary>
         /// Subscribing to each added item lets later quantity changes on it refresh the counts and
-        /// total. Only Add and Remove are handled here.
+        /// total. Add, Remove and Reset are handled here.
         /// </summary>
         public void BasketItemCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -391,6 +391,14 @@ namespace NorteVia.Core.Services
                     OnPropertyChanged(nameof(BasketTotal));
                     OnPropertyChanged(nameof(BasketSizeAsString));
                 }
+            }
+            else if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                OnPropertyChanged(nameof(BasketItems));
+                OnPropertyChanged(nameof(BasketSize));
+                OnPropertyChanged(nameof(BasketSizeUniqueItems));
+                OnPropertyChanged(nameof(BasketTotal));
+                OnPropertyChanged(nameof(BasketSizeAsString));
             }
         }
 
