@@ -198,9 +198,9 @@ namespace NorteVia.Core.Services
                 throw new System.ArgumentNullException("transaction");
             }
 
-            // PaymentStatus is read with .Value, so a request without a payment status throws
-            // InvalidOperationException here instead of being treated as unpaid.
-            if (transaction.PaymentStatus.Value == PaymentStatus.Failed)
+            // A request without a payment status is not treated as failed; its status is worked
+            // out from the payments below.
+            if (transaction.PaymentStatus == PaymentStatus.Failed)
             {
                 return TransactionStatus.Failed;
             }
@@ -463,8 +463,7 @@ namespace NorteVia.Core.Services
                 transactionWithDetail.Transaction == null ||
                 transactionWithDetail.LogbookEntry == null) return null;
 
-            // Unlike the single-message builder, IsFullTank is not copied here, so it keeps the
-            // model's default value.
+            // As in the single-message builder, IsFullTank is copied from the incoming entry.
             var logbookEntry = new LogbookEntry
             {
                 Id = transactionWithDetail.LogbookEntry.Id == Guid.Empty ? Guid.NewGuid() : transactionWithDetail.LogbookEntry.Id,
@@ -476,6 +475,7 @@ namespace NorteVia.Core.Services
                 Quantity = transactionWithDetail.LogbookEntry.Quantity,
                 PricePerLitre = transactionWithDetail.LogbookEntry.PricePerLitre,
                 EntryDate = transactionWithDetail.LogbookEntry.EntryDate,
+                IsFullTank = transactionWithDetail.LogbookEntry.IsFullTank,
             };
 
             return logbookEntry;
