@@ -100,8 +100,8 @@ namespace NotificationServiceSDK
         /// <summary>
         /// Looks up the existing manifest, converts notification parameter types into JSON schema
         /// strings, requires a "default" audience on each notification, then updates or creates the
-        /// manifest and reads its version back. notifications must not be null; the foreach throws
-        /// NullReferenceException on null.
+        /// manifest and reads its version back. A null notifications list skips the per-notification
+        /// processing.
         /// </summary>
         private static void CreateOrUpdateManifest(string AppID, string Secret, IList<Notification> notifications, int Version,
             string applicationType, string applicationDescription, QueueSettingsModel queueSettingsModel)
@@ -145,7 +145,7 @@ namespace NotificationServiceSDK
             // Mutates the caller's Notification objects: an object-typed Parameters is replaced by
             // its schema text, so running this twice on the same objects leaves the
             // already-converted strings alone.
-            foreach (var notification in notifications)
+            foreach (var notification in notifications ?? Enumerable.Empty<Notification>())
             {
                 // A string Parameters is taken as schema text already; anything else is treated as
                 // a CLR type sample whose type drives schema generation.
