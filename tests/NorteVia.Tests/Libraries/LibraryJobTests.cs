@@ -180,6 +180,18 @@ namespace NorteVia.Tests.Libraries
             Assert.False(NotificationServiceEndpoints.Manifests.ContainsKey(appId));
         }
 
+        [Fact]
+        public void NotificationSdkInitializesWithoutTheOptionalNotifications()
+        {
+            var appId = Guid.NewGuid().ToString();
+
+            NotificationSDK.InitializeWithApiKey(appId, Guid.NewGuid().ToString(), "key", Api(NotificationServiceEndpoints.ConfigurationPath),
+                Api(NotificationServiceEndpoints.SendPath), "WEB", "no notifications");
+
+            Assert.Equal(appId, NotificationSDK.AppID);
+            Assert.True(NotificationServiceEndpoints.Manifests.ContainsKey(appId));
+        }
+
         private static Notification Greeting(string id) => new Notification
         {
             Id = id,
