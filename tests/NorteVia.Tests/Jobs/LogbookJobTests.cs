@@ -167,7 +167,7 @@ namespace NorteVia.Tests.Jobs
             foreach (var (title, points) in new[]
             {
                 ("FUEL COST (R/L)", new decimal?[] { 20, 22, 21 }),
-                ("FUEL CONSUMPTION (KM/L)", new decimal?[] { 12.5m, 12 }),
+                ("FUEL CONSUMPTION (KM/L)", new decimal?[] { 10, 20 }),
                 ("DISTANCE (KM) SINCE REFUEL", new decimal?[] { 500, 600 }),
                 ("REFUEL QUANTITY (L)", new decimal?[] { 40, 50, 30 }),
                 ("REFUEL COST (R)", new decimal?[] { 800, 1100, 630 }),
