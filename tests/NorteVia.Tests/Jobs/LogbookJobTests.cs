@@ -140,6 +140,22 @@ namespace NorteVia.Tests.Jobs
         }
 
         [Fact]
+        public void G2_AVinStartingWithVIsScannedWhole()
+        {
+            var runner = OpenLogbook();
+            var logbook = (LogbookMainpageViewModel)runner.TopPage.BindingContext;
+            runner.Run(() => { logbook.AddVehicleCommand.Execute(); return Task.CompletedTask; });
+            var add = Assert.IsType<LogbookVehicleAddViewModel>(runner.TopPage.BindingContext);
+
+            PhoneState.CameraPicture = System.Text.Encoding.UTF8.GetBytes(
+                "RSA\nLICENCE DISC/LISENSIESKYF\nDate of expiry/Vervaldatum 2027-03-31\nVIN VF1RFB00123456789\nEngine no./Enjinnr. K9K1234567\nLicence no./Lisensienr. CA654321");
+            try { runner.Run(() => { add.ScanLicenseDiscCommand.Execute(); return Task.CompletedTask; }); }
+            finally { PhoneState.CameraPicture = null; }
+
+            Assert.Equal("VF1RFB00123456789", add.VINNumber);
+        }
+
+        [Fact]
         public void G2_AVehicleWithoutManufacturerOrModelIsRefused()
         {
             var runner = OpenLogbook();
@@ -264,6 +280,21 @@ namespace NorteVia.Tests.Jobs
 
             logbook = Assert.IsType<LogbookMainpageViewModel>(runner.TopPage.BindingContext);
             Assert.DoesNotContain(logbook.VehiclesList, v => v.Model == yaris + " Cross");
+        }
+
+        [Fact]
+        public void G3_RemovingAVehicleWithAnUnreadableReadingAsksToFixIt()
+        {
+            var runner = OpenLogbook();
+            var dashboard = OpenVehicleLogbook(runner, "Jazz");
+            runner.Run(() => { dashboard.EditVehicleCommand.Execute(); return Task.CompletedTask; });
+            var edit = Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+
+            PhoneState.DialogAnswers.Enqueue("Remove");
+            runner.Run(() => { edit.InitialOdometerDistance = "12.5"; edit.RemoveVehicleCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.IsType<LogbookVehicleEditViewModel>(runner.TopPage.BindingContext);
+            Assert.Contains(PhoneState.DialogsShown, d => d.Contains("Specify a valid Opening Odometer Reading"));
         }
 
         /// <summary>On the logbook's drivers tab, taps ADD DRIVER, fills in the driver by e-mail and taps ADD DRIVER.</summary>
