@@ -18,9 +18,9 @@ namespace NorteVia.Views.Convenience
         {
             get
             {
-                var width = DeviceDisplay.MainDisplayInfo.Width / 4;
+                var width = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density / 4;
                 // Capped at 150 because the XAML binds each grid image's HeightRequest here; e.g.
-                // a 1080-pixel-wide display gives 270, clamped to 150.
+                // a 1080-pixel-wide display at density 3 gives 90.
                 return width > 150 ? 150 : width;
             }
         }
