@@ -29,9 +29,9 @@ namespace NorteVia.Views.Convenience
 
         public double GridItemWidth
         {
-            // Quarter of the display width, capped at 150; a 1080-pixel-wide display gives 270, so
-            // 150.
-            get => DeviceDisplay.MainDisplayInfo.Width * 0.25 > 150 ? 150 : DeviceDisplay.MainDisplayInfo.Width * 0.25;
+            // Quarter of the display width in device-independent units, capped at 150; a
+            // 1080-pixel-wide display at density 3 gives 90.
+            get => DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density * 0.25 > 150 ? 150 : DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density * 0.25;
         }
     }
 }
