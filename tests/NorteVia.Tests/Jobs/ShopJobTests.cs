@@ -135,6 +135,39 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains("No option selected: Please select a site to continue", PhoneState.DialogsShown);
         }
 
+        /// <summary>Confirming with no saved site chosen asks for one and stays on the saved sites.</summary>
+        [Fact]
+        public void F3_ConfirmWithNoSiteChosen_StaysOnTheList()
+        {
+            var runner = SignedInOnDashboard();
+            Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).CreateOrUpdatePreferredSiteAsync(
+                new NorteVia.Core.Models.Convenience.PreferredSite { SiteAlias = "WORK", SiteId = "ST002" }).Wait();
+            Tap(runner, () => Vm<DashboardViewModel>(runner).ConvenienceClickedCommand.Execute());
+            var choice = Vm<CollectionOrDeliverySelectionViewModel>(runner);
+            Tap(runner, () => choice.ShopDashboardItemTappedCommand.Execute(choice.ShopDashboardListItems.Single(i => i.AutomationId == "btnClickAndCollect")));
+
+            Tap(runner, () => Vm<SitePreferencesViewModel>(runner).NavigateToConvenienceHomePageCommand.Execute());
+            Assert.IsType<SitePreferences>(runner.TopPage);
+        }
+
+        /// <summary>A site saved under a name of one's own with an apostrophe, then saved again, is stored once.</summary>
+        [Fact]
+        public void F3_SaveANameWithAnApostropheTwice_KeepsOneRow()
+        {
+            var runner = InTheShop("btnClickAndCollect");
+            var sites = Vm<SiteSelectionViewModel>(runner);
+            Tap(runner, () => sites.SiteSelectedCommand.Execute(sites.FilteredSiteList[0]));
+            var confirm = Vm<SiteConfirmAndSaveViewModel>(runner);
+            Tap(runner, () => confirm.SaveSiteOptionSelectedCommand.Execute(confirm.SaveSiteOptions.Single(o => o.Name == "OTHER")));
+            confirm.ManuallyEnteredAddressName = "Gogo's";
+            Tap(runner, () => confirm.ContinueCommand.Execute());
+            Tap(runner, () => Back(runner).GoBackAsync());
+            Tap(runner, () => confirm.ContinueCommand.Execute());
+
+            var saved = Assert.Single(Resolve<NorteVia.Core.Services.Contracts.IConvenienceService>(runner).GetAllPreferredSitesAsync().Result);
+            Assert.Equal("GOGO'S", saved.SiteAlias);
+        }
+
         /// <summary>No subscription yet: the notify-me pop-up, then the subscription is sent for the phone's spot.</summary>
         [Fact]
         public void F4_NotifyMeWhenCollectionComesToMyArea()
