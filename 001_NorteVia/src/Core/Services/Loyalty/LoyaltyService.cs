@@ -55,10 +55,11 @@ namespace NorteVia.Core.Services.Loyalty
             // stored vendors, even offline.
             try
             {
+                var requestTime = DateTime.UtcNow;
                 // Get loyalty vendors added or updated after 'LastLoyaltyVendorsSyncDate' from CA API if available
                 var apiLoyaltyVendors = await _consumerAppAPIService.GetLoyaltyVendorsAsync(sinceDate);
                 // Persist loyalty vendors and update last sync date
-                await PersistLoyaltyVendorsAsync(apiLoyaltyVendors);
+                await PersistLoyaltyVendorsAsync(apiLoyaltyVendors, requestTime);
             }
             catch (Exception ex)
             {
@@ -75,7 +76,7 @@ namespace NorteVia.Core.Services.Loyalty
         /// An empty or null result leaves the last sync date untouched, so the next call asks again
         /// from the same point.
         /// </summary>
-        private async Task PersistLoyaltyVendorsAsync(IEnumerable<LoyaltyVendor> loyaltyVendors)
+        private async Task PersistLoyaltyVendorsAsync(IEnumerable<LoyaltyVendor> loyaltyVendors, DateTime syncDate)
         {
             if (loyaltyVendors == null || !loyaltyVendors.Any())
                 return;
@@ -83,7 +84,7 @@ namespace NorteVia.Core.Services.Loyalty
             // The sync date is written only after the save completes; if the save throws, the date
             // stays old and the same window is fetched again.
             await _loyaltyVendorRepository.SaveLoyaltyVendorsAsync(loyaltyVendors).ConfigureAwait(false);
-            _preferences.Set("LastLoyaltyVendorsSyncDate", DateTime.UtcNow);
+            _preferences.Set("LastLoyaltyVendorsSyncDate", syncDate);
         }
 
         /// <summary>
@@ -125,7 +126,7 @@ namespace NorteVia.Core.Services.Loyalty
                 }
             }
             
-            await PersistUserLoyaltyVendorsAsync(userLoyaltyVendorsToUpdate);
+            await PersistUserLoyaltyVendorsAsync(userLoyaltyVendorsToUpdate, DateTime.UtcNow);
 
             return userLoyaltyVendorResponse;
         }
@@ -142,10 +143,11 @@ namespace NorteVia.Core.Services.Loyalty
 
             try
             {
+                var requestTime = DateTime.UtcNow;
                 // Get user loyalty vendors added or updated after 'LastUserLoyaltyVendorsSyncDate' from CA API if available
                 var apiUserLoyaltyVendors = await _consumerAppAPIService.GetUserLoyaltyVendorsAsync(sinceDate);
                 // Persist loyalty vendors and update last sync date
-                await PersistUserLoyaltyVendorsAsync(apiUserLoyaltyVendors);
+                await PersistUserLoyaltyVendorsAsync(apiUserLoyaltyVendors, requestTime);
             }
             catch (Exception ex)
             {
@@ -162,7 +164,7 @@ namespace NorteVia.Core.Services.Loyalty
         /// Each record is saved one by one under the current user's email, which is read once
         /// before the loop.
         /// </summary>
-        private async Task PersistUserLoyaltyVendorsAsync(IEnumerable<UserLoyaltyVendor> userLoyaltyVendors)
+        private async Task PersistUserLoyaltyVendorsAsync(IEnumerable<UserLoyaltyVendor> userLoyaltyVendors, DateTime syncDate)
         {
             if (userLoyaltyVendors == null || !userLoyaltyVendors.Any())
                 return;
@@ -186,7 +188,7 @@ namespace NorteVia.Core.Services.Loyalty
 
             // This also runs after a registration, which moves the sync date forward even though
             // no full sync took place.
-            _preferences.Set("LastUserLoyaltyVendorsSyncDate", DateTime.UtcNow);
+            _preferences.Set("LastUserLoyaltyVendorsSyncDate", syncDate);
         }
     }
 }
