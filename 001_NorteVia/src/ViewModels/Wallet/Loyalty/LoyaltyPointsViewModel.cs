@@ -571,7 +571,7 @@ namespace NorteVia.ViewModels.Wallet.Loyalty
             }
             catch (Exception ex)
             {
-                _analyticsService.TrackEvent(UserActivity.LoyaltyPoints_BrandsTab_PhoneNumberRegistration_Failed, new Dictionary<string, string> { { "Exception", ex.GetType().Name }, { "Message", ex.Message }, { "PhoneNumber", phoneNumber } });
+                _analyticsService.TrackEvent(UserActivity.LoyaltyPoints_BrandsTab_PhoneNumberRegistration_Failed, new Dictionary<string, string> { { "Exception", ex.GetType().Name }, { "Message", ex.Message } });
                 PhoneNumberHasBeenRegistered = false;
                 PhoneNumberBorderColor = INVALID_TEXT_COLOUR;
                 RegisterPhoneNumberResultMessage = "We could not register your number. Please try again.";
