@@ -419,6 +419,7 @@ namespace NorteVia.ViewModels.Wallet
       }
       catch (Exception ex)
       {
+        TopUpComplete();
         // Any failure whose message contains "400" is shown as a limit breach. The limits are
         // fixed in the text and are not read from config.
         if (ex.Message.Contains("400"))
@@ -436,14 +437,12 @@ namespace NorteVia.ViewModels.Wallet
           PopUpErrorTitle = "Oops!";
           PopUpMessageLabel = FIGMENT_ERROR_MESSAGE;
         }
-
-        TopUpComplete();
       }
     }
 
     /// <summary>
     /// Every exit after the start of TopUpAsync must pass through here, or the busy indicator and
-    /// guard stay set. The title is cleared while the pop-up is still visible.
+    /// guard stay set. It clears the title, so a pop-up with a title sets it after this runs.
     /// </summary>
     private void TopUpComplete()
     {
