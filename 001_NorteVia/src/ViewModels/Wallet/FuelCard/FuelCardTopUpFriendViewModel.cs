@@ -430,6 +430,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
             }
             catch (Exception e)
             {
+                TopUpComplete();
                 // A failed top-up whose exception message contains "400" is taken as a limit
                 // refusal and gets the limits text; any other exception falls through to the
                 // generic message.
@@ -444,15 +445,12 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                                         "R10,000 per day," +
                                         Environment.NewLine +
                                         "and a wallet balance of R25,000.";
-                    TopUpComplete();
                     return;
                 }
 
                 PopUpMessageIsVisible = true;
                 PopUpErrorTitle = "Oops!";
                 PopUpMessageLabel = FIGMENT_ERROR_MESSAGE;
-
-                TopUpComplete();
             }
 
         }
