@@ -313,8 +313,8 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
             if (!RedeemVoucherIsExpanded && !DebitCreditCardIsExpanded)
             {
                 PopUpMessageIsVisible = true;
-                PopUpErrorTitle = USER_ERROR_MESSAGE;
                 CleanUpAfterTreatment();
+                PopUpErrorTitle = USER_ERROR_MESSAGE;
                 return;
             }
 
@@ -391,6 +391,7 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                 }
                 catch (Exception exception)
                 {
+                    CleanUpAfterTreatment();
                     // Any failure whose message contains "400" is reported as a top-up limit.
                     // Every other exception gets the generic popup.
                     if (exception.Message.Contains("400"))
@@ -401,14 +402,12 @@ namespace NorteVia.ViewModels.Wallet.FuelCard
                                             "R5,000 per transaction," + Environment.NewLine +
                                             "R10,000 per day," + Environment.NewLine +
                                             "and a wallet balance of R25,000.";
-                        CleanUpAfterTreatment();
                         return;
                     }
 
                     PopUpMessageIsVisible = true;
                     PopUpErrorTitle = "Oops!";
                     PopUpErrorMessage = FIGMENT_ERROR_MESSAGE;
-                    CleanUpAfterTreatment();
                     return;
                 }
             }
