@@ -463,5 +463,34 @@ namespace NorteVia.Tests.Jobs
 
             Assert.NotEqual("Paid", (string)LastTopUp()["Status"]);
         }
+
+        [Fact]
+        public void D3_AFuelVoucherOnThe1CardTopUpSaysWhatItAdded()
+        {
+            var runner = OpenWallet(("e-card-top-up-v-1-enabled", false));
+            TapTile(runner, "WalletECard");
+            runner.Run(() => { ViewModel<WalletECardViewModel>(runner).TopUp1CardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<Wallet1CardTopUpViewModel>(runner);
+            var voucher = NewVoucher("FuelWallet", 50m);
+
+            runner.Run(() => { topUp.RedeemVoucherSelectCommand.Execute(); topUp.VoucherNumber = voucher; topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(topUp.PopUpMessageIsVisible);
+            Assert.Equal("You have added a 1card fuel voucher code.", topUp.PopUpErrorTitle);
+        }
+
+        [Fact]
+        public void D7_TopUpMyFuelCardWithNoWayChosenAsksForOne()
+        {
+            var runner = OpenWallet();
+            TapTile(runner, "WalletFuelOnly");
+            runner.Run(() => { ViewModel<WalletFuelOnlyViewModel>(runner).TopUpFuelCardCommand.Execute(); return Task.CompletedTask; });
+            var topUp = ViewModel<FuelCardTopUpViewModel>(runner);
+
+            runner.Run(() => { topUp.TopUpCommand.Execute(); return Task.CompletedTask; });
+
+            Assert.True(topUp.PopUpMessageIsVisible);
+            Assert.Equal("Please select how you would like to top up your 1card fuel", topUp.PopUpErrorTitle);
+        }
     }
 }
