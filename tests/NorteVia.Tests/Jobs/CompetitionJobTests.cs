@@ -49,6 +49,28 @@ namespace NorteVia.Tests.Jobs
             Assert.Contains(ServersApp.StoreOf(_servers.Servers).List(SignedInApp.UserEmail, "competitionEntries"), e => e.Str("UniqueEntryCode") == "ST03-01-00001-00001");
         }
 
+        /// <summary>When the competition can't be fetched, the error shows and a tap on the terms opens nothing, without a crash.</summary>
+        [Fact]
+        public void H1_TermsTapAfterAFailedFetch()
+        {
+            var competition = ServersApp.StoreOf(_servers.Servers).Seed.Arr("competitions").Single();
+            var id = competition["Id"].DeepClone();
+            competition["Id"] = Guid.NewGuid().ToString();
+            try
+            {
+                var (phone, entry) = OpenCompetition();
+                using var _ = phone;
+                Assert.Equal("Error fetching competition details. Please try again.", entry.PopUpMessageText);
+
+                phone.Run(() => entry.OpenTermsCommand.Execute());
+                Assert.DoesNotContain(PhoneState.Requests, r => r.StartsWith("browser:"));
+            }
+            finally
+            {
+                competition["Id"] = id;
+            }
+        }
+
         [Fact]
         public void H1_EnterACompetitionCodeFromTheBanner()
         {
