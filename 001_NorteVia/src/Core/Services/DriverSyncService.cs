@@ -39,12 +39,13 @@ namespace NorteVia.Core.Services
             var userEmail = await _userManager.GetEmailAsync();
             //get date of last call
             var lastSyncDate = _preferences.Get($"{userEmail}_LastDriverSyncDate", DateTime.MinValue);            
+            var syncStartDate = DateTime.UtcNow;
             var apiDrivers =  _consumerAppAPIService.GetDriversAsync(new DriverFilter { SinceDate = lastSyncDate });
 
-            await PersistDriverDataAsync(await apiDrivers, userEmail);
+            await PersistDriverDataAsync(await apiDrivers, userEmail, syncStartDate);
         }
 
-        public async Task PersistDriverDataAsync(IEnumerable<Core.DTOs.Logbook.DashboardDriver> drivers, string userEmail)
+        public async Task PersistDriverDataAsync(IEnumerable<Core.DTOs.Logbook.DashboardDriver> drivers, string userEmail, DateTime syncDate)
         {
             // An empty result leaves the stored sync date unchanged.
             if (drivers == null || !drivers.Any()) return;
@@ -67,7 +68,7 @@ namespace NorteVia.Core.Services
             }  
 
             //Store the date the drivers were syncd at
-            _preferences.Set($"{userEmail}_LastDriverSyncDate", DateTime.UtcNow);
+            _preferences.Set($"{userEmail}_LastDriverSyncDate", syncDate);
         }
 
         public async Task SyncOwnerDriverInfoAsync()
