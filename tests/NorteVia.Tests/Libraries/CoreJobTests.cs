@@ -99,6 +99,27 @@ namespace NorteVia.Tests.Libraries
         }
 
         [Fact]
+        public async Task TransactionsWithDetailMessageKeepsTheLogbookEntrysFullTankFlag()
+        {
+            var user = AddUser("ana@mail.example");
+            _backend.Memory<ILogbookEntryRepository>().On(nameof(ILogbookEntryRepository.GetLatestLogbookEntryByVehicleIdAsync), _ => new LogbookEntry { OdometerReading = 1000 });
+            var service = new TransactionProcessingService(_backend.Mapper, _backend.Logger<TransactionProcessingService>(), _backend.Repo<ITransactionRepository>(), _backend.Users(),
+                _backend.Repo<IPaymentRepository>(), _backend.Repo<ITransactionItemRepository>(), _backend.Repo<ITransactionLoyaltyRepository>(), _backend.Repo<ILogbookEntryRepository>(), _backend.Reminders());
+
+            await service.ProcessTransactionsWithDetailMessageAsync(new TransactionsWithDetailQueueMessage
+            {
+                User = new User { Email = user.Email },
+                Transactions = new[] { new TransactionWithDetail
+                {
+                    Transaction = new Transaction { Id = Guid.NewGuid(), Reference = "QR-2", Amount = 50m },
+                    LogbookEntry = new LogbookEntry { VehicleId = Guid.NewGuid(), OdometerReading = 1000, Quantity = 2m, IsFullTank = true },
+                } },
+            });
+
+            Assert.True(_backend.Memory<ILogbookEntryRepository>().Stored<LogbookEntry>().Single().IsFullTank);
+        }
+
+        [Fact]
         public async Task LB2_VehicleMessageStoresTheOwnersVehicleAndChecksItsService()
         {
             var owner = AddUser("owner@mail.example");
