@@ -82,8 +82,9 @@ namespace NorteVia.Core.Helpers
         }
 
         /// <summary>
-        /// PaymentOption, PaymentStatus and PaymentDate must be set on the request, because .Value
-        /// throws InvalidOperationException when they are null.
+        /// PaymentOption and PaymentDate must be set on the request, because .Value throws
+        /// InvalidOperationException when they are null; a missing PaymentStatus is stored as 0,
+        /// no status.
         /// </summary>
         public static Payment BuildPayment(Guid transactionId, TransactionCreateRequest transactionRequest, bool syncSucceeded = false)
         {
@@ -98,7 +99,7 @@ namespace NorteVia.Core.Helpers
                 ApprovalCode = transactionRequest.ApprovalCode,
                 MOP = transactionRequest.MOP,
                 PaymentOptionId = transactionRequest.PaymentOption.Value,
-                StatusId = transactionRequest.PaymentStatus.Value,
+                StatusId = transactionRequest.PaymentStatus.GetValueOrDefault(),
                 PaymentDate = transactionRequest.PaymentDate.Value,
                 HasSynced = syncSucceeded,
                 CreatedDate = DateTime.UtcNow,
