@@ -50,6 +50,7 @@ namespace NorteVia.Core.Services
             // from that user's own date; MinValue means no sync has happened yet.
             var lastSyncDate = _preferences.Get(userEmail + "_LastTransactionSyncDate", DateTime.MinValue);
             var currentTransactionReferences = await _transactionRepository.GetTransactionReferencesAsync();
+            var requestTime = DateTime.UtcNow;
 
             var apiTransactions = await _consumerAppAPIService.GetTransactionsWithDetailAsync(new TransactionFilter()
             {
@@ -63,8 +64,9 @@ namespace NorteVia.Core.Services
             await PersistTransactionDataAsync(filteredTransactions);
 
             // Stamped only after persisting succeeds, so a failure above leaves the old date and
-            // the next run asks for the same window again.
-            _preferences.Set(userEmail + "_LastTransactionSyncDate", DateTime.UtcNow);
+            // the next run asks for the same window again. The stamp is the request time, so a
+            // change made on the server during the fetch is asked for again.
+            _preferences.Set(userEmail + "_LastTransactionSyncDate", requestTime);
         }
 
         public async Task PersistTransactionDataAsync(IEnumerable<TransactionWithDetail> transactionsWithDetail)
