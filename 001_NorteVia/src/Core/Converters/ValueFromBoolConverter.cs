@@ -14,8 +14,7 @@ namespace NorteVia.Core.Converters
             var options = parameter?.ToString().Trim('(', ')').Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (options == null || options.Length < 2)
                 return null;
-            var option = value is bool flag && flag ? options[0] : options[1];
-            return option;
+            return value is bool flag && flag ? options[0] : options[1];
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
