@@ -65,7 +65,7 @@ namespace NorteVia.Views
             // Ratio-based, so 1920x1080 gives 0.78 and 640x480 gives 0.33; portrait sizes score
             // lower than their landscape twins, as 480x640 gives 0.25. A zero height yields
             // infinity, which never wins.
-            return Math.Abs((((double)width / (double)height) - 1));
+            return Math.Abs((((double)width / height) - 1));
         }
     }
 }

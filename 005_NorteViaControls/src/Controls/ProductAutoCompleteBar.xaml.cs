@@ -146,7 +146,7 @@ namespace NorteVia.Controls.Controls
             get => (double)GetValue(SearchBarHeightProperty);
             set
             {
-                SetValue(SearchBarHeightProperty, (double)value);
+                SetValue(SearchBarHeightProperty, value);
                 OnPropertyChanged(nameof(SearchBarHeight));
             }
         }
@@ -259,7 +259,7 @@ namespace NorteVia.Controls.Controls
             get => (double)GetValue(WhiteBackgroundHeightProperty);
             set
             {
-                SetValue(WhiteBackgroundHeightProperty, (double)value);
+                SetValue(WhiteBackgroundHeightProperty, value);
             }
         }
         public bool ShowErrorMessage

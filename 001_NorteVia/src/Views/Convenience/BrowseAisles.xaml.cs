@@ -16,7 +16,7 @@ namespace NorteVia.Views.Convenience
             NavigationPage.SetBackButtonTitle(this,string.Empty);
             
             {
-                ((SelectableItemsView)CategoriesList).SelectionChanged += (object sender, SelectionChangedEventArgs args) =>
+                CategoriesList.SelectionChanged += (object sender, SelectionChangedEventArgs args) =>
                 {
                     // Clearing the selection lets the same aisle be tapped again; the XAML
                     // SelectionChangedCommand has already run with the chosen Category by then.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using NorteVia.Core.Models.Banner;
-using NorteVia.Core.Repositories.Contracts;
 using NorteVia.Core.Repositories.Contracts.Banner;
 using NorteVia.Core.Services.Contracts.Banner;
 using Newtonsoft.Json;
@@ -46,9 +45,7 @@ namespace NorteVia.Core.Services.Banner
                 throw new ArgumentException($"Invalid Banner Provided: {JsonConvert.SerializeObject(banner)}");
             }
 
-            // The cast picks the generic CreateAsync from IRepository, which IBannerRepository may
-            // otherwise shadow or not expose.
-            var createdBanner = await ((IRepository<Models.Banner.Banner>)_bannerRepository).CreateAsync(banner);
+            var createdBanner = await _bannerRepository.CreateAsync(banner);
 
             // User assignments are created only after the banner is stored with an id; with no id
             // the banner is returned without being assigned to any user.
