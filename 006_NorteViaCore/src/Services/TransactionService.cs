@@ -54,16 +54,16 @@ namespace NorteVia.Core.Services
             if (transactionRatingFilters == null || !transactionRatingFilters.Any())
                 throw new ArgumentNullException(nameof(transactionRatingFilters));
 
-            // Despite its name, this is true when any single filter has no transaction id, Galdetia
-            // id or reference, so one blank filter rejects the whole batch.
-            var allFiltersEmpty = transactionRatingFilters.Any(transactionRatingFilter =>
+            // True when any single filter has no transaction id, Galdetia id or reference, so one
+            // blank filter rejects the whole batch.
+            var anyFilterEmpty = transactionRatingFilters.Any(transactionRatingFilter =>
             {
                 return (transactionRatingFilter.TransactionId == null || transactionRatingFilter.TransactionId == Guid.Empty) &&
                 (transactionRatingFilter.GaldetiaTransactionId == null || transactionRatingFilter.GaldetiaTransactionId == Guid.Empty) &&
                 string.IsNullOrWhiteSpace(transactionRatingFilter.TransactionReference);
             });
 
-            if(allFiltersEmpty){
+            if(anyFilterEmpty){
                 // The string is passed as the parameter name, so it appears as ParamName rather
                 // than as the message.
                 throw new ArgumentNullException("transactionRatingFilters has at least one filter where all the values are empty");

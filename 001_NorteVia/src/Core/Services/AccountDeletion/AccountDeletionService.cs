@@ -67,11 +67,11 @@ namespace NorteVia.Core.Services.AccountDeletion
             IEnumerable<string> secretKeys = TypeHelper.GetPublicConstants(typeof(Keys));
             _secretManager.RemoveSecretsBulk(secretKeys);
 
-            // Synchronous despite its name; an exception from it propagates out of this method.
-            RemoveSQLiteDatabaseAsync();
+            // An exception from it propagates out of this method.
+            RemoveSQLiteDatabase();
         }
 
-        public void RemoveSQLiteDatabaseAsync()
+        public void RemoveSQLiteDatabase()
         {
             try
             {
