@@ -70,7 +70,7 @@ namespace NorteVia.Authentication
         public OidcClient CreateOidcClient(string authority, string clientId, string clientSecret, string scopes,
             string redirectUri, int timeoutInMinutes)
         {
-            OidcClientOptions options = BuildOptionsAsync(authority, clientId, clientSecret, scopes, redirectUri, timeoutInMinutes);
+            OidcClientOptions options = BuildOptions(authority, clientId, clientSecret, scopes, redirectUri, timeoutInMinutes);
             options.BackchannelHandler = new HttpClientHandler()
             {
                 ServerCertificateCustomValidationCallback = (message, certificate, chain, sslPolicyErrors) =>
@@ -87,7 +87,7 @@ namespace NorteVia.Authentication
         /// <summary>
         /// Builds a OidcClientOptions for using an OidcClient
         /// </summary>
-        public OidcClientOptions BuildOptionsAsync(string authority, string clientId, string clientSecret, string scopes,
+        public OidcClientOptions BuildOptions(string authority, string clientId, string clientSecret, string scopes,
             string redirectUri, int timeoutInMinutes)
         {
             // In debug builds, turns on full PII in IdentityModel log and exception messages process-wide.

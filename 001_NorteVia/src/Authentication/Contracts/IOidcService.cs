@@ -12,9 +12,9 @@ namespace NorteVia.Authentication.Contracts
     public interface IOidcService
     {
         /// <summary>
-        /// Synchronous despite the name; returns options for the Authorization Code flow.
+        /// Returns options for the Authorization Code flow.
         /// </summary>
-        OidcClientOptions BuildOptionsAsync(string authority, string clientId, string clientSecret, string scopes,
+        OidcClientOptions BuildOptions(string authority, string clientId, string clientSecret, string scopes,
             string redirectUri, int timeoutInMinutes);
 
         OidcClient CreateOidcClient(string authority, string clientId, string clientSecret, string scopes,
