@@ -183,7 +183,7 @@ namespace NorteVia.Controls.Controls
             get => (double)GetValue(SearchBarHeightProperty);
             set
             {
-                SetValue(SearchBarHeightProperty, (double)value);
+                SetValue(SearchBarHeightProperty, value);
                 OnPropertyChanged(nameof(SearchBarHeight));
             }
         }

@@ -66,7 +66,7 @@ namespace NorteVia.Core.Services
         /// <summary>
         /// Get Total basket value as a string (e.g. R 12.50)
         /// </summary>
-        public string BasketTotal => string.Format(CultureInfo.InvariantCulture, "R {0:0.00}", _basketItems?.Sum(i => ((decimal)i.TotalInBasket * i.PriceIncludingTax)) ?? 0.0m);
+        public string BasketTotal => string.Format(CultureInfo.InvariantCulture, "R {0:0.00}", _basketItems?.Sum(i => (i.TotalInBasket * i.PriceIncludingTax)) ?? 0.0m);
 
         /// <summary>
         /// Get Total basket size as a string (e.g. (3 ITEMS))

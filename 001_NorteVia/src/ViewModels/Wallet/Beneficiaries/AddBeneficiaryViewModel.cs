@@ -163,7 +163,7 @@ namespace NorteVia.ViewModels.Wallet.Beneficiaries
             // its previous value, or the enum default on first arrival.
             if (parameters != null && parameters.Any())
             {
-                _beneficiaryType = (Common.Enums.ECard.BeneficiaryType)parameters.GetValue<Common.Enums.ECard.BeneficiaryType>("BeneficiaryType");
+                _beneficiaryType = parameters.GetValue<Common.Enums.ECard.BeneficiaryType>("BeneficiaryType");
                 FromPage = EnumHelper.GetDescription(_beneficiaryType);
             }
 
