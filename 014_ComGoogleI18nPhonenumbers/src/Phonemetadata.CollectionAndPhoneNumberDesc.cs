@@ -113,7 +113,7 @@ namespace Com.Google.I18n.Phonenumbers
 #pragma warning disable 0169
 			/// <summary>
 			/// This has the same lazy caching as the readExternal handler. The cached field is
-			/// declared at the bottom of PhoneNumberDesc, and this nested class sees it there.
+			/// declared with the collection's other delegate slots, in its other part.
 			/// </summary>
 			static Delegate GetWriteExternal_Ljava_io_ObjectOutput_Handler ()
 			{
@@ -753,21 +753,19 @@ namespace Com.Google.I18n.Phonenumbers
 
 			/// <summary>
 			/// These cache fields are declared here but filled by handler methods in other parts of
-			/// the partial classes. The readExternal and writeExternal fields are also used by the
-			/// collection handlers above.
+			/// the partial classes.
 			/// </summary>
 			static Delegate cb_exactlySameAs_Lcom_google_i18n_phonenumbers_Phonemetadata_PhoneNumberDesc_;
 			static Delegate cb_getPossibleLength_I;
 			static Delegate cb_getPossibleLengthLocalOnly_I;
 			/// <summary>
-			/// The collection's readExternal handler stores its delegate in this field, so it needs
-			/// to stay in this class under this name.
+			/// PhoneNumberDesc's readExternal handler stores its delegate in this field.
 			/// </summary>
 			static Delegate cb_readExternal_Ljava_io_ObjectInput_;
 			static Delegate cb_setExampleNumber_Ljava_lang_String_;
 			static Delegate cb_setNationalNumberPattern_Ljava_lang_String_;
 			/// <summary>
-			/// The collection's writeExternal handler depends on this field in the same way.
+			/// PhoneNumberDesc's writeExternal handler depends on this field in the same way.
 			/// </summary>
 			static Delegate cb_writeExternal_Ljava_io_ObjectOutput_;
 		}

@@ -7,7 +7,7 @@ namespace Com.Google.I18n.Phonenumbers {
     [global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata", DoNotGenerateAcw=true)]
     public sealed partial class Phonemetadata : global::Java.Lang.Object {
         /// <summary>
-        /// One member table is shared by the class and its nested wrappers; it caches the JNI class
+        /// The outer class's member table; each nested wrapper has its own. It caches the JNI class
         /// and method IDs, looked up by name plus signature strings that must match the Java
         /// declarations exactly.
         /// </summary>
