@@ -53,8 +53,7 @@ namespace NorteVia.Core.Services
 			var apiVehicles = _consumerAppAPIService.GetVehiclesWithDetailAsync(new VehicleWithDetailFilter() { SinceDate = sinceDate, IncludeDeleted = true });
 			var logbookEntries = _consumerAppAPIService.GetLogbookEntriesAsync(sinceDate);
 
-			await PersistVehicleDataAsync(await apiVehicles, userEmail);
-			var vehiclesStored = _preferences.Get(userEmail + "_LastVehicleSyncDate", DateTime.MinValue) != lastSyncDate;
+			await PersistVehicleDataAsync(await apiVehicles, userEmail, syncStartDate);
 
 			try
 			{
@@ -65,15 +64,12 @@ namespace NorteVia.Core.Services
 				_preferences.Set(userEmail + "_LastVehicleSyncDate", lastSyncDate);
 				throw;
 			}
-
-			if (vehiclesStored)
-				_preferences.Set(userEmail + "_LastVehicleSyncDate", syncStartDate);
 		}
 
 		/// <summary>
 		/// Stores server vehicles as synced and records the sync time for this user.
 		/// </summary>
-		public async Task PersistVehicleDataAsync(IEnumerable<DTOs.Logbook.VehicleWithDetail> vehiclesWithDetail, string userEmail)
+		public async Task PersistVehicleDataAsync(IEnumerable<DTOs.Logbook.VehicleWithDetail> vehiclesWithDetail, string userEmail, DateTime syncDate)
 		{
 			if (vehiclesWithDetail == null || vehiclesWithDetail.Any() == false) return;
 
@@ -88,7 +84,7 @@ namespace NorteVia.Core.Services
 			}
 			// Only set when at least one vehicle arrived; an empty result keeps the old date, so
 			// the next run asks from the same point again.
-			_preferences.Set(userEmail + "_LastVehicleSyncDate", DateTime.UtcNow);
+			_preferences.Set(userEmail + "_LastVehicleSyncDate", syncDate);
 		}
 
 		public async Task PersistLogbookEntriesAsync(IEnumerable<LogbookEntry> logbookEntries)
