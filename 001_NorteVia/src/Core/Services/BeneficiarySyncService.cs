@@ -56,12 +56,7 @@ namespace NorteVia.Core.Services
         /// Persist beneficiaries to the database
         /// </summary>
         /// <param name="beneficiaries">Beneficiaries to sync</param>
-        public async Task PersistBeneficiaryDataAsync(IEnumerable<Beneficiary> beneficiaries, string userEmail)
-        {
-            await PersistBeneficiaryDataAsync(beneficiaries, userEmail, DateTime.UtcNow);
-        }
-
-        private async Task PersistBeneficiaryDataAsync(IEnumerable<Beneficiary> beneficiaries, string userEmail, DateTime syncDate)
+        public async Task PersistBeneficiaryDataAsync(IEnumerable<Beneficiary> beneficiaries, string userEmail, DateTime syncDate)
         {
             // An empty or null result returns early, leaving the last sync date unchanged.
             if (beneficiaries == null || !beneficiaries.Any())
