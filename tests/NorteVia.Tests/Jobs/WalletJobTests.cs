@@ -392,6 +392,12 @@ namespace NorteVia.Tests.Jobs
             var selection = ViewModel<BeneficiarySelectionViewModel>(runner);
             Assert.Contains(selection.BeneficiaryListItems, b => b.Email == "anna.botha@example.com");
             Assert.Contains(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "anna.botha@example.com" && (string)b["FirstName"] == "Anna");
+
+            runner.Run(() => { selection.AddBeneficiaryCommand.Execute(); return Task.CompletedTask; });
+            add = ViewModel<AddBeneficiaryViewModel>(runner);
+            Add(runner, add, "Annie", "Botha", "anna.botha@example.com ");
+            Assert.Equal(SignedInApp.Text("Beneficiary_Duplicate_Error"), add.EmailOrCellphoneNumberErrorResponse);
+            Assert.Contains(_store.List(Me, "beneficiaries"), b => (string)b["Email"] == "anna.botha@example.com" && (string)b["FirstName"] == "Anna");
         }
 
         [Fact]

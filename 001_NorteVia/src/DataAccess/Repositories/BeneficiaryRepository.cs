@@ -34,8 +34,7 @@ namespace NorteVia.DataAccess.Repositories
 
             foreach (var beneficiary in beneficiariesToAddToSqlLiteDB)
             {
-                // The lookup runs before Email is trimmed and lowercased, so it matches on the
-                // incoming value and a padded address gets a fresh Id.
+                // The lookup trims and folds case itself, so a padded address finds its stored row.
                 var existingBeneficiary = await GetBeneficiaryByEmailAsync(beneficiary.Email);
 
                 // Assign new beneficiaries a new ID
@@ -74,8 +73,9 @@ namespace NorteVia.DataAccess.Repositories
         {
             var userEmail = await _authenticationService.GetEmailAsync().ConfigureAwait(continueOnCapturedContext: false);
 
-            // The lookup folds case on both emails and skips soft-deleted rows, so a deleted
-            // beneficiary re-saved with the same email gets a new Id.
+            // The lookup trims the given email, as saves store it, folds case on both emails and
+            // skips soft-deleted rows, so a deleted beneficiary re-saved with the same email gets a new Id.
+            beneficiaryEmail = beneficiaryEmail?.Trim();
             var beneficiaryItem = await _database.Context.FindAsync<BeneficiaryItem>(x => x.UserEmail.ToLower() == userEmail.ToLower() && x.Email.ToLower() == beneficiaryEmail.ToLower() && x.IsDeleted == false).ConfigureAwait(continueOnCapturedContext: false);
 
             return beneficiaryItem;
