@@ -285,17 +285,17 @@ namespace NorteVia.ViewModels.ManageAccount
 
             IsProcessingAccountDeletion = true;
 
-            // We don't want to call the user manager and secret manager each time the user assess this page as it is an unnecessary call.
-            // We trivially check for null or empty to see if we really need to go make the calls.
-            if (string.IsNullOrEmpty(_userEmail) || string.IsNullOrEmpty(_appVersion) || string.IsNullOrEmpty(_deviceToken))
-            {
-                _userEmail = await _userManager.GetEmailAsync();
-                _appVersion = _configManager.Get(false).Version;
-                _deviceToken = await _secretManager.GetStringSecretAsync("DeviceToken") ?? string.Empty;
-            }
-
             try
             {
+                // We don't want to call the user manager and secret manager each time the user assess this page as it is an unnecessary call.
+                // We trivially check for null or empty to see if we really need to go make the calls.
+                if (string.IsNullOrEmpty(_userEmail) || string.IsNullOrEmpty(_appVersion) || string.IsNullOrEmpty(_deviceToken))
+                {
+                    _userEmail = await _userManager.GetEmailAsync();
+                    _appVersion = _configManager.Get(false).Version;
+                    _deviceToken = await _secretManager.GetStringSecretAsync("DeviceToken") ?? string.Empty;
+                }
+
                 // The popup is hidden before the request. If the request fails, it is replaced by
                 // the error popup.
                 Popup = new PopupConfig
