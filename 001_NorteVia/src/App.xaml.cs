@@ -588,6 +588,10 @@ namespace NorteVia
 
         private async Task ShowOrHideConnectivityErrorPage()
         {
+            // Before any page has been set there is nothing to cover or uncover.
+            if (MainPage == null)
+                return;
+
             var currentPage = PageUtilities.GetCurrentPage(MainPage).GetType();
             var hasConnectivity = _connectivityService.GetNetworkStatus() != ConnectionStatus.NoConnection;
 
