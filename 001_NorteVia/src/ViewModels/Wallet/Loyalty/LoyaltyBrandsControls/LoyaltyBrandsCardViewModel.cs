@@ -87,8 +87,10 @@ namespace NorteVia.ViewModels.Wallet.Loyalty.LoyaltyBrandsControls
         public void OnNavigatedFrom(INavigationContext navigationContext)
         {
             // Leaving the region reloads the vendors, so linked numbers are current on return. It
-            // reuses the site and origin page saved by the last OnNavigatedTo.
-            Refresh();
+            // reuses the site and origin page saved by the last OnNavigatedTo, and like it leaves
+            // the card hidden when the flag is off.
+            if (_featureService.IsFeatureEnabled("loyalty-vendors-under-construction", false))
+                Refresh();
         }
 
         /// <summary>
